@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds every project and runs the xunit tests under mono inside xvfb-run.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build RaldaVia.sln -nologo -v q
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+set +e
+MONO_IOMAP=all xvfb-run -a mono "$runner" tests/RaldaVia.Tests/bin/Debug/net48/RaldaVia.Tests.dll -noappdomain | tee /tmp/raldavia-tests.log
+rc=${PIPESTATUS[0]}
+set -e
+summary=$(grep -oE "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" /tmp/raldavia-tests.log | tail -1)
+total=$(echo "$summary" | sed -E 's/Total: ([0-9]+).*/\1/')
+errors=$(echo "$summary" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
+failed=$(echo "$summary" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+skipped=$(echo "$summary" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
+echo "Tests: $((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
+exit $rc
