@@ -65,6 +65,8 @@ def enum_first(type_name):
 def typed(type_name, key):
     """(resx type, value text) for a GetObject cast to type_name; None where null serves."""
     prop = key.split('.')[-1]
+    for space in ('System.Drawing.', 'System.Windows.Forms.'):
+        type_name = space + type_name if space + type_name in SYSTEM else type_name
     if type_name == 'bool':
         return SYSTEM['bool'][0], 'True' if prop in TRUE_PROPS else 'False'
     if type_name in SYSTEM:
@@ -115,7 +117,7 @@ def form(cs):
         value = typed(cast, key)
         if value:
             add(key, value[1], value[0])
-        elif not re.search(r'Image|Icon|Bitmap|Streamer|object', cast):
+        elif not re.search(r'Image|Icon|Bitmap|Streamer|object|string', cast):
             print('  %s: no value for a %s' % (key, cast))
     for key in re.findall(res + r'\.GetString\(\s*"([^"]+)"\s*\)', code):
         prop = key.split('.')[-1]

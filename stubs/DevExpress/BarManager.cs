@@ -3,6 +3,7 @@
 // its form, in the form's bar dock controls where it has them, and keeps their items clickable;
 // the dock manager docks its panels on the form.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -467,8 +468,8 @@ namespace DevExpress.XtraBars {
 				if (myGlyph != null) {
 					return myGlyph;
 				}
-				ImageList.ImageCollection images = (Images as ImageCollection)?.Images ?? (Images as ImageList)?.Images;
-				return images != null && myImageIndex >= 0 && myImageIndex < images.Count ? images[myImageIndex] : null;
+				IList images = (IList)(Images as ImageCollection)?.Images ?? (Images as ImageList)?.Images;
+				return images != null && myImageIndex >= 0 && myImageIndex < images.Count ? (Image)images[myImageIndex] : null;
 			}
 		}
 

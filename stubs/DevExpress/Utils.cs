@@ -2,6 +2,7 @@
 // DevExpress.Utils helpers (appearance, image collection, note panel) and the enums the forms
 // name. An appearance hands its colours and font on to the control that owns it.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -143,31 +144,40 @@ namespace DevExpress.Utils {
 	}
 
 	/// <summary>
-	/// A list of images picked by index, like an ImageList.
+	/// The images of an ImageCollection; naming an image past the end adds blank ones up to it,
+	/// as the designer names the images its stream (which holds none here) would bring.
 	/// </summary>
-	public class ImageCollection : Component, ISupportInitialize {
-		private readonly ImageList myList = new ImageList();
+	public class Images : List<Image> {
+		private readonly ImageCollection myOwner;
 
-		public ImageCollection() {
+		internal Images(ImageCollection aOwner) {
+			myOwner = aOwner;
 		}
 
-		public ImageCollection(IContainer aContainer) {
+		public void SetKeyName(int aIndex, string aName) {
+			while (Count <= aIndex) {
+				Add(new Bitmap(Math.Max(1, myOwner.ImageSize.Width), Math.Max(1, myOwner.ImageSize.Height)));
+			}
+		}
+	}
+
+	/// <summary>
+	/// A list of images picked by index.
+	/// </summary>
+	public class ImageCollection : Component, ISupportInitialize {
+		public ImageCollection() {
+			Images = new Images(this);
+		}
+
+		public ImageCollection(IContainer aContainer) : this() {
 			aContainer?.Add(this);
 		}
 
-		public ImageList.ImageCollection Images {
-			get { return myList.Images; }
-		}
+		public Images Images { get; }
 
-		public Size ImageSize {
-			get { return myList.ImageSize; }
-			set { myList.ImageSize = value; }
-		}
+		public Size ImageSize { get; set; } = new Size(16, 16);
 
-		public Color TransparentColor {
-			get { return myList.TransparentColor; }
-			set { myList.TransparentColor = value; }
-		}
+		public Color TransparentColor { get; set; }
 
 		/// <summary>
 		/// The designer's image stream; it holds no images here.
