@@ -523,6 +523,8 @@ namespace DevExpress.XtraBars {
 
 		public BarButtonStyle ButtonStyle { get; set; }
 
+		public bool ActAsDropDown { get; set; }
+
 		public bool Down {
 			get { return myDown; }
 			set {
@@ -744,6 +746,8 @@ namespace DevExpress.XtraBars.Docking {
 		public XtraBars.ItemList<DockPanel> RootPanels { get; } = new XtraBars.ItemList<DockPanel>();
 
 		public List<string> TopZIndexControls { get; } = new List<string>();
+
+		public object MenuManager { get; set; }
 
 		public ContainerControl Form {
 			get { return myForm; }

@@ -280,6 +280,15 @@ namespace DevExpress.XtraEditors.Repository {
 
 		public FormatInfo EditFormat { get; } = new FormatInfo();
 
+		/// <summary>
+		/// Raised when an editor of these settings loses the focus; the sender is the editor.
+		/// </summary>
+		public event EventHandler Leave;
+
+		internal void OnLeave(object aEditor) {
+			Leave?.Invoke(aEditor, EventArgs.Empty);
+		}
+
 		public bool ReadOnly {
 			get { return myReadOnly; }
 			set {
@@ -353,6 +362,14 @@ namespace DevExpress.XtraEditors.Repository {
 	}
 
 	public class RepositoryItemColorEdit : RepositoryItemButtonEdit {
+		/// <summary>
+		/// Raised when an editor of these settings takes a colour; the sender is the editor.
+		/// </summary>
+		public event EventHandler ColorChanged;
+
+		internal void OnColorChanged(object aEditor) {
+			ColorChanged?.Invoke(aEditor, EventArgs.Empty);
+		}
 	}
 
 	/// <summary>
@@ -431,6 +448,15 @@ namespace DevExpress.XtraEditors.Repository {
 		public string DisplayValueUnchecked { get; set; }
 
 		public HorzAlignment GlyphAlignment { get; set; }
+
+		/// <summary>
+		/// Raised when an editor of these settings turns; the sender is the editor.
+		/// </summary>
+		public event EventHandler CheckStateChanged;
+
+		internal void OnCheckStateChanged(object aEditor) {
+			CheckStateChanged?.Invoke(aEditor, EventArgs.Empty);
+		}
 
 		protected override void OnReadOnlyChanged() {
 			if (OwnerEdit is CheckBox box) {

@@ -9,6 +9,14 @@ namespace DevExpress.XtraTab {
 	}
 
 	public class XtraTabControl : TabControl, ISupportInitialize {
+		/// <summary>
+		/// The ImageList the pages' ImageIndex points into.
+		/// </summary>
+		public object Images {
+			get { return ImageList; }
+			set { ImageList = value as ImageList; }
+		}
+
 		public XtraTabPage SelectedTabPage {
 			get { return SelectedTab as XtraTabPage; }
 			set { SelectedTab = value; }

@@ -208,6 +208,8 @@ namespace DevExpress.Utils.Frames {
 			Padding = new Padding(4);
 		}
 
+		public Image ArrowImage { get; set; }
+
 		public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle {
 			get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? DevExpress.XtraEditors.Controls.BorderStyles.NoBorder : DevExpress.XtraEditors.Controls.BorderStyles.Simple; }
 			set { base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }

@@ -89,6 +89,11 @@ namespace DevExpress.XtraEditors {
 			EditValueChanged?.Invoke(this, EventArgs.Empty);
 		}
 
+		protected override void OnLeave(EventArgs e) {
+			base.OnLeave(e);
+			myProperties.OnLeave(this);
+		}
+
 		public void BeginInit() {
 		}
 
@@ -165,6 +170,7 @@ namespace DevExpress.XtraEditors {
 				myColor = value;
 				BackColor = value.IsEmpty ? SystemColors.Window : Color.FromArgb(255, value);
 				Text = value.IsEmpty ? "" : value.Name;
+				Properties.OnColorChanged(this);
 			}
 		}
 
@@ -278,6 +284,7 @@ namespace DevExpress.XtraEditors {
 
 		protected override void OnCheckedChanged(EventArgs e) {
 			base.OnCheckedChanged(e);
+			myProperties.OnCheckStateChanged(this);
 			EditValueChanged?.Invoke(this, EventArgs.Empty);
 		}
 
@@ -654,6 +661,7 @@ namespace DevExpress.XtraEditors {
 		public PanelControl() {
 			Appearance = new AppearanceObject(this);
 			base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			BackgroundImageLayout = ImageLayout.Zoom;
 		}
 
 		public AppearanceObject Appearance { get; }
@@ -663,11 +671,15 @@ namespace DevExpress.XtraEditors {
 			set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
 		}
 
+		public ContentAlignment ContentImageAlignment {
+			get { return BackgroundImageLayout == ImageLayout.Zoom ? ContentAlignment.MiddleCenter : ContentAlignment.TopCenter; }
+			set { BackgroundImageLayout = value == ContentAlignment.MiddleCenter ? ImageLayout.Zoom : ImageLayout.None; }
+		}
+
 		public Image ContentImage {
 			get { return BackgroundImage; }
 			set {
 				BackgroundImage = value;
-				BackgroundImageLayout = ImageLayout.Zoom;
 			}
 		}
 

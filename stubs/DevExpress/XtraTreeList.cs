@@ -536,6 +536,36 @@ namespace DevExpress.XtraTreeList {
 				}
 				myRows[e.RowIndex].SetValue(base.Columns[e.ColumnIndex].Name, value);
 				myShowing = false;
+				RepositoryItemCheckEdit check = ((TreeListColumn)base.Columns[e.ColumnIndex].Tag).ColumnEdit as RepositoryItemCheckEdit;
+				check?.OnCheckStateChanged(new XtraEditors.CheckEdit { Checked = Convert.ToBoolean(value ?? false) });
+			}
+		}
+
+		protected override void OnCellEndEdit(DataGridViewCellEventArgs e) {
+			base.OnCellEndEdit(e);
+			RepositoryItem edit = ((TreeListColumn)base.Columns[e.ColumnIndex].Tag).ColumnEdit;
+			edit?.OnLeave(new XtraEditors.TextEdit { Text = Convert.ToString(Rows[e.RowIndex].Cells[e.ColumnIndex].Value) });
+		}
+
+		/// <summary>
+		/// A double click on a cell of a colour column picks its colour.
+		/// </summary>
+		protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) {
+			base.OnCellDoubleClick(e);
+			if (e.RowIndex < 0 || e.RowIndex >= myRows.Count || e.ColumnIndex < 0) {
+				return;
+			}
+			TreeListColumn column = (TreeListColumn)base.Columns[e.ColumnIndex].Tag;
+			RepositoryItemColorEdit edit = column.ColumnEdit as RepositoryItemColorEdit;
+			if (edit == null) {
+				return;
+			}
+			object value = myRows[e.RowIndex].GetValue(column);
+			using (ColorDialog dialog = new ColorDialog { Color = value is Color ? (Color)value : Color.Black }) {
+				if (dialog.ShowDialog(this) == DialogResult.OK) {
+					myRows[e.RowIndex].SetValue(column, dialog.Color);
+					edit.OnColorChanged(new XtraEditors.ColorEdit { Color = dialog.Color });
+				}
 			}
 		}
 
