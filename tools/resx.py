@@ -10,7 +10,7 @@ string tables code reads by key.
                                            (GetString("key"), Properties.Resources), written to
                                            0xx_Part/src/Res/<manifest name>.resx.
 """
-import glob, html, os, re, sys
+import base64, glob, html, itertools, os, re, struct, sys
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
 BLANK_PNG = 'iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg=='
@@ -60,6 +60,24 @@ def enum_first(type_name):
         if m:
             return m.group(1)
     return None
+
+
+def image_list_stream(count, size=16):
+    """A BinaryFormatter ImageListStreamer holding count blank size x size images (24-bit, 4 a row)."""
+    width, height = size * 4, size * max(1, (count + 3) // 4)
+    row = (width * 3 + 3) & ~3
+    pixels = b'\xf0' * (row * height)
+    bmp = b'BM' + struct.pack('<IHHI', 54 + len(pixels), 0, 0, 54) + struct.pack('<IiiHHIIiiII', 40, width, height, 1, 24, 0, len(pixels), 0, 0, 0, 0) + pixels
+    # Mono's reader takes the bitmap's file size plus its image size as the bitmap's length.
+    plain = b'IL' + struct.pack('<HHHHHHIH4h', 0x101, count, count, 4, size, size, 0xFFFFFFFF, 0x18, -1, -1, -1, -1) + bmp + bytes(len(pixels))
+    runs = [(b, len(list(g))) for b, g in itertools.groupby(plain)]
+    data = b'MSFt' + b''.join(bytes((min(255, n - i), b)) for b, n in runs for i in range(0, n, 255))
+    text = lambda t: bytes((len(t),)) + t.encode() if len(t) < 128 else bytes((len(t) & 0x7F | 0x80, len(t) >> 7)) + t.encode()
+    return base64.b64encode(b'\x00' + struct.pack('<iiii', 1, -1, 1, 0)
+        + b'\x0c' + struct.pack('<i', 2) + text('System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089')
+        + b'\x05' + struct.pack('<i', 1) + text('System.Windows.Forms.ImageListStreamer') + struct.pack('<i', 1) + text('Data')
+        + b'\x07\x02' + struct.pack('<i', 2) + b'\x09' + struct.pack('<i', 3)
+        + b'\x0f' + struct.pack('<ii', 3, len(data)) + b'\x02' + data + b'\x0b').decode()
 
 
 def typed(type_name, key):
@@ -115,7 +133,10 @@ def form(cs):
 
     for cast, key in re.findall(r'\(\s*\(?\s*([\w.]+)\s*\)\s*\(?\s*' + res + r'\.GetObject\(\s*"([^"]+)"\s*\)', code):
         value = typed(cast, key)
-        if value:
+        if cast.endswith('ImageListStreamer'):
+            count = len(re.findall(re.escape(key.split('.')[0]) + r'\.Images\.SetKeyName\(', code))
+            add(key, image_list_stream(count), mime='application/x-microsoft.net.object.binary.base64')
+        elif value:
             add(key, value[1], value[0])
         elif not re.search(r'Image|Icon|Bitmap|Streamer|object|string', cast):
             print('  %s: no value for a %s' % (key, cast))
