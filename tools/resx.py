@@ -219,19 +219,22 @@ def tables(part):
             table = keys.setdefault(name, {})
             if path.endswith('Resources.Designer.cs'):
                 for cast, key in re.findall(r'static\s+(?:global::)?([\w.]+)\s+\w+\s*\{\s*get\s*\{\s*object\s+obj\s*=\s*ResourceManager\.GetObject\("(\w+)"', code):
-                    table[key] = 'image'
+                    if re.search(r'Bitmap|Image', cast):
+                        table[key] = 'image'
                 for key in re.findall(r'ResourceManager\.GetString\("(\w+)"', code):
                     table[key] = 'text'
                 continue
-            for key in re.findall(r'\.GetString\(\s*"([^"]+)"', code):
-                table[key] = 'text'
+            forms = set(re.findall(r'ComponentResourceManager\s+(\w+)', code))
+            for receiver, key in re.findall(r'(?:(\w+)\.)?Get\w*String\(\s*"([^"]+)"', code):
+                if receiver not in forms:
+                    table[key] = 'text'
     for path, code in text.items():
         for table_name in [n for n in keys if n.endswith('.Properties.Resources')]:
             for key in re.findall(r'Properties\.Resources\.(\w+)', code):
                 keys[table_name].setdefault(key, 'text')
     for name, table in keys.items():
         os.makedirs(os.path.join(part, 'src/Res'), exist_ok=True)
-        entries = [entry(k, BLANK_PNG, 'System.Byte[], mscorlib', 'application/x-microsoft.net.object.bytearray.base64')
+        entries = [entry(k, BLANK_PNG, 'System.Drawing.Bitmap, System.Drawing', 'application/x-microsoft.net.object.bytearray.base64')
                    if v == 'image' else entry(k, words(k.replace('_', ' ')).replace('_', ' ')) for k, v in sorted(table.items())]
         write_resx(os.path.join(part, 'src/Res', name + '.resx'), entries)
 
