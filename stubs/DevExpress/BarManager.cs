@@ -691,8 +691,8 @@ namespace DevExpress.XtraBars {
 	}
 
 	/// <summary>
-	/// A strip of the form's edge that holds the bars docked there; the manager sets its side in
-	/// the order the designer adds them (top, bottom, left, right).
+	/// A strip of the form's edge that holds the bars docked there; its side comes from the name
+	/// the designer gives it (barDockControlTop, …Bottom, …Left, …Right).
 	/// </summary>
 	public class BarDockControl : Panel {
 		internal void FitStrips() {

@@ -296,8 +296,10 @@ namespace DevExpress.XtraTreeList {
 
 	/// <summary>
 	/// The tree list; BeginUnboundLoad/EndUnboundLoad hold the rows back while nodes are added.
+	/// The grid columns follow the tree list columns as they are when rows are shown (the
+	/// designer adds the columns before it sets their field names).
 	/// </summary>
-	public class TreeList : DataGridView {
+	public class TreeList : DataGridView, ISupportInitialize {
 		private readonly List<TreeListNode> myRows = new List<TreeListNode>();
 		private int myLoading;
 		private int myNextId;
@@ -315,7 +317,6 @@ namespace DevExpress.XtraTreeList {
 			SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			MultiSelect = false;
 			BackgroundColor = SystemColors.Window;
-			EditMode = DataGridViewEditMode.EditOnEnter;
 		}
 
 		public event FocusedNodeChangedEventHandler FocusedNodeChanged;
@@ -463,7 +464,7 @@ namespace DevExpress.XtraTreeList {
 				view.Name = column.FieldName;
 				view.HeaderText = column.Caption;
 				view.Width = Math.Max(column.Width, 20);
-				view.Visible = column.Visible && (column.VisibleIndex >= 0 || Columns.IndexOf(column) == 0 || column.Visible);
+				view.Visible = column.Visible;
 				view.ReadOnly = column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit;
 				view.SortMode = DataGridViewColumnSortMode.NotSortable;
 				view.Tag = column;
@@ -479,19 +480,25 @@ namespace DevExpress.XtraTreeList {
 			if (myLoading > 0) {
 				return;
 			}
+			if (ColumnsChanged()) {
+				BuildColumns();
+				return;
+			}
 			myRows.Clear();
 			AddRows(Nodes);
 			if (!myRows.Contains(myFocusedNode)) {
 				SetFocusedNode(null);
 			}
+			EndEdit();
 			myShowing = true;
 			Rows.Clear();
 			if (base.Columns.Count > 0) {
 				foreach (TreeListNode node in myRows) {
-					int row = Rows.Add();
-					foreach (DataGridViewColumn view in base.Columns) {
-						Rows[row].Cells[view.Index].Value = node.GetValue(view.Name);
+					object[] values = new object[base.Columns.Count];
+					for (int i = 0; i < values.Length; i++) {
+						values[i] = node.GetValue(base.Columns[i].Name);
 					}
+					int row = Rows.Add(values);
 					Rows[row].Cells[0].Style.Padding = new Padding(node.Level * 16, 0, 0, 0);
 				}
 			}
@@ -499,6 +506,30 @@ namespace DevExpress.XtraTreeList {
 			if (myFocusedNode == null && myRows.Count > 0) {
 				SetFocusedNode(CurrentCell != null && CurrentCell.RowIndex < myRows.Count ? myRows[CurrentCell.RowIndex] : null);
 			}
+		}
+
+		private bool ColumnsChanged() {
+			if (base.Columns.Count != Columns.Count) {
+				return true;
+			}
+			for (int i = 0; i < Columns.Count; i++) {
+				if (base.Columns[i].Name != Columns[i].FieldName || base.Columns[i].HeaderText != Columns[i].Caption || base.Columns[i].Tag != Columns[i]) {
+					return true;
+				}
+			}
+			return false;
+		}
+
+		void ISupportInitialize.BeginInit() {
+		}
+
+		void ISupportInitialize.EndInit() {
+			NodesChanged();
+		}
+
+		protected override void OnHandleCreated(EventArgs e) {
+			base.OnHandleCreated(e);
+			NodesChanged();
 		}
 
 		private void AddRows(TreeListNodes aNodes) {
@@ -514,7 +545,11 @@ namespace DevExpress.XtraTreeList {
 				return;
 			}
 			myShowing = true;
-			Rows[row].Cells[aFieldName].Value = aNode.GetValue(aFieldName);
+			DataGridViewCell cell = Rows[row].Cells[aFieldName];
+			cell.Value = aNode.GetValue(aFieldName);
+			if (cell == CurrentCell && IsCurrentCellInEditMode) {
+				RefreshEdit();
+			}
 			myShowing = false;
 		}
 
@@ -548,7 +583,7 @@ namespace DevExpress.XtraTreeList {
 		}
 
 		/// <summary>
-		/// A double click on a cell of a colour column picks its colour.
+		/// A double click edits a cell; on a cell of a colour column it picks the colour.
 		/// </summary>
 		protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) {
 			base.OnCellDoubleClick(e);
@@ -558,6 +593,7 @@ namespace DevExpress.XtraTreeList {
 			TreeListColumn column = (TreeListColumn)base.Columns[e.ColumnIndex].Tag;
 			RepositoryItemColorEdit edit = column.ColumnEdit as RepositoryItemColorEdit;
 			if (edit == null) {
+				BeginEdit(true);
 				return;
 			}
 			object value = myRows[e.RowIndex].GetValue(column);
