@@ -114,13 +114,29 @@ def write_resx(path, entries):
     print('%s: %d entries' % (os.path.relpath(path, ROOT), len(entries)))
 
 
-def form(cs):
+def own_size(type_name):
+    """The client size the generator gives a form or control of the parts (None: not one of them)."""
+    short = type_name.split('.')[-1]
+    if short not in OWN_SIZES:
+        OWN_SIZES[short] = None
+        for path in glob.glob(os.path.join(ROOT, '0*/src/**/*.cs'), recursive=True):
+            if not path.endswith('.Designer.cs') and re.search(r'class\s+' + short + r'\b', open(path, encoding='utf-8-sig', errors='replace').read()):
+                OWN_SIZES[short] = form(path, False)
+                break
+    return OWN_SIZES[short]
+
+
+OWN_SIZES = {}
+
+
+def form(cs, write=True):
     designer = cs[:-3] + '.Designer.cs'
     code = open(designer if os.path.exists(designer) else cs, encoding='utf-8-sig', errors='replace').read()
     m = re.search(r'ComponentResourceManager\s+(\w+)\s*=', code)
     if not m:
-        print('%s: reads no ComponentResourceManager' % cs)
-        return
+        if write:
+            print('%s: reads no ComponentResourceManager' % cs)
+        return None
     res = m.group(1)
     types = dict(re.findall(r'this\.(\w+)\s*=\s*new\s+([\w.]+)\s*\(', code))
     parents = {child: parent for parent, child in re.findall(r'this\.(?:(\w+)\.)?Controls\.Add\(\s*this\.(\w+)\s*\)', code)}
@@ -143,7 +159,10 @@ def form(cs):
     for key in re.findall(res + r'\.GetString\(\s*"([^"]+)"\s*\)', code):
         prop = key.split('.')[-1]
         if re.match(r'(Caption|Text|Items\d*|Description|ToolTip|Hint)$', prop):
-            add(key, words(key.split('.')[0]) + (' ' + prop[5:] if prop.startswith('Items') and prop[5:] else ''))
+            number = int(prop[5:] or 0) if prop.startswith('Items') else -1
+            if number >= 0 and res + '.GetObject("' + key.rsplit('.', 1)[0] + '.Items' in code.replace(' ', ''):
+                number //= 2   # a radio group's keys alternate value, description
+            add(key, words(key.split('.')[0]) + (' %d' % (number + 1) if number >= 0 else ''))
     applied = re.findall(res + r'\.ApplyResources\(\s*this(?:\.(\w+))?\s*,\s*"([^"]+)"\s*\)', code)
     # Sizes: leaves by type, containers from their children, laid out in columns per parent.
     size, location = {}, {}
@@ -173,7 +192,9 @@ def form(cs):
             if re.search(r'TabControl', t):
                 s = (s[0], s[1] + 26)
         else:
-            s = next((d for pattern, d in SIZES if re.search(pattern, t)), (250, 150))
+            s = next((d for pattern, d in SIZES if re.search(pattern, t)), None) or own_size(t) or (250, 150)
+            if 'RadioGroup' in t:
+                s = (s[0], 6 + 22 * max(1, code.count('RadioGroupItem(', code.find('this.%s.Properties.Items.AddRange' % field), code.find('})', code.find('this.%s.Properties.Items.AddRange' % field)))))
         size[field] = s
         return s
 
@@ -199,7 +220,9 @@ def form(cs):
             add(key + '.Size', '%d, %d' % size[field], SYSTEM['System.Drawing.Size'][0])
         if re.search(TEXT_TYPES, t):
             add(key + '.Text', words(field))
-    write_resx(cs[:-3] + '.resx', entries)
+    if write:
+        write_resx(cs[:-3] + '.resx', entries)
+    return right + 8, bottom + 8
 
 
 def tables(part):
