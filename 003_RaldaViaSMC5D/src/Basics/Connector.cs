@@ -348,19 +348,19 @@ namespace RaldaVia.SMC5D.Basics {
 				Speed aSpeed = new Speed(mySMCSettings);
 				double aMaxSpeedPos = mySMCSettings.MaximumSpeedXY;
 				if (mySMCSettings.AxisX.On || mySMCSettings.AxisY.On) {
-					aMaxSpeed = aSpeed.GetSpeed(Axis.X, (float)aMaxSpeedPos);
+					aMaxSpeed = aSpeed.GetSpeed(Core.Axis.X, (float)aMaxSpeedPos);
 				}
 				if (mySMCSettings.AxisZ.On && (aMaxSpeedPos < mySMCSettings.AxisZ.MaximumSpeed)) {
-					aMaxSpeed = aSpeed.GetSpeed(Axis.Z, (float)mySMCSettings.AxisZ.MaximumSpeed);
+					aMaxSpeed = aSpeed.GetSpeed(Core.Axis.Z, (float)mySMCSettings.AxisZ.MaximumSpeed);
 					aMaxSpeedPos = mySMCSettings.AxisZ.MaximumSpeed;
 				}
 				if (mySMCSettings.AxisA.On && (aMaxSpeedPos < mySMCSettings.AxisA.MaximumSpeed)) {
-					aMaxSpeed = aSpeed.GetSpeed(Axis.A, (float)mySMCSettings.AxisA.MaximumSpeed);
+					aMaxSpeed = aSpeed.GetSpeed(Core.Axis.A, (float)mySMCSettings.AxisA.MaximumSpeed);
 					aMaxSpeedPos = mySMCSettings.AxisA.MaximumSpeed;
 				}
 				// aMaxSpeedPos is not updated here because B is the last axis compared.
 				if (mySMCSettings.AxisB.On && (aMaxSpeedPos < mySMCSettings.AxisB.MaximumSpeed)) {
-					aMaxSpeed = aSpeed.GetSpeed(Axis.B, (float)mySMCSettings.AxisB.MaximumSpeed);
+					aMaxSpeed = aSpeed.GetSpeed(Core.Axis.B, (float)mySMCSettings.AxisB.MaximumSpeed);
 				}
 				return aMaxSpeed + 1;
 			}
@@ -970,7 +970,7 @@ namespace RaldaVia.SMC5D.Basics {
 			mySMCSettings.GlobPosition.B = myOdczytajDane.B;
 			mySMCSettings.GlobPosition.Speed = myOdczytajDane.Speed;
 			mySMCSettings.GlobPosition.Out = (Output)myOdczytajDane.WYJSCIA;
-			mySMCSettings.GlobPosition.SpindleSpeed = (ushort)myOdczytajDane.PWM_spindle;
+			mySMCSettings.GlobPosition.SpindleSpeed = myOdczytajDane.PWM_spindle;
 			mySMCSettings.GlobPosition.LineIndex = myOdczytajDane.L_Wekt;
 			mySMCSettings.GlobPosition.Wait = myOdczytajDane.Wait;
 			mySMCSettings.GlobPosition.PWMNumber = myOdczytajDane.PWM_Number;
@@ -1014,7 +1014,7 @@ namespace RaldaVia.SMC5D.Basics {
 				// Emergency-stop and no-move codes are not passed on as key presses; they are read
 				// through the IsHandWheelEmergencyMade, IsJoystickEmergencyMade and
 				// IsMoveNotPossible properties.
-				if (myOdczytajDane.HardwareKey != (byte)HardwareKey.None && myOdczytajDane.HardwareKey != (byte)HardwareKey.HandWheelEmergencyStop && myOdczytajDane.HardwareKey != (byte)HardwareKey.MoveNotPossible) {
+				if (myOdczytajDane.HardwareKey != (byte)HardwareKey.None && myOdczytajDane.HardwareKey != (byte)HardwareKey.EmergencyMade && myOdczytajDane.HardwareKey != (byte)HardwareKey.MoveNotPossible) {
 					myLastPressedHardwareKey = myOdczytajDane.HardwareKey;
 					// Only the five joystick codes listed below go to JoystickKeyPressed. Any
 					// other key goes to the handwheel event, if the handwheel is on.

@@ -36,7 +36,7 @@ namespace RaldaVia.SMC5D.Basics
                     {
                         // With Z2 on and set to Parallel, A bypasses GetARotate; as shown, both
                         // paths return the same value.
-                        if (myConnector.SMCSettings.Z2.On && myConnector.SMCSettings.Z2.Mode == SMCAxisPair.Parallel)
+                        if (myConnector.SMCSettings.Z2.On && myConnector.SMCSettings.Z2.Mode == Z2Mode.Parallel)
                         {
                             return aGlobPosition.A / myConnector.SMCSettings.GetAStepsMM();
                         }

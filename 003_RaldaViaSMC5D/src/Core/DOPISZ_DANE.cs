@@ -3,48 +3,44 @@ namespace RaldaVia.SMC5D.Core {
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// An auxilary data structure in Pic32 controlled communication messages.
+	/// An auxilary data structure in Pic32 controlled communication messages: one 30-byte job
+	/// record, and the data part of most commands. The field order is the order of the content
+	/// mask bits in Pic32Buffer.GetStructCompressed.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=1)]
     internal struct DOPISZ_DANE {
 		/// <summary>
-		/// For some functions this is additional commandbyte. (NOT for INT)
+		/// Steps of each axis in this record.
 		/// </summary>
-        public Byte XAbsolut;
-        /// <summary>
-        /// Single-byte absolute flags, while AAbsolut is a 32-bit value because its unit changes
-        /// with the A axis mode.
-        /// </summary>
-        public Byte YAbsolut;
-		public Byte ZAbsolut;
+		public UInt16 X;
+		public UInt16 Y;
+		public UInt16 Z;
+		public UInt16 A;
+		public UInt16 B;
 		/// <summary>
-		/// For <see cref="RaldaVia.SMC5D.Settings.AAxisUnit">A axis in grad mode</see>, this is multiples of 0.5mm.
-		/// In all other cases, it is intended to be in microsteps.
+		/// Direction bits (<see cref="AxisPlusDirection"/>), or the sub command of a manual move.
 		/// </summary>
-		public Int32 AAbsolut;
+		public UInt16 dane_osi;
+		public UInt32 StartSpeed;
+		public UInt32 Speed;
+		public UInt32 WYJSCIA;
+		public Byte PWM_spindle;
 		/// <summary>
-		/// STOP values are signed 32-bit limits for each axis.
+		/// Status bits; bit 0 marks the last record of a job.
 		/// </summary>
-		public Int32 STOPX;
-		public Int32 STOPY;
-		public Int32 STOPZ;
-		public Int32 STOPA;
-        public UInt32 Speed;
-        /// <summary>
-        /// extra info dane, depending on given Con2, 
-        /// </summary>
-        public UInt32 Setuoutputstest;  
-        /// <summary>
-        /// TestCommands has an int base, so it takes four bytes in this packed layout.
-        /// </summary>
-        public TestCommands Test_Con2;
-        /// <summary>
-        /// extra info dane, depending on given Con3
-        /// </summary>
-        public UInt32 Relays_Output;    
-        /// <summary>
-        /// extra info dane, depending on given Con4
-        /// </summary>
-        public UInt32 Con4Test;      
+		public Byte dane_Status;
+		public Int16 Czekaj;
+		public Int16 ReduceFlip;
+
+		/// <summary>
+		/// The column titles of <see cref="ToString"/> for the test files.
+		/// </summary>
+		public string GetTitle() {
+			return "X Y Z A B dane_osi StartSpeed Speed WYJSCIA PWM_spindle dane_Status Czekaj ReduceFlip";
+		}
+
+		public override string ToString() {
+			return string.Join(" ", X, Y, Z, A, B, dane_osi, StartSpeed, Speed, WYJSCIA, PWM_spindle, dane_Status, Czekaj, ReduceFlip);
+		}
 	}
 }

@@ -208,7 +208,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.SET_UPDATE_MODE, "SET_UPDATE_MODE", "Error: SET_UPDATE_MODE command not sented");
+                SEND_COMMAND(Command.UPDATE, "SET_UPDATE_MODE", "Error: SET_UPDATE_MODE command not sented");
             }
         }
 
@@ -241,7 +241,7 @@ namespace RaldaVia.SMC5D.Core
                 // than 64 are sent whole.
                 if ((aBytes != null) && (aBytes.Length > 63))
                 {
-                    aBytes[63] = (byte)Command.WRITE_UPDATE_DATA_LINE;
+                    aBytes[63] = (byte)Command.FLASH_UPDATE_DATA_LINE;
                     try
                     {
                         myTCP.SenData(aBytes);
@@ -316,7 +316,7 @@ namespace RaldaVia.SMC5D.Core
             lock (myThisLock)
             {
                 // The log text names the command differently from the enum member.
-                SEND_COMMAND(Command.STOP, "STOP_POSUW_RECZNY", "Error: STOP_POSUW_RECZNY command not sented");
+                SEND_COMMAND(Command.MOVE_MANUALLY_STOP, "STOP_POSUW_RECZNY", "Error: STOP_POSUW_RECZNY command not sented");
             }
         }
 
@@ -383,7 +383,7 @@ namespace RaldaVia.SMC5D.Core
                 // If CopyTo does not give 64 bytes, nothing is sent and nothing is logged.
                 if (lToSend.Length == 64)
                 {
-                    lToSend[63] = (byte)Command.MANUAL_MOVE;
+                    lToSend[63] = (byte)Command.MOVE_MANUALLY;
                     try
                     {
                         myTCP.SenData(lToSend);
@@ -415,7 +415,7 @@ namespace RaldaVia.SMC5D.Core
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
                 if (lToSend.Length == 64)
                 {
-                    lToSend[63] = (byte)Command.MANUAL_MOVE_STEP;
+                    lToSend[63] = (byte)Command.MOVE_MANUALLY_STEP;
                     try
                     {
                         myTCP.SenData(lToSend);
@@ -636,7 +636,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.SEND_JOB_END_DATA, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not sented");
+                SEND_COMMAND(Command.END_LOAD, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not sented");
             }
         }
 
@@ -670,11 +670,11 @@ namespace RaldaVia.SMC5D.Core
                 {
                     if (aToSwitch)
                     {
-                        lToSend[63] = (byte)Command.REFERENCE_MOVE_TO;
+                        lToSend[63] = (byte)Command.MOVE_TO_REF_SWITCH;
                     }
                     else
                     {
-                        lToSend[63] = (byte)Command.REFERENCE_MOVE_FROM;
+                        lToSend[63] = (byte)Command.MOVE_FROM_REF_SWITCH;
                     }
                     try
                     {
@@ -757,7 +757,7 @@ namespace RaldaVia.SMC5D.Core
                 }
                 byte[] lToSend = StructByteArray.RawSerializeEx(aDOPISZ_DANE);
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
-                lToSend[63] = (byte)Command.CHANGE_SPEED;
+                lToSend[63] = (byte)Command.SPEED_CHANGE;
                 try
                 {
                     myTCP.SenData(lToSend);
@@ -819,7 +819,7 @@ namespace RaldaVia.SMC5D.Core
                 dopisz.X = aSize;
                 byte[] lToSend = StructByteArray.RawSerializeEx(dopisz);
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
-                lToSend[63] = (byte)Command.CHANGE_BUFFER_SIZE;
+                lToSend[63] = (byte)Command.CHANGE_BUFFOR_SIZE;
                 try
                 {
                     myTCP.SenData(lToSend);
@@ -847,7 +847,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                aKey[63] = (byte)Command.UPGRADE_MODE;
+                aKey[63] = (byte)Command.UPGRADE_KEY;
 
                 try
                 {
@@ -888,7 +888,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 byte[] lToSend = StructByteArray.RawSerializeEx(aINIT_HANDWHEEL);
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
-                lToSend[63] = (byte)Command.WRITE_INIT_HANDWHEEL;
+                lToSend[63] = (byte)Command.INIT_HANDWHEEL;
                 try
                 {
                     myTCP.SenData(lToSend);
@@ -925,7 +925,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 byte[] lToSend = StructByteArray.RawSerializeEx(aINIT_JOYSTICK);
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
-                lToSend[63] = (byte)Command.WRITE_INIT_JOYSTICK;
+                lToSend[63] = (byte)Command.INIT_JOYSTICK;
                 try
                 {
                     myTCP.SenData(lToSend);
@@ -1056,7 +1056,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 byte[] lToSend = StructByteArray.RawSerializeEx(aINIT);
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
-                lToSend[63] = (byte)Command.INIT_REFERENCE_INPUTS;
+                lToSend[63] = (byte)Command.INIT_REFERENCE_INPUT;
                 try
                 {
                     myTCP.SenData(lToSend);
@@ -1092,7 +1092,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.READ_INIT_REFERENCE_INPUTS, "ODCZYTAJ_INIT_REFERENCJA_WEJSCIA",
+                SEND_COMMAND(Command.READ_INIT_REFERENCE_INPUT, "ODCZYTAJ_INIT_REFERENCJA_WEJSCIA",
                     "Error: ODCZYTAJ_INIT_REFERENCJA_WEJSCIA command not sented");
                 byte[] lFileBuffer = new byte[64];
 
@@ -1122,7 +1122,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.READ_BACKLASH_STATUS, "READ_BACKLASH_STATUS",
+                SEND_COMMAND(Command.BACKLASH_STATUS, "READ_BACKLASH_STATUS",
                     "Error: READ_BACKLASH_STATUS command not sented");
                 byte[] lFileBuffer = new byte[64];
 
@@ -1164,7 +1164,7 @@ namespace RaldaVia.SMC5D.Core
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
                 if (lToSend.Length == 64)
                 {
-                    lToSend[63] = (byte)Command.SET_RELAY_PWM;
+                    lToSend[63] = (byte)Command.RELAY_ON;
                     try
                     {
                         myTCP.SenData(lToSend);
@@ -1368,7 +1368,7 @@ namespace RaldaVia.SMC5D.Core
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
                 if (lToSend.Length == 64)
                 {
-                    lToSend[63] = (byte)Command.SET_RELAY;
+                    lToSend[63] = (byte)Command.RELAY_ON;
                     try
                     {
                         myTCP.SenData(lToSend);
@@ -1507,7 +1507,7 @@ namespace RaldaVia.SMC5D.Core
                     Array.Copy(aBytes, lByte, lByte.Length);
                 }
 
-                lByte[63] = (byte)Command.WRITE_FLASH;
+                lByte[63] = (byte)Command.FLASH_WRITE;
                 try
                 {
                     myTCP.SenData(lByte);
@@ -1535,7 +1535,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.READ_FLASH, "READ_FLASH", "Error: READ_FLASH command not sented");
+                SEND_COMMAND(Command.FLASH_READ, "READ_FLASH", "Error: READ_FLASH command not sented");
                 byte[] lByte = new byte[64];
                 try
                 {
@@ -1564,7 +1564,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 byte[] lToSend = StructByteArray.RawSerializeEx(aINIT);
                 lToSend = StructByteArray.CopyTo(lToSend, 64);
-                lToSend[63] = (byte)Command.WRITE_INIT_LASER_GRANIT;
+                lToSend[63] = (byte)Command.LASER_GRANIT_INIT;
                 try
                 {
                     myTCP.SenData(lToSend);
@@ -1595,7 +1595,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.READ_INIT_LASER, "READ_INIT_LASER", "Error: READ_INIT_LASER command not sented");
+                SEND_COMMAND(Command.LASER_READ_INIT, "READ_INIT_LASER", "Error: READ_INIT_LASER command not sented");
                 byte[] lFileBuffer = new byte[64];
 
                 try
@@ -1623,7 +1623,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.LASER_ODCZYTAJ_DANE, "LASER_ODCZYTAJ_DANE", "Error: LASER_ODCZYTAJ_DANE command not sented");
+                SEND_COMMAND(Command.LASER_READ_DATA, "LASER_ODCZYTAJ_DANE", "Error: LASER_ODCZYTAJ_DANE command not sented");
                 byte[] lFileBuffer = new byte[64];
 
                 try
@@ -1658,11 +1658,11 @@ namespace RaldaVia.SMC5D.Core
                 byte[] lByte = new byte[64];
                 if (aOn)
                 {
-                    lByte[63] = (byte)Command.LASEROn;
+                    lByte[63] = (byte)Command.LASER_ON;
                 }
                 else
                 {
-                    lByte[63] = (byte)Command.LASEROff;
+                    lByte[63] = (byte)Command.LASER_OFF;
                 }
                 if (aOn)
                 {
@@ -1742,7 +1742,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.STEP_MOVE, "STEP_MOVE", "Error: STEP_MOVE command not sented");
+                SEND_COMMAND(Command.MOVE_ONE_STEP, "STEP_MOVE", "Error: STEP_MOVE command not sented");
             }
         }
 
@@ -1754,7 +1754,7 @@ namespace RaldaVia.SMC5D.Core
         {
             lock (myThisLock)
             {
-                SEND_COMMAND(Command.READ_DEBUG_JOB_DATA, "READ_DEBUG_JOB_DATA",
+                SEND_COMMAND(Command.DEBUG_JOB, "READ_DEBUG_JOB_DATA",
                     "Error: READ_DEBUG_JOB_DATA command not sented");
                 byte[] lFileBuffer = new byte[64];
 

@@ -218,7 +218,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Commands.Command.SET_UPDATE_MODE, "SET_UPDATE_MODE", "Error: SET_UPDATE_MODE command not sented");
+                    SEND_COMMAND(Commands.Command.UPDATE, "SET_UPDATE_MODE", "Error: SET_UPDATE_MODE command not sented");
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     try
                     {
-                        aBytes[63] = (byte)Command.WRITE_UPDATE_DATA_LINE;
+                        aBytes[63] = (byte)Command.FLASH_UPDATE_DATA_LINE;
                         myUsbInterface.OutPipe.Write(aBytes);
                     }
                     catch
@@ -300,7 +300,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Commands.Command.PIC_RESET, "PIC_RESET", "Error: PIC_RESET command not sented");
+                    SEND_COMMAND(Commands.Command.PICRESET, "PIC_RESET", "Error: PIC_RESET command not sented");
                 }
             }
         }
@@ -330,19 +330,19 @@ namespace RaldaVia.SMC5D.Core
                     case 0:
                         // This does not check the device directly, but SEND_COMMAND does nothing
                         // when no device is open.
-                        SEND_COMMAND(Command.START_V2, "START", "Error: START  command not sented");
+                        SEND_COMMAND(Command.START_ST, "START", "Error: START  command not sented");
                         break;
                     case 1:
                         SEND_COMMAND(Command.START, "START", "Error: START  command not sented");
                         break;
                     case 2:
-                        SEND_COMMAND(Command.START_V4, "START", "Error: START  command not sented");
+                        SEND_COMMAND(Command.START_STD, "START", "Error: START  command not sented");
                         break;
                     case 3:
-                        SEND_COMMAND(Command.START_V5, "START", "Error: START  command not sented");
+                        SEND_COMMAND(Command.START_ECO, "START", "Error: START  command not sented");
                         break;
                     case 4:
-                        SEND_COMMAND(Command.START_V4, "START", "Error: START  command not sented");
+                        SEND_COMMAND(Command.START_STD, "START", "Error: START  command not sented");
                         break;
                     default:
                         break;
@@ -359,7 +359,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Commands.Command.STOP_MANUAL_MOVE, "STOP_MANUAL_MOVE", "Error: STOP_MANUAL_MOVE command not sented");
+                    SEND_COMMAND(Commands.Command.MOVE_MANUALLY_STOP, "STOP_MANUAL_MOVE", "Error: STOP_MANUAL_MOVE command not sented");
                 }
             }
         }
@@ -443,7 +443,7 @@ namespace RaldaVia.SMC5D.Core
                     // Otherwise the call does nothing and reports nothing.
                     if (aStructBytes.Length == 64)
                     {
-                        aStructBytes[63] = (byte)Command.MANUAL_MOVE;
+                        aStructBytes[63] = (byte)Command.MOVE_MANUALLY;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -483,7 +483,7 @@ namespace RaldaVia.SMC5D.Core
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
                     if (aStructBytes.Length == 64)
                     {
-                        aStructBytes[63] = (byte)Command.MANUAL_MOVE_STEP;
+                        aStructBytes[63] = (byte)Command.MOVE_MANUALLY_STEP;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -633,7 +633,7 @@ namespace RaldaVia.SMC5D.Core
                     // so the board never gets a command without a buffer after it.
                     if (aBytes != null || myTwoBuffersFull < 2)
                     {
-                        SEND_COMMAND(Command.WRITE_SEND_COMMAND, "WRITE_SEND_COMMAND", "Error: WRITE_SEND_COMMAND  command not sented");
+                        SEND_COMMAND(Command.WRITE_DATA, "WRITE_SEND_COMMAND", "Error: WRITE_SEND_COMMAND  command not sented");
                     }
                     if (myTwoBuffersFull < 2)
                     {
@@ -686,7 +686,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Commands.Command.WRITE_END_COMMAND, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not sented");
+                    SEND_COMMAND(Commands.Command.END_LOAD, "SEND_JOB_END_DATA", "Error: SEND_JOB_END_DATA command not sented");
                 }
             }
         }
@@ -726,11 +726,11 @@ namespace RaldaVia.SMC5D.Core
                         // the same in both cases.
                         if (aToSwitch)
                         {
-                            aStructBytes[63] = (byte)Command.REFERENCE_MOVE;
+                            aStructBytes[63] = (byte)Command.MOVE_TO_REF_SWITCH;
                         }
                         else
                         {
-                            aStructBytes[63] = (byte)Command.REFERENCE_MOVE_SLOPE;
+                            aStructBytes[63] = (byte)Command.MOVE_FROM_REF_SWITCH;
                         }
 
                         try
@@ -818,7 +818,7 @@ namespace RaldaVia.SMC5D.Core
                     {
                         byte[] aStructBytes = StructByteArray.RawSerializeEx(aDOPISZ_DANE);
                         aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                        aStructBytes[63] = (byte)Command.CHANGE_SPEED;
+                        aStructBytes[63] = (byte)Command.SPEED_CHANGE;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -977,7 +977,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aINIT_JOYSTICK);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.WRITE_JOYSTICK;
+                    aStructBytes[63] = (byte)Command.INIT_JOYSTICK;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1015,7 +1015,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aINIT_HANDWHEEL);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.WRITE_HANDWHEEL;
+                    aStructBytes[63] = (byte)Command.INIT_HANDWHEEL;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1057,7 +1057,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aINIT);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.WRITE_INIT;
+                    aStructBytes[63] = (byte)Command.INIT;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1091,7 +1091,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aINIT2);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.WRITE_INIT2;
+                    aStructBytes[63] = (byte)Command.INIT2;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1155,7 +1155,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aINIT);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.WRITE_INIT_REFERENCE_INPUTS;
+                    aStructBytes[63] = (byte)Command.INIT_REFERENCE_INPUT;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1190,7 +1190,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.READ_INIT_REFERECE_INPUT, "READ_INIT_REFERENCE_INPUTS", "Error: READ_INIT_REFERENCE_INPUTS command not sented");
+                    SEND_COMMAND(Command.READ_INIT_REFERENCE_INPUT, "READ_INIT_REFERENCE_INPUTS", "Error: READ_INIT_REFERENCE_INPUTS command not sented");
                     Byte[] aPacket = new Byte[64];
                     try
                     {
@@ -1220,7 +1220,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.READ_BACKLASH_STATUS, "READ_BACKLASH_STATUS", "Error: READ_BACKLASH_STATUS command not sented");
+                    SEND_COMMAND(Command.BACKLASH_STATUS, "READ_BACKLASH_STATUS", "Error: READ_BACKLASH_STATUS command not sented");
                     Byte[] aPacket = new Byte[64];
                     try
                     {
@@ -1261,7 +1261,7 @@ namespace RaldaVia.SMC5D.Core
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
                     if (aStructBytes.Length == 64)
                     {
-                        aStructBytes[63] = (byte)Command.RELAY_OUT;
+                        aStructBytes[63] = (byte)Command.RELAY_ON;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1302,11 +1302,11 @@ namespace RaldaVia.SMC5D.Core
                         // the same either way.
                         if (aOn)
                         {
-                            aStructBytes[63] = (byte)Command.RELAY_OUT_ON;
+                            aStructBytes[63] = (byte)Command.PERMANENTLY_RELAY_ON;
                         }
                         else
                         {
-                            aStructBytes[63] = (byte)Command.RELAY_OUT_OFF;
+                            aStructBytes[63] = (byte)Command.PERMANENTLY_RELAY_OFF;
                         }
                         try
                         {
@@ -1344,7 +1344,7 @@ namespace RaldaVia.SMC5D.Core
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
                     if (aStructBytes.Length == 64)
                     {
-                        aStructBytes[63] = (byte)Command.DUMMY_COMMAND;
+                        aStructBytes[63] = (byte)Command.ACTIVATION_WITH_DUMMY_COMMAND;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1436,7 +1436,7 @@ namespace RaldaVia.SMC5D.Core
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
                     if (aStructBytes.Length == 64)
                     {
-                        aStructBytes[63] = (byte)Command.SET_PWM;
+                        aStructBytes[63] = (byte)Command.PWM;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1475,7 +1475,7 @@ namespace RaldaVia.SMC5D.Core
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
                     if (aStructBytes.Length == 64)
                     {
-                        aStructBytes[63] = (byte)Command.RELAY_OUT;
+                        aStructBytes[63] = (byte)Command.RELAY_ON;
                         try
                         {
                             myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1594,7 +1594,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aJUST_XY);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.JUST_XY;
+                    aStructBytes[63] = (byte)Command.JUSTXY;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1718,7 +1718,7 @@ namespace RaldaVia.SMC5D.Core
                 {
                     byte[] aStructBytes = StructByteArray.RawSerializeEx(aINIT);
                     aStructBytes = StructByteArray.CopyTo(aStructBytes, 64);
-                    aStructBytes[63] = (byte)Command.WRITE_LASER_GRANIT_INIT;
+                    aStructBytes[63] = (byte)Command.LASER_GRANIT_INIT;
                     try
                     {
                         myUsbInterface.OutPipe.Write(aStructBytes);
@@ -1752,7 +1752,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.READ_LASER_INIT, "LASER_READ_INIT", "Error: LASER_READ_INIT command not sented");
+                    SEND_COMMAND(Command.LASER_READ_INIT, "LASER_READ_INIT", "Error: LASER_READ_INIT command not sented");
                     Byte[] aPacket = new Byte[64];
                     try
                     {
@@ -1782,7 +1782,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.READ_LASER_DATA, "LASER_READ_DATA", "Error: LASER_READ_DATA command not sented");
+                    SEND_COMMAND(Command.LASER_READ_DATA, "LASER_READ_DATA", "Error: LASER_READ_DATA command not sented");
                     Byte[] aPacket = new Byte[64];
                     try
                     {
@@ -1927,7 +1927,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 if (myDevice != null)
                 {
-                    SEND_COMMAND(Command.SEND_STEP, "SEND_STEP", "Error: SEND_STEP command not sented");
+                    SEND_COMMAND(Command.MOVE_ONE_STEP, "SEND_STEP", "Error: SEND_STEP command not sented");
                 }
             }
         }

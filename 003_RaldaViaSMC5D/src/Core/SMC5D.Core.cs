@@ -316,9 +316,9 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con2Pin1:
                     if (!aInvert)
                     {
-                        // Clearing goes through ControlByte.Reset with a ushort mask while the
-                        // stored field is a uint. Setting uses |= directly on the field.
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon2;
+                        // Clearing goes through ControlByte.Reset with a ushort mask on the ushort
+                        // field. Setting uses |= directly on the field.
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon2;
                         outputs = ControlByte.Reset((ushort) 0x800, outputs);
                         aSettings.OutputsInvert.OutputsOfCon2 = outputs;
                         return;
@@ -329,7 +329,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con2Pin2:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon2;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon2;
                         outputs = ControlByte.Reset((ushort) 0x1000, outputs);
                         aSettings.OutputsInvert.OutputsOfCon2 = outputs;
                         return;
@@ -340,7 +340,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con2Pin8MotorCurrent:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon2;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon2;
                         outputs = ControlByte.Reset((ushort) 0x2000, outputs);
                         aSettings.OutputsInvert.OutputsOfCon2 = outputs;
                         return;
@@ -351,7 +351,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con2Pin3:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon2;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon2;
                         outputs = ControlByte.Reset((ushort) 0x4000, outputs);
                         aSettings.OutputsInvert.OutputsOfCon2 = outputs;
                         return;
@@ -362,7 +362,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con2Pin4:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon2;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon2;
                         outputs = ControlByte.Reset((ushort) 0x8000, outputs);
                         aSettings.OutputsInvert.OutputsOfCon2 = outputs;
                         return;
@@ -373,7 +373,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin5:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 1, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -384,7 +384,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin6:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 2, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -395,7 +395,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin7:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 4, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -406,7 +406,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin8:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 8, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -417,7 +417,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin9:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 0x10, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -428,7 +428,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin10:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 0x20, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -439,7 +439,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin11:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 0x40, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -450,7 +450,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin12:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 0x80, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -461,7 +461,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin13:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 0x100, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -472,7 +472,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con3Pin14:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon3;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon3;
                         outputs = ControlByte.Reset((ushort) 0x200, outputs);
                         aSettings.OutputsInvert.OutputsOfCon3 = outputs;
                         return;
@@ -483,7 +483,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin15:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 1, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -494,7 +494,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin16:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 2, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -505,7 +505,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin17:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 4, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -516,7 +516,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin18:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 8, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -527,7 +527,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin19:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 0x10, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -538,7 +538,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin20:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 0x20, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -549,7 +549,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin21:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 0x40, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -560,7 +560,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin22:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 0x80, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -571,7 +571,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin23:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 0x100, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                         return;
@@ -582,7 +582,7 @@ namespace RaldaVia.SMC5D.Core
                 case Output.Con4Pin24:
                     if (!aInvert)
                     {
-                        uint outputs = aSettings.OutputsInvert.OutputsOfCon4;
+                        ushort outputs = aSettings.OutputsInvert.OutputsOfCon4;
                         outputs = ControlByte.Reset((ushort) 0x200, outputs);
                         aSettings.OutputsInvert.OutputsOfCon4 = outputs;
                     }

@@ -133,98 +133,53 @@ namespace RaldaVia.SMC5D.Core {
 	}
 
 	/// <summary>
-	/// The field order and types must match what the controller sends; the Y, A and B counters are
-	/// unsigned while X and Z are signed.
+	/// The reply to READ_DATA: one 64-byte packet, of which this packed record takes the front
+	/// (62 bytes; byte 63 is the command byte).
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=1)]
 	internal struct ReadData {
-        public UInt32 Uptime;
-        public UInt32 Inspection_time;
-        public UInt32 Start_Stop_Time_DAC;
-        public Int32 X_Counter;
-        public Int32 X_Absolute_Counter;
-        public UInt32 X_Strom;
-        public UInt32 X_Mixer;
-        public UInt32 X_MaxSpeed;
-        public UInt32 Y_Counter;
-        public Int32 Y_Absolute_Counter;
-        public UInt32 Y_Strom;
-        public UInt32 Y_Mixer;
-        public UInt32 Y_MaxSpeed;
-        public Int32 Z_Counter;
-        public Int32 Z_Absolute_Counter;
-        public UInt32 Z_Strom;
-        public UInt32 Z_Mixer;
-        public UInt32 Z_MaxSpeed;
-        public UInt32 A_Counter;
-        public Int32 A_Absolute_Counter;
-        public UInt32 A_Strom;
-        public UInt32 A_Mixer;
-        public UInt32 A_MaxSpeed;
-        public UInt32 B_Counter;
-        public Int32 B_Absolute_Counter;
-        public UInt32 B_Strom;
-        public UInt32 B_Mixer;
-        public UInt32 B_MaxSpeed;
-        public UInt32 Schnittstelle_Con3_ein_ausgange;
-        public UInt32 Schnittstelle_Con2_ausgange;
-        public UInt32 Schnittstelle_Con4_ausgange;
-        public UInt32 MIN_Absolute_Z;
-        public UInt32 MIN_Dynamik_Z;
-        public UInt32 Job_Zeit;
-        public Byte Encoder_Counter;
-        public Byte Pressure_Sensor;
-        public Byte Error;
-        public Byte Options;
+		public Int32 X;
+		public Int32 Y;
+		public Int32 Z;
+		public Int32 A;
+		public Int32 B;
+		/// <summary>
+		/// One-based number of the job record being run.
+		/// </summary>
+		public Int32 L_Wekt;
+		public Int32 TimeTotal;
+		public UInt32 Speed;
+		public UInt32 WYJSCIA;
+		public UInt32 WEJSCIA;
+		public Byte PWM_spindle;
+		public Byte Wait;
+		public Byte PWM_Number;
+		public Byte Backlash;
+		public Byte HardwareKey;
+		public Byte JoystickVersion;
+		public Byte HandwheelVersion;
+		public Byte SpeedPercent;
+		public UInt16 Version;
+		public UInt16 AD1;
+		public UInt16 AD2;
+		public UInt16 Update;
+		/// <summary>
+		/// Bits of <see cref="JobModeByte"/>; 0x8000 marks the board with the larger job buffer.
+		/// </summary>
+		public UInt16 JobMode;
+		public UInt16 InspectionTime;
+		public Byte Error;
+		public Byte Options;
 	}
 
 	/// <summary>
-	/// Packed layout mixes int and short fields, so the offsets are not 4-byte aligned after
-	/// BackNotReadet.
+	/// The reply to LASER_READ_DATA, read from one 64-byte packet.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=1)]
-	internal struct LASER_ODCZYTAJ_DANE{
-        public int Reset;
-        public int Hallo;
-        public int Error;
-        public int ControlInfo;
-        public int LaserTimer;	//wird im Idle auf 0 gesetzt
-        public int I;
-        public int Output;
-        public int UMessured;
-        public int MinTemp;	
-        public int MaxTemp;   
-        public short BackNotReadet; 
-        public uint SingleShot;	//wird im Idle auf 0 gesetzt
-        public int ToMuch;
-        public short DutyOut;
-        public short DutyMessured;
-        public int UPeakMessured;
-        public int IPeakMessured;
-        public int Temp1;
-        public int Temp2;
-        public int U1;
-        public int I1;
-        public int U2;
-        public int I2;
-        public int UPeakSoll;
-        public int IPeakSoll;
-        public int Freq;	//Duty
-		public int Freq1;
-		public int Freq2;
-		public int CountFreq1;
-		public int CountFreq2;
-		public int CountH;
-		public int CountL;
-		public int HallLamp;
-		public int HallLampSoll;
-		public int Adjust2DutySoll;
-		public int PWMfreq;
-		public int FlowRate;
-		public int FlowRateSoll;
-		public int UzkMessured;
-		public int Uz1;
-		public int Uz2;
+	internal struct LASER_ODCZYTAJ_DANE {
+		public UInt32 Pwm_duty;
+		public UInt32 Pwm_period;
+		public UInt32 XY_freq;
 	}
 
 	/// <summary>

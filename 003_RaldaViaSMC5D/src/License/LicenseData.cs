@@ -1,6 +1,5 @@
 namespace RaldaVia.SMC5D.License
 {
-    using RaldaVia.SMC5D.Tools;
 
     /// <summary>
     /// Plain string fields; any of them may be null when unset.

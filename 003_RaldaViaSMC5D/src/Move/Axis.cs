@@ -146,7 +146,7 @@ namespace RaldaVia.SMC5D.Move
                                         myConnector.RefreshGlobPos();
                                         // myXY2 is taken from bit 1 of the controller options.
                                         // RunX2 and RunY2 use it to choose the pin and move code.
-                                        myXY2 = !ControlByte.IsOne(1, myConnector.ODCZYTAJ_DANE.Options);
+                                        myXY2 = !ControlByte.IsOne((byte)1, myConnector.ODCZYTAJ_DANE.Options);
 
                                     // If the second switch of a doubled axis is already active,
                                     // the axis only moves off it, with no further approach.
@@ -173,7 +173,7 @@ namespace RaldaVia.SMC5D.Move
                                     if (mySettings.AxisY.Double)
                                     {
                                         myConnector.RefreshGlobPos();
-                                        myXY2 = !ControlByte.IsOne(1, myConnector.ODCZYTAJ_DANE.Options);
+                                        myXY2 = !ControlByte.IsOne((byte)1, myConnector.ODCZYTAJ_DANE.Options);
 
                                         if (myConnector.IsInputOn(myINITServices.GetInput(myConnector.SMCSettings.AxisY.DoubleRefPin), myConnector.SMCSettings.DoubleX2Y2.X2Y2Invert))
                                         {
@@ -686,19 +686,19 @@ namespace RaldaVia.SMC5D.Move
             // Each corner flag that is set issues its own diagonal move toward the switches.
             if (myConnector.SMCSettings.ReferencePosition.ReferenceLU)
             {
-                Run(ManualMoveAxis.MinusMinus, true);
+                Run(ManualMoveAxis.XMinusYMinus, true);
             }
             if (myConnector.SMCSettings.ReferencePosition.ReferenceLO)
             {
-                Run(ManualMoveAxis.PlusMinus, true);
+                Run(ManualMoveAxis.XPlusYMinus, true);
             }
             if (myConnector.SMCSettings.ReferencePosition.ReferenceRO)
             {
-                Run(ManualMoveAxis.PlusPlus, true);
+                Run(ManualMoveAxis.XPlusYPlus, true);
             }
             if (myConnector.SMCSettings.ReferencePosition.ReferenceRU)
             {
-                Run(ManualMoveAxis.MinusPlus, true);
+                Run(ManualMoveAxis.XMinusYPlus, true);
             }
             myInputChecker.SetAutomaticallyInputDefaultStatus();
             myConnector.RefreshGlobPos();
@@ -765,11 +765,11 @@ namespace RaldaVia.SMC5D.Move
                 myAxisStatus.RunToSwitch = false;
                 if (myXY2)
                 {
-                    Run(ManualMoveAxis.XMinusXY, false);
+                    Run(ManualMoveAxis.XYMinus, false);
                 }
                 else
                 {
-                    Run(ManualMoveAxis.X2Minus, false);
+                    Run(ManualMoveAxis.XY2Minus, false);
                 }
         }
         else
@@ -777,11 +777,11 @@ namespace RaldaVia.SMC5D.Move
                 myAxisStatus.RunToSwitch = true;
                 if (myXY2)
                 {
-                    Run(ManualMoveAxis.XMinusXY, true);
+                    Run(ManualMoveAxis.XYMinus, true);
                 }
                 else
                 {
-                    Run(ManualMoveAxis.X2Minus, true);
+                    Run(ManualMoveAxis.XY2Minus, true);
                 }
         }
         myInputChecker.SetAutomaticallyInputDefaultStatus();
@@ -812,22 +812,22 @@ namespace RaldaVia.SMC5D.Move
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XMinusXY, false);
+                        Run(ManualMoveAxis.XYMinus, false);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Minus, false);
+                        Run(ManualMoveAxis.XY2Minus, false);
                     }
                 }
                 else
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XPlusXY, false);
+                        Run(ManualMoveAxis.XYPlus, false);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Plus, false);
+                        Run(ManualMoveAxis.XY2Plus, false);
                     }
                 }
             }
@@ -838,22 +838,22 @@ namespace RaldaVia.SMC5D.Move
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XPlusXY, true);
+                        Run(ManualMoveAxis.XYPlus, true);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Plus, true);
+                        Run(ManualMoveAxis.XY2Plus, true);
                     }
                 }
                 else
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XMinusXY, true);
+                        Run(ManualMoveAxis.XYMinus, true);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Minus, true);
+                        Run(ManualMoveAxis.XY2Minus, true);
                     }
                 }
             }
@@ -879,11 +879,11 @@ namespace RaldaVia.SMC5D.Move
                 myAxisStatus.RunToSwitch = false;
             if (myXY2)
             {
-                Run(ManualMoveAxis.XMinusXY, false);
+                Run(ManualMoveAxis.XYMinus, false);
             }
             else
             {
-                Run(ManualMoveAxis.X2Minus, false);
+                Run(ManualMoveAxis.XY2Minus, false);
             }
         }
         else
@@ -891,11 +891,11 @@ namespace RaldaVia.SMC5D.Move
                 myAxisStatus.RunToSwitch = true;
             if (myXY2)
             {
-                Run(ManualMoveAxis.XMinusXY, true);
+                Run(ManualMoveAxis.XYMinus, true);
             }
             else
             {
-                Run(ManualMoveAxis.X2Minus, true);
+                Run(ManualMoveAxis.XY2Minus, true);
             }
         }
         myInputChecker.SetAutomaticallyInputDefaultStatus();
@@ -922,22 +922,22 @@ namespace RaldaVia.SMC5D.Move
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XMinusXY, false);
+                        Run(ManualMoveAxis.XYMinus, false);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Minus, false);
+                        Run(ManualMoveAxis.XY2Minus, false);
                     }
                 }
                 else
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XPlusXY, false);
+                        Run(ManualMoveAxis.XYPlus, false);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Plus, false);
+                        Run(ManualMoveAxis.XY2Plus, false);
                     }
                 }
             }
@@ -948,22 +948,22 @@ namespace RaldaVia.SMC5D.Move
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XPlusXY, true);
+                        Run(ManualMoveAxis.XYPlus, true);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Plus, true);
+                        Run(ManualMoveAxis.XY2Plus, true);
                     }
                 }
                 else
                 {
                     if (myXY2)
                     {
-                        Run(ManualMoveAxis.XMinusXY, true);
+                        Run(ManualMoveAxis.XYMinus, true);
                     }
                     else
                     {
-                        Run(ManualMoveAxis.X2Minus, true);
+                        Run(ManualMoveAxis.XY2Minus, true);
                     }
                 }
             }

@@ -37,7 +37,7 @@ namespace RaldaVia.SMC5D.Move
             // The simulator gets its read data from the connector, so the connector must be set up
             // before a JobSim is built.
             myPic32DLLSim = new Pic32DllSim(myConnector.ODCZYTAJ_DANE);
-            myPuffer      = new Puffer(aConnector);
+            myPuffer      = new Puffer(aConnector, null);
         }
         #endregion
 
@@ -46,7 +46,7 @@ namespace RaldaVia.SMC5D.Move
         {
             myConnector   = aConnector;
             myPic32DLLSim = new Pic32DllSim(myConnector.ODCZYTAJ_DANE);
-            myPuffer      = new Puffer(aConnector);
+            myPuffer      = new Puffer(aConnector, null);
             // The -1 is passed through unchanged to SetList; the list and file constructors use
             // the same value.
             myPuffer.SetList(aFile, -1);
@@ -58,7 +58,7 @@ namespace RaldaVia.SMC5D.Move
         {
             myConnector   = aConnector;
             myPic32DLLSim = new Pic32DllSim(myConnector.ODCZYTAJ_DANE);
-            myPuffer      = new Puffer(aConnector);
+            myPuffer      = new Puffer(aConnector, null);
             myPuffer.SetList(aList, -1);
         }
         #endregion
@@ -104,14 +104,14 @@ namespace RaldaVia.SMC5D.Move
                 myOdczytajDane = myPic32DLLSim.OdczytajDane;
                 // aFirst makes sure START is sent once. Later passes with bit 1 clear go to the
                 // job-end check instead.
-                if (!ControlByte.IsOne(1, myOdczytajDane.JobMode) && aFirst)
+                if (!ControlByte.IsOne((ushort)1, myOdczytajDane.JobMode) && aFirst)
                 {
                     aFirst = false;
                     myPic32DLLSim.START();
                 }
                 else
                 {
-                    if (ControlByte.IsOne(1, myOdczytajDane.JobMode))
+                    if (ControlByte.IsOne((ushort)1, myOdczytajDane.JobMode))
                     {
                         myPuffer.Charge();
                         // A failed write sets JobMode to 8 on the local copy that OdczytajDane

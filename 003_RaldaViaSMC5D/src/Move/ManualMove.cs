@@ -192,42 +192,42 @@ namespace RaldaVia.SMC5D.Move
                 myStepByStep = true;
                 try
                 {
-                    myInputChecker.CheckInputEmergency();
+                    myInputChecker.CheckInputEmergency(false, -1, false, null);
                     switch (aAxis)
                     {
                         case MoveAxis.X:
                             myMovePlus = aPlus;
                             myMoveAxis = MoveAxis.X;
-                            if (aPlus) Move(Axis.X, ManualMoveAxis.XPlus, aSpeed);
-                            else Move(Axis.X, ManualMoveAxis.XMinus, aSpeed);
+                            if (aPlus) Move(Core.Axis.X, ManualMoveAxis.XPlus, aSpeed);
+                            else Move(Core.Axis.X, ManualMoveAxis.XMinus, aSpeed);
                             break;
 
                         case MoveAxis.Y:
                             myMovePlus = aPlus;
                             myMoveAxis = MoveAxis.Y;
-                            if (aPlus) Move(Axis.Y, ManualMoveAxis.YPlus, aSpeed);
-                            else Move(Axis.Y, ManualMoveAxis.YMinus, aSpeed);
+                            if (aPlus) Move(Core.Axis.Y, ManualMoveAxis.YPlus, aSpeed);
+                            else Move(Core.Axis.Y, ManualMoveAxis.YMinus, aSpeed);
                             break;
 
                         case MoveAxis.Z:
                             myMovePlus = aPlus;
                             myMoveAxis = MoveAxis.Z;
-                            if (aPlus) Move(Axis.Z, ManualMoveAxis.ZPlus, aSpeed);
-                            else Move(Axis.Z, ManualMoveAxis.ZMinus, aSpeed);
+                            if (aPlus) Move(Core.Axis.Z, ManualMoveAxis.ZPlus, aSpeed);
+                            else Move(Core.Axis.Z, ManualMoveAxis.ZMinus, aSpeed);
                             break;
 
                         case MoveAxis.A:
                             myMovePlus = aPlus;
                             myMoveAxis = MoveAxis.A;
-                            if (aPlus) Move(Axis.A, ManualMoveAxis.APlus, aSpeed);
-                            else Move(Axis.A, ManualMoveAxis.AMinus, aSpeed);
+                            if (aPlus) Move(Core.Axis.A, ManualMoveAxis.APlus, aSpeed);
+                            else Move(Core.Axis.A, ManualMoveAxis.AMinus, aSpeed);
                             break;
 
                         case MoveAxis.B:
                             myMovePlus = aPlus;
                             myMoveAxis = MoveAxis.B;
-                            if (aPlus) Move(Axis.B, ManualMoveAxis.BPlus, aSpeed);
-                            else Move(Axis.B, ManualMoveAxis.BMinus, aSpeed);
+                            if (aPlus) Move(Core.Axis.B, ManualMoveAxis.BPlus, aSpeed);
+                            else Move(Core.Axis.B, ManualMoveAxis.BMinus, aSpeed);
                             break;
                     }
                 }
@@ -253,28 +253,28 @@ namespace RaldaVia.SMC5D.Move
             {
                 try
                 {
-                    myInputChecker.CheckInputEmergency();
+                    myInputChecker.CheckInputEmergency(false, -1, false, null);
                     // Exactly one of the four conditions holds. Axis.X is passed only to work out
                     // the speed for the diagonal.
                     if (aXPlus & aYPlus)
                     {
                         mySlantwise = true;
-                        Move(Axis.X, ManualMoveAxis.XPlusYPlus, aSpeed);
+                        Move(Core.Axis.X, ManualMoveAxis.XPlusYPlus, aSpeed);
                     }
                     if (!aXPlus & aYPlus)
                     {
                         mySlantwise = true;
-                        Move(Axis.X, ManualMoveAxis.XMinusYPlus, aSpeed);
+                        Move(Core.Axis.X, ManualMoveAxis.XMinusYPlus, aSpeed);
                     }
                     if (aXPlus & !aYPlus)
                     {
                         mySlantwise = true;
-                        Move(Axis.X, ManualMoveAxis.XPlusYMinus, aSpeed);
+                        Move(Core.Axis.X, ManualMoveAxis.XPlusYMinus, aSpeed);
                     }
                     if (!aXPlus & !aYPlus)
                     {
                         mySlantwise = true;
-                        Move(Axis.X, ManualMoveAxis.XMinusYMinus, aSpeed);
+                        Move(Core.Axis.X, ManualMoveAxis.XMinusYMinus, aSpeed);
                     }
                 }
                 catch (SMCException ex)
@@ -319,12 +319,12 @@ namespace RaldaVia.SMC5D.Move
         }
         #endregion
 
-        #region private void Move(Axis aAxis, ManualMoveAxis aAxisDirection, float aSpeed)
+        #region private void Move(Core.Axis aAxis, ManualMoveAxis aAxisDirection, float aSpeed)
         /// <summary>
         /// Ignored while a job is running. The laser and motor-current setup is done before the
         /// timer starts, so the first tick already sees the right output state.
         /// </summary>
-        private void Move(Axis aAxis, ManualMoveAxis aAxisDirection, float aSpeed)
+        private void Move(Core.Axis aAxis, ManualMoveAxis aAxisDirection, float aSpeed)
         {
             lock (myStepThisLock)
             {
@@ -420,7 +420,7 @@ namespace RaldaVia.SMC5D.Move
                 try
                 {
                     CheckRefSwitches();
-                    myInputChecker.CheckInputEmergency();
+                    myInputChecker.CheckInputEmergency(false, -1, false, null);
                     if (!myTimerState.Stopped)
                     {
                         // For the first StepLong units, in Interval increments, only single steps

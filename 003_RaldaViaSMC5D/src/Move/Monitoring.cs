@@ -153,7 +153,7 @@ namespace RaldaVia.SMC5D.Move
                         case MoveAxis.X:
                             if (!InArea(restrictedArea, aGlobPosition.GetMMX(mySMCSettings), aGlobPosition.GetMMY(mySMCSettings)))
                                 return false;
-                            aBrakeWay = myAccelerationBrakeWay.GetBrakeWay(mySMCSettings.INIT, aSpeed, mySpeed.GetSpeed(Axis.X, mySMCSettings.AxisX.StartStopSpeed)); 
+                            aBrakeWay = myAccelerationBrakeWay.GetBrakeWay(mySMCSettings.INIT, aSpeed, mySpeed.GetSpeed(Core.Axis.X, (float)mySMCSettings.AxisX.StartStopSpeed)); 
                             // The braking distance comes in steps and becomes whole millimetres.
                             // The + 1 adds a margin after the truncating cast, so 7.9 mm becomes
                             // 8.
@@ -164,7 +164,7 @@ namespace RaldaVia.SMC5D.Move
                         case MoveAxis.Y:
                             if (!InArea(restrictedArea, aGlobPosition.GetMMX(mySMCSettings), aGlobPosition.GetMMY(mySMCSettings)))
                                 return false;
-                            aBrakeWay = myAccelerationBrakeWay.GetBrakeWay(mySMCSettings.INIT, aSpeed, mySpeed.GetSpeed(Axis.Y, mySMCSettings.AxisY.StartStopSpeed));
+                            aBrakeWay = myAccelerationBrakeWay.GetBrakeWay(mySMCSettings.INIT, aSpeed, mySpeed.GetSpeed(Core.Axis.Y, (float)mySMCSettings.AxisY.StartStopSpeed));
                             aBrakeWay = (long)StepCalc.GetMMY(myConnector, (int)aBrakeWay) + 1;
                             if (!InAreaY(aBrakeWay, restrictedArea, aGlobPosition.GetMMX(mySMCSettings), aGlobPosition.GetMMY(mySMCSettings), aPlus))
                                 return false;

@@ -20,10 +20,10 @@ namespace RaldaVia.SMC5D.Settings
 		private bool myReferenceDriveDirectionInvert = true;
 		private bool myReferenceSwitchInvert = false;
 		/// <summary>
-		/// AxisUnit starts null and may still be null after deserialization if the element is
+		/// AxisUnit starts at its first value and keeps it after deserialization if the element is
 		/// absent.
 		/// </summary>
-		private AxisUnit myAxisUnit = null;
+		private AxisUnit myAxisUnit;
 		
 		public bool On
 		{

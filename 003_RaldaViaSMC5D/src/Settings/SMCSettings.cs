@@ -355,28 +355,28 @@ namespace RaldaVia.SMC5D.Settings
             // JobTest überprüfen wird ein JobTest ausgeführt       
             if (aConnector.JobTestMode)
             {
-                if (!ControlByte.IsOne(2, mINIT2.Options))
+                if (!ControlByte.IsOne((byte)2, mINIT2.Options))
                 {
                     mINIT2.Options += 2;
                 }
             }
             else
             {
-                if (ControlByte.IsOne(2, mINIT2.Options))
+                if (ControlByte.IsOne((byte)2, mINIT2.Options))
                 {
                     mINIT2.Options -= 2;
                 }
             }
             if (MotorCurrent.On)
             {
-                if (!ControlByte.IsOne(4, mINIT2.Options))
+                if (!ControlByte.IsOne((byte)4, mINIT2.Options))
                 {
                     mINIT2.Options += 4;
                 }
             }
             else
             {
-                if (ControlByte.IsOne(4, mINIT2.Options))
+                if (ControlByte.IsOne((byte)4, mINIT2.Options))
                 {
                     mINIT2.Options -= 4;
                 }

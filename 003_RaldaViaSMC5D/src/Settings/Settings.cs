@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using RaldaVia.SMC5D.Basics;
 using Microsoft.Win32;
 using RaldaVia.SMC5D.Core;
-using RaldaVia.SMC5D.Language;
 
 namespace RaldaVia.SMC5D.Settings
 {

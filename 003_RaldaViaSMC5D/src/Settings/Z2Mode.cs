@@ -10,6 +10,14 @@ namespace RaldaVia.SMC5D.Settings {
 		/// <summary>
 		/// Use the B axis as Z2 axis.
 		/// </summary>
-		Z2ToB
+		Z2ToB,
+		/// <summary>
+		/// No Z2 assignment: the A axis is watched as Z2.
+		/// </summary>
+		Undef,
+		/// <summary>
+		/// The A axis runs parallel to Z, in millimetres.
+		/// </summary>
+		Parallel
 	}
 }

@@ -364,7 +364,7 @@ namespace RaldaVia.SMC5D.Core.Mill
         double aSlopeDi = Math.Pow(2, aInit.Increment_Slope);
         while (aActualSpeed < aStoppSpeed)
         {
-          aActualSpeed = (UInt32)((UInt64)aStopSpeed + (aIncrementCount + 1) * (UInt64)aInit.Speed_Increment);
+          aActualSpeed = (UInt32)((UInt64)aStopSpeed + (UInt64)(aIncrementCount + 1) * (UInt64)aInit.Speed_Increment);
 
           // Stoppspeed erreicht
           if (aStopSpeed > aStoppSpeed) break;
@@ -414,7 +414,7 @@ namespace RaldaVia.SMC5D.Core.Mill
         double aSlopeDi = Math.Pow(2, aInit.Increment_Slope);
         while (aActualSpeed < aMaxSpeedCount)
         {
-          aActualSpeed = (UInt32)((UInt64)aTmpStartSpeed + (aIncrementCount + 1) * (UInt64)aInit.Speed_Increment);
+          aActualSpeed = (UInt32)((UInt64)aTmpStartSpeed + (UInt64)(aIncrementCount + 1) * (UInt64)aInit.Speed_Increment);
 
           // MaximalSpeed erreicht
           if (aTmpStartSpeed > aMaxSpeedCount) break;

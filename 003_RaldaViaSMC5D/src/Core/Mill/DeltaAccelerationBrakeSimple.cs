@@ -33,7 +33,7 @@ namespace RaldaVia.SMC5D.Core.Mill
 
             // Converts the jerk-reduction setting into steps using the X axis resolution, so every
             // axis is judged by the X step size.
-            myReduceJerkingStepValue = (Int32)((decimal)mySettings.ReduceJerkingValue / Basics.StepCalc.GetAxisResolution(mySettings.AxisX.StepsTurn, mySettings.AxisX.WayTurn));
+            myReduceJerkingStepValue = (Int32)((decimal)mySettings.ReduceJerkingValue / (decimal)Basics.StepCalc.GetAxisResolution(mySettings.AxisX.StepsTurn, mySettings.AxisX.WayTurn));
         }
 
         /// <summary>

@@ -62,14 +62,14 @@ namespace RaldaVia.SMC5D.Core.Mill
                 // Status bits 16 and 32 copy the step command bits of the same value.
                 if (ControlByte.IsOne(16u, (UInt32)vOutputData.Step.Commands))
                 {
-                    if (ControlByte.IsOne(16, vDopiszDane.dane_Status) == false)
+                    if (ControlByte.IsOne((byte)16, vDopiszDane.dane_Status) == false)
                     {
                         vDopiszDane.dane_Status += 16;
                     }
                 }
                 else
                 {
-                    if (ControlByte.IsOne(16, vDopiszDane.dane_Status))
+                    if (ControlByte.IsOne((byte)16, vDopiszDane.dane_Status))
                     {
                         vDopiszDane.dane_Status -= 16;
                     }
@@ -77,14 +77,14 @@ namespace RaldaVia.SMC5D.Core.Mill
 
                 if (ControlByte.IsOne(32u, (UInt32)vOutputData.Step.Commands))
                 {
-                    if (ControlByte.IsOne(32, vDopiszDane.dane_Status) == false)
+                    if (ControlByte.IsOne((byte)32, vDopiszDane.dane_Status) == false)
                     {
                         vDopiszDane.dane_Status += 32;
                     }
                 }
                 else
                 {
-                    if (ControlByte.IsOne(32, vDopiszDane.dane_Status))
+                    if (ControlByte.IsOne((byte)32, vDopiszDane.dane_Status))
                     {
                         vDopiszDane.dane_Status -= 32;
                     }

@@ -110,7 +110,7 @@ namespace RaldaVia.SMC5D.Core.Sim
         /// </summary>
         private void SetDirection(DOPISZ_DANE aDOPISZ_DANE)
         {
-            if (!ControlByte.IsOne((ushort)SteuerungsByte.X, aDOPISZ_DANE.dane_osi))
+            if (!ControlByte.IsOne((ushort)AxisPlusDirection.X, aDOPISZ_DANE.dane_osi))
             {
                 myIncX = -1;
             }
@@ -119,7 +119,7 @@ namespace RaldaVia.SMC5D.Core.Sim
                 myIncX = 1;
             }
 
-            if (!ControlByte.IsOne((ushort)SteuerungsByte.Y, aDOPISZ_DANE.dane_osi))
+            if (!ControlByte.IsOne((ushort)AxisPlusDirection.Y, aDOPISZ_DANE.dane_osi))
             {
                 myIncY = -1;
             }
@@ -128,7 +128,7 @@ namespace RaldaVia.SMC5D.Core.Sim
                 myIncY = 1;
             }
 
-            if (!ControlByte.IsOne((ushort)SteuerungsByte.Z, aDOPISZ_DANE.dane_osi))
+            if (!ControlByte.IsOne((ushort)AxisPlusDirection.Z, aDOPISZ_DANE.dane_osi))
             {
                 myIncZ = -1;
             }
@@ -137,7 +137,7 @@ namespace RaldaVia.SMC5D.Core.Sim
                 myIncZ = 1;
             }
 
-            if (!ControlByte.IsOne((ushort)SteuerungsByte.A, aDOPISZ_DANE.dane_osi))
+            if (!ControlByte.IsOne((ushort)AxisPlusDirection.A, aDOPISZ_DANE.dane_osi))
             {
                 myIncA = -1;
             }
@@ -146,7 +146,7 @@ namespace RaldaVia.SMC5D.Core.Sim
                 myIncA = 1;
             }
 
-            if (!ControlByte.IsOne((ushort)SteuerungsByte.B, aDOPISZ_DANE.dane_osi))
+            if (!ControlByte.IsOne((ushort)AxisPlusDirection.B, aDOPISZ_DANE.dane_osi))
             {
                 myIncB = -1;
             }

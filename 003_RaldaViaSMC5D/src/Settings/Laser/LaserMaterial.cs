@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using RaldaVia.SMC5D.Core;
 using System.Drawing;
-using RaldaVia.SMC5D.Language;
 
 namespace RaldaVia.SMC5D.Settings.Laser
 {

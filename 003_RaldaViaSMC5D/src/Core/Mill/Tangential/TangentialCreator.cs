@@ -313,7 +313,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             newStep.A = myLastAlpha; // alter Winkel beim Tangentialwinkelwechsel beibehalten
             
             // Bit 4 in Commands selects B as the lift axis instead of Z.
-            if (ControlByte.IsOne(4, newStep.Commands))
+            if (ControlByte.IsOne((byte)4, newStep.Commands))
             {
                 newStep.B = mySettings.AxisB.Tangential.UpZ;
             }
@@ -324,7 +324,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             SetOutBytes(newStep, aLastPU);
             if (mySettings.AxisA.Tangential.UseSpeed)
             {
-                newStep.Speed = mySettings.AxisA.Tangential.SpeedOfZ;
+                newStep.Speed = (double)mySettings.AxisA.Tangential.SpeedOfZ;
             }
             else
             {
@@ -342,7 +342,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             newStep = myStepList[aIndex - 1].GetCopy();
             newStep.Down = false;
             newStep.A = aAlphaTang;
-            if (ControlByte.IsOne(4, newStep.Commands))
+            if (ControlByte.IsOne((byte)4, newStep.Commands))
             {
                 newStep.B = mySettings.AxisB.Tangential.UpZ;
             }
@@ -353,7 +353,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             SetOutBytes(newStep, aLastPU);
             if (mySettings.AxisA.Tangential.UseSpeed)
             {
-                newStep.Speed = mySettings.AxisA.Tangential.SpeedZ;
+                newStep.Speed = (double)mySettings.AxisA.Tangential.SpeedZ;
             }
             else
             {
@@ -371,7 +371,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             newStep.A = aAlphaTang;
             if (mySettings.AxisA.Tangential.UseSpeed)
             {
-                newStep.Speed = mySettings.AxisA.Tangential.SpeedZ;
+                newStep.Speed = (double)mySettings.AxisA.Tangential.SpeedZ;
             }
             else
             {

@@ -238,7 +238,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             newStep.Down = false;
             newStep.B = myLastAlpha; // alter Winkel beim Tangentialwinkelwechsel beibehalten
 
-            if (ControlByte.IsOne(4, newStep.Commands))
+            if (ControlByte.IsOne((byte)4, newStep.Commands))
             {
                 newStep.A = mySettings.AxisA.Tangential.UpZ;
             }
@@ -249,7 +249,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             SetOutBytes(newStep, aLastPU);
             if (mySettings.AxisB.Tangential.UseSpeed)
             {
-                newStep.Speed = mySettings.AxisB.Tangential.SpeedOfZ;
+                newStep.Speed = (double)mySettings.AxisB.Tangential.SpeedOfZ;
             }
             else
             {
@@ -260,7 +260,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             newStep = myStepList[aIndex - 1].GetCopy();
             newStep.Down = false;
             newStep.B = aAlphaTang;
-            if (ControlByte.IsOne(4, newStep.Commands))
+            if (ControlByte.IsOne((byte)4, newStep.Commands))
             {
                 newStep.A = mySettings.AxisA.Tangential.UpZ;
             }
@@ -271,7 +271,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             SetOutBytes(newStep, aLastPU);
             if (mySettings.AxisB.Tangential.UseSpeed)
             {
-                newStep.Speed = mySettings.AxisB.Tangential.SpeedZ;
+                newStep.Speed = (double)mySettings.AxisB.Tangential.SpeedZ;
             }
             else
             {
@@ -286,7 +286,7 @@ namespace RaldaVia.SMC5D.Core.Mill.Tangential
             newStep.B = aAlphaTang;
             if (mySettings.AxisB.Tangential.UseSpeed)
             {
-                newStep.Speed = mySettings.AxisB.Tangential.SpeedZ;
+                newStep.Speed = (double)mySettings.AxisB.Tangential.SpeedZ;
             }
             else
             {
