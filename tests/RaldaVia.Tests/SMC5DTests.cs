@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+
+using RaldaVia.SMC5D.Basics;
+using RaldaVia.SMC5D.Move;
+using RaldaVia.SMC5D.Settings;
+using SMC5DBoard;
+using Xunit;
+
+namespace RaldaVia.Tests {
+	/// <summary>
+	/// The controller part against the board stand-in on 127.0.0.1, in-process.
+	/// </summary>
+	public class SMC5DTests : IDisposable {
+		private readonly Board myBoard;
+		private readonly string myDir = Path.Combine(Path.GetTempPath(), "smc5d-" + Guid.NewGuid().ToString("N"));
+
+		public SMC5DTests() {
+			Directory.CreateDirectory(myDir);
+			myBoard = new Board(new LanSettings().Port);
+			myBoard.Start();
+		}
+
+		public void Dispose() {
+			myBoard.Dispose();
+			Directory.Delete(myDir, true);
+		}
+
+		/// <summary>
+		/// Settings of a machine on the LAN board at 127.0.0.1.
+		/// </summary>
+		private static SMCSettings NewSettings() {
+			SMCSettings settings = new SMCSettings();
+			settings.ConnectionByUSB = false;
+			settings.Lan.IP = "127.0.0.1";
+			return settings;
+		}
+
+		private static bool WaitFor(Func<bool> aCondition, int aMilliseconds = 10000) {
+			for (int i = 0; i < aMilliseconds / 50; i++) {
+				if (aCondition()) {
+					return true;
+				}
+				Thread.Sleep(50);
+			}
+			return aCondition();
+		}
+
+		private Connector Connect() {
+			Connector connector = new Connector(myDir + Path.DirectorySeparatorChar);
+			connector.SMCSettings = NewSettings();
+			connector.Enable();
+			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready && connector.Enabled), "status " + connector.Status);
+			return connector;
+		}
+
+		[Fact]
+		public void ConnectorOverLanReachesReadyReadsSnAndPositionAndReconnects() {
+			List<SMCStatus> events = new List<SMCStatus>();
+			Connector connector = new Connector(myDir + Path.DirectorySeparatorChar);
+			SMCSettings settings = NewSettings();
+			// The board resumes counting from the position the settings kept.
+			settings.GlobPosition.X = 1234;
+			settings.GlobPosition.Z = -56;
+			connector.SMCSettings = settings;
+			connector.ConnectorStatus += (s, c) => { lock (events) { events.Add(s); } };
+			connector.Enable();
+			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready && connector.Enabled));
+			Assert.True(WaitFor(() => { lock (events) { return events.Contains(SMCStatus.Ready); } }));
+			Assert.Equal(15, connector.SN.Length);
+			connector.RefreshData();
+			Assert.Equal(1234, connector.GlobPosition.X);
+			Assert.Equal(-56, connector.GlobPosition.Z);
+
+			connector.Disable();
+			Assert.Equal(SMCStatus.Disabled, connector.Status);
+			connector.Enable();
+			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready));
+			connector.SMCSettings.Lan.Port = connector.SMCSettings.Lan.Port;
+			connector.Reconnect();
+			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready));
+			connector.Disable();
+		}
+	}
+}
