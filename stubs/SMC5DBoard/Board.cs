@@ -111,7 +111,7 @@ namespace SMC5DBoard {
 		}
 
 		/// <summary>
-		/// Job records received since the last RESET_DATA.
+		/// Job records received since the board started.
 		/// </summary>
 		public int RecordsReceived { get; private set; }
 
@@ -381,7 +381,6 @@ namespace SMC5DBoard {
 			myFirstChunk = true;
 			myStarted = myHalted = myEnded = myEndSeen = myEndLoad = false;
 			myChunksReceived = 0;
-			RecordsReceived = 0;
 			mySpeed = 0;
 		}
 

@@ -83,5 +83,27 @@ namespace RaldaVia.Tests {
 			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready));
 			connector.Disable();
 		}
+
+		[Fact]
+		public void JobRunsStepListOnTheBoardUntilItEnds() {
+			Connector connector = Connect();
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXYZ(10, 5, 0, 20);
+			steps.AddXYZ(20, 5, -1, 20);
+			steps.AddXYZ(0, 0, 0, 20);
+			List<SMCStatus> events = new List<SMCStatus>();
+			Job job = new Job(connector);
+			job.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			job.SetStepList(steps.List);
+			job.Start();
+			Assert.Equal(SMCStatus.Run, job.Status);
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }, 20000));
+			Assert.Equal(SMCStatus.Ready, events[0]);
+			Assert.True(myBoard.RecordsReceived > 0, "records " + myBoard.RecordsReceived + " line " + connector.GlobPosition.LineIndex + " events " + string.Join(",", events));
+			connector.RefreshData();
+			Assert.Equal(0, connector.GlobPosition.X);
+			Assert.True(connector.GlobPosition.LineIndex > 0);
+			connector.Disable();
+		}
 	}
 }
