@@ -105,5 +105,25 @@ namespace RaldaVia.Tests {
 			Assert.True(connector.GlobPosition.LineIndex > 0);
 			connector.Disable();
 		}
+
+		[Fact]
+		public void JobSimRunsWithoutHardwareAndItsPositionAdvances() {
+			Connector connector = Connect();
+			int lineIndex = connector.GlobPosition.LineIndex;
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXYZ(10, 5, 0, 20);
+			steps.AddXYZ(20, 5, -1, 20);
+			List<SMCStatus> events = new List<SMCStatus>();
+			JobSim sim = new JobSim(connector, steps.List);
+			sim.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			sim.Start(50);
+			Assert.Equal(SMCStatus.Run, sim.Status);
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }, 20000));
+			Assert.Equal(SMCStatus.Ready, events[0]);
+			Assert.Equal(20 * connector.SMCSettings.GetXStepsMM(), connector.GlobPosition.X, 0);
+			Assert.Equal(5 * connector.SMCSettings.GetYStepsMM(), connector.GlobPosition.Y, 0);
+			// The board was not moved: the position came from the simulation.
+			Assert.Equal(0, myBoard.RecordsReceived);
+		}
 	}
 }

@@ -90,7 +90,9 @@ namespace RaldaVia.SMC5D.Move
         /// </summary>
         private void Update()
         {
-            Boolean aFirst = true;
+            // Start has sent START already; a second START here would set L_Wekt back to 0
+            // after the first read had stepped, and that step would run twice.
+            Boolean aFirst = false;
             do
             {
                 System.Threading.Thread.Sleep(10);
@@ -102,8 +104,7 @@ namespace RaldaVia.SMC5D.Move
                     break;
                 }
                 myOdczytajDane = myPic32DLLSim.OdczytajDane;
-                // aFirst makes sure START is sent once. Later passes with bit 1 clear go to the
-                // job-end check instead.
+                // Passes with bit 1 clear go to the job-end check.
                 if (!ControlByte.IsOne((ushort)1, myOdczytajDane.JobMode) && aFirst)
                 {
                     aFirst = false;
