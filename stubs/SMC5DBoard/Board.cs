@@ -43,7 +43,7 @@ namespace SMC5DBoard {
 		/// <summary>
 		/// Way in steps from where a run towards a switch starts to the switch.
 		/// </summary>
-		private const double C_SwitchWay = 2000;
+		private const double C_SwitchWay = 600;
 		/// <summary>
 		/// Job records the board holds: two buffers of this many (the smaller board).
 		/// </summary>

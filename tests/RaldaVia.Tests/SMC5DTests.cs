@@ -125,5 +125,40 @@ namespace RaldaVia.Tests {
 			// The board was not moved: the position came from the simulation.
 			Assert.Equal(0, myBoard.RecordsReceived);
 		}
+
+		[Fact]
+		public void HomingJoggingAndOutputsMoveAndSwitchTheBoard() {
+			Connector connector = Connect();
+			SMCSettings settings = connector.SMCSettings;
+			List<SMCStatus> events = new List<SMCStatus>();
+			Reference reference = new Reference(connector);
+			reference.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			reference.Start();
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }, 20000));
+			Assert.Equal(SMCStatus.Ready, events[0]);
+			connector.RefreshData();
+			// Homed at the lower left: X and Y stand at the back-off way, Z at the top less it.
+			Assert.Equal(settings.AxisX.MoveFromReferenceSwitch, connector.GlobPosition.X);
+			Assert.Equal(StepCalc.GetAxisLength(settings.AxisZ) - settings.AxisZ.MoveFromReferenceSwitch, connector.GlobPosition.Z);
+
+			int x = connector.GlobPosition.X;
+			ManualMove jog = new ManualMove(connector);
+			jog.Step(MoveAxis.X, true, 10);
+			Thread.Sleep(600);
+			jog.Stop();
+			Assert.True(WaitFor(() => { connector.RefreshData(); return !connector.IsRun(); }));
+			Assert.True(connector.GlobPosition.X > x);
+
+			Switch outputs = new Switch(connector);
+			outputs.SetPin(settings.Spindle, true, 128);
+			connector.RefreshData();
+			Assert.True(outputs.IsOutputOn(settings.Spindle));
+			Assert.Equal(128, connector.GlobPosition.SpindleSpeed);
+			outputs.ResetAll();
+			connector.RefreshData();
+			Assert.False(outputs.IsOutputOn(settings.Spindle));
+			Assert.Equal(0, connector.GlobPosition.SpindleSpeed);
+			connector.Disable();
+		}
 	}
 }
