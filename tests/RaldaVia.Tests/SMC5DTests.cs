@@ -160,5 +160,32 @@ namespace RaldaVia.Tests {
 			Assert.Equal(0, connector.GlobPosition.SpindleSpeed);
 			connector.Disable();
 		}
+
+		[Fact]
+		public void StepFileWrittenAndReadBackAndItsJobTimeCalculated() {
+			Connector connector = Connect();
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXYZ(100, 0, 0, 10);
+			steps.AddXYZ(100, 50, 0, 10);
+			string file = Path.Combine(myDir, "job.stp");
+			StepWriter writer = new StepWriter(file);
+			writer.Write(steps.List);
+			writer.Close();
+
+			StepReader reader = new StepReader(file);
+			reader.Open();
+			List<Step> read = reader.ReadToEnd();
+			reader.Close();
+			Assert.Equal(steps.List.Count, read.Count);
+			Assert.Equal(steps.List[2].ToString(), read[2].ToString());
+
+			TimeCalculation time = new TimeCalculation(connector, file);
+			time.Start();
+			Assert.True(WaitFor(() => !time.IsRun()));
+			Assert.Equal(2, time.LastLineIndex);
+			// 150 mm at 10 mm/s, plus what ramping up and down adds.
+			Assert.InRange(time.Time, 15, 16);
+			connector.Disable();
+		}
 	}
 }
