@@ -6,6 +6,7 @@ using System.Threading;
 using RaldaVia.SMC5D.Basics;
 using RaldaVia.SMC5D.Move;
 using RaldaVia.SMC5D.Settings;
+using RaldaVia.SMC5D.Settings.Laser;
 using SMC5DBoard;
 using Xunit;
 
@@ -54,6 +55,27 @@ namespace RaldaVia.Tests {
 			connector.Enable();
 			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready && connector.Enabled), "status " + connector.Status);
 			return connector;
+		}
+
+		[Fact]
+		public void MachineAndLaserSettingsAreSavedAndLoadedAgain() {
+			string file = Path.Combine(myDir, "settings", "smc5d.xml");
+			SMCSettings settings = NewSettings();
+			settings.AxisX.StepsTurn = 1600;
+			settings.Interval = 50;
+			settings.Save(file);
+			SMCSettings loaded = SMCSettings.Load(file);
+			Assert.False(loaded.ConnectionByUSB);
+			Assert.Equal("127.0.0.1", loaded.Lan.IP);
+			Assert.Equal(1600, loaded.AxisX.StepsTurn);
+			Assert.Equal(50, loaded.Interval);
+			Assert.Null(SMCSettings.Load(Path.Combine(myDir, "missing.xml")));
+
+			LaserListSettings lasers = new LaserListSettings();
+			lasers.List.Add(new LaserMaterial { ID = 7, MaxPower = 40 });
+			string laserFile = Path.Combine(myDir, "laser.xml");
+			lasers.Save(laserFile);
+			Assert.Equal(40, LaserListSettings.Load(laserFile).Get(7).MaxPower);
 		}
 
 		[Fact]
