@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 
 using RaldaVia.SMC5D.Basics;
+using RaldaVia.SMC5D.License;
 using RaldaVia.SMC5D.Move;
 using RaldaVia.SMC5D.Settings;
 using RaldaVia.SMC5D.Settings.Laser;
@@ -207,6 +208,38 @@ namespace RaldaVia.Tests {
 			Assert.Equal(2, time.LastLineIndex);
 			// 150 mm at 10 mm/s, plus what ramping up and down adds.
 			Assert.InRange(time.Time, 15, 16);
+			connector.Disable();
+		}
+
+		[Fact]
+		public void NewBoardStartsTheTrialAndAnExpiredTrialRefusesTheJob() {
+			byte[] empty = myBoard.Flash;
+			Connector connector = Connect();
+			Assert.True(connector.Lic.IsLicensed());
+			// A reply on the same connection comes after the board has taken the flash write.
+			connector.RefreshData();
+			byte[] started = myBoard.Flash;
+			// The trial's start and last-seen dates went into places 18 to 29 of the record.
+			Assert.NotEqual(empty[18], started[18]);
+			Assert.Equal(empty[0], started[0]);
+			Assert.True(connector.Lic.IsLicensed());
+			Assert.Equal(30, connector.Lic.LicDays);
+			connector.RefreshData();
+
+			// The trial started 40 days ago: the start date as the code writes it (ddMMyy).
+			byte[] start = new Crypto().Encrypting(DateTime.Today.AddDays(-40).ToString("ddMMyy"));
+			Array.Copy(start, 0, started, 18, start.Length);
+			myBoard.Flash = started;
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXYZ(10, 0, 0, 20);
+			List<SMCStatus> events = new List<SMCStatus>();
+			Job job = new Job(connector);
+			job.OnSMCStatusEventHandler += (o, e) => events.Add(e.Status);
+			job.SetStepList(steps.List);
+			job.Start();
+			Assert.Equal(SMCStatus.LicenseNotFound, Assert.Single(events));
+			Assert.Equal(SMCStatus.LicenseNotFound, job.Status);
+			Assert.Equal(0, myBoard.RecordsReceived);
 			connector.Disable();
 		}
 	}
