@@ -51,6 +51,7 @@ namespace RaldaVia {
 			myTimer.Tick += new EventHandler(TimerTick);
 
 			InitAutoload();
+			InitSMC5D();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();
@@ -77,6 +78,7 @@ namespace RaldaVia {
 		protected override void OnFormClosing(FormClosingEventArgs e) {
 			myTimer.Stop();
 			SaveAutoload();
+			SaveSMC5D();
 			base.OnFormClosing(e);
 		}
 
