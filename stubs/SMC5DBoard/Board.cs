@@ -96,7 +96,6 @@ namespace SMC5DBoard {
 		/// </summary>
 		public Board(int aPort) {
 			myListener = new TcpListener(IPAddress.Loopback, aPort);
-			myListener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
 			for (int i = 0; i < 48; i++) {
 				myFlash[i] = C_EmptyFlash;
 			}

@@ -242,5 +242,27 @@ namespace RaldaVia.Tests {
 			Assert.Equal(0, myBoard.RecordsReceived);
 			connector.Disable();
 		}
+
+		[Fact]
+		public void JobLongerThanTheBoardBufferIsRefilledUntilItsEnd() {
+			Connector connector = Connect();
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			for (int i = 1; i <= 1000; i++) {
+				steps.AddXY(i * 0.05, 0, 50);
+			}
+			List<SMCStatus> events = new List<SMCStatus>();
+			Job job = new Job(connector);
+			job.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			job.SetStepList(steps.List);
+			job.Start();
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }, 30000));
+			Assert.Equal(SMCStatus.Ready, events[0]);
+			// More records than the two buffers the board holds: it asked for more while running.
+			Assert.True(myBoard.RecordsReceived > 2 * 450, "records " + myBoard.RecordsReceived);
+			connector.RefreshData();
+			Assert.Equal(50 * connector.SMCSettings.GetXStepsMM(), connector.GlobPosition.X, 0);
+			Assert.Equal(0, connector.GlobPosition.Y);
+			connector.Disable();
+		}
 	}
 }
