@@ -274,7 +274,10 @@ namespace SMC5DBoard {
 					mySpeedPercent = (int)U32(aPacket, 16);
 					return null;
 				case C_RESET_DATA:
-					ResetJob();
+					// A halted job is kept, so that JOB_CONTINUE runs it on.
+					if (!myHalted) {
+						ResetJob();
+					}
 					return null;
 				case C_START:
 					myStarted = true;

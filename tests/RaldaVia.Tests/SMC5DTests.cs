@@ -17,6 +17,7 @@ namespace RaldaVia.Tests {
 	/// </summary>
 	public class SMC5DTests : IDisposable {
 		private readonly Board myBoard;
+		private readonly List<Connector> myConnectors = new List<Connector>();
 		private readonly string myDir = Path.Combine(Path.GetTempPath(), "smc5d-" + Guid.NewGuid().ToString("N"));
 
 		public SMC5DTests() {
@@ -26,6 +27,9 @@ namespace RaldaVia.Tests {
 		}
 
 		public void Dispose() {
+			foreach (Connector connector in myConnectors) {
+				connector.Disable();
+			}
 			myBoard.Dispose();
 			Directory.Delete(myDir, true);
 		}
@@ -50,8 +54,14 @@ namespace RaldaVia.Tests {
 			return aCondition();
 		}
 
-		private Connector Connect() {
+		private Connector NewConnector() {
 			Connector connector = new Connector(myDir + Path.DirectorySeparatorChar);
+			myConnectors.Add(connector);
+			return connector;
+		}
+
+		private Connector Connect() {
+			Connector connector = NewConnector();
 			connector.SMCSettings = NewSettings();
 			connector.Enable();
 			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready && connector.Enabled), "status " + connector.Status);
@@ -82,7 +92,7 @@ namespace RaldaVia.Tests {
 		[Fact]
 		public void ConnectorOverLanReachesReadyReadsSnAndPositionAndReconnects() {
 			List<SMCStatus> events = new List<SMCStatus>();
-			Connector connector = new Connector(myDir + Path.DirectorySeparatorChar);
+			Connector connector = NewConnector();
 			SMCSettings settings = NewSettings();
 			// The board resumes counting from the position the settings kept.
 			settings.GlobPosition.X = 1234;
@@ -104,7 +114,6 @@ namespace RaldaVia.Tests {
 			connector.SMCSettings.Lan.Port = connector.SMCSettings.Lan.Port;
 			connector.Reconnect();
 			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready));
-			connector.Disable();
 		}
 
 		[Fact]
@@ -126,7 +135,6 @@ namespace RaldaVia.Tests {
 			connector.RefreshData();
 			Assert.Equal(0, connector.GlobPosition.X);
 			Assert.True(connector.GlobPosition.LineIndex > 0);
-			connector.Disable();
 		}
 
 		[Fact]
@@ -181,7 +189,6 @@ namespace RaldaVia.Tests {
 			connector.RefreshData();
 			Assert.False(outputs.IsOutputOn(settings.Spindle));
 			Assert.Equal(0, connector.GlobPosition.SpindleSpeed);
-			connector.Disable();
 		}
 
 		[Fact]
@@ -208,7 +215,6 @@ namespace RaldaVia.Tests {
 			Assert.Equal(2, time.LastLineIndex);
 			// 150 mm at 10 mm/s, plus what ramping up and down adds.
 			Assert.InRange(time.Time, 15, 16);
-			connector.Disable();
 		}
 
 		[Fact]
@@ -240,7 +246,6 @@ namespace RaldaVia.Tests {
 			Assert.Equal(SMCStatus.LicenseNotFound, Assert.Single(events));
 			Assert.Equal(SMCStatus.LicenseNotFound, job.Status);
 			Assert.Equal(0, myBoard.RecordsReceived);
-			connector.Disable();
 		}
 
 		[Fact]
@@ -262,7 +267,46 @@ namespace RaldaVia.Tests {
 			connector.RefreshData();
 			Assert.Equal(50 * connector.SMCSettings.GetXStepsMM(), connector.GlobPosition.X, 0);
 			Assert.Equal(0, connector.GlobPosition.Y);
-			connector.Disable();
+		}
+
+		[Fact]
+		public void PausedJobHaltsAndContinuesAndAbortedJobStops() {
+			Connector connector = Connect();
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXY(40, 0, 20);
+			List<SMCStatus> events = new List<SMCStatus>();
+			Job job = new Job(connector);
+			job.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			job.SetStepList(steps.List);
+			job.Start();
+			Assert.True(WaitFor(() => { connector.RefreshData(); return connector.GlobPosition.X > 0; }));
+			job.Pause();
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }));
+			Assert.Equal(SMCStatus.Pause, events[0]);
+			connector.RefreshData();
+			int x = connector.GlobPosition.X;
+			Thread.Sleep(300);
+			connector.RefreshData();
+			Assert.Equal(x, connector.GlobPosition.X);
+			job.Continue(100);
+			Assert.True(WaitFor(() => { connector.RefreshData(); return connector.GlobPosition.X > x; }));
+
+			Job second = new Job(connector);
+			second.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			Assert.True(WaitFor(() => { connector.RefreshData(); return !connector.IsRun(); }, 20000));
+			steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXY(0, 0, 20);
+			second.SetStepList(steps.List);
+			second.Start();
+			Assert.True(WaitFor(() => { connector.RefreshData(); return connector.IsRun(); }));
+			second.Abort();
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 1; } }));
+			Assert.Equal(SMCStatus.Abort, events[1]);
+			connector.RefreshData();
+			x = connector.GlobPosition.X;
+			Assert.True(x > 0);
+			Assert.False(connector.IsRun());
+			Assert.False(connector.ReferenceCreated);
 		}
 	}
 }
