@@ -111,9 +111,9 @@ namespace RaldaVia.Tests {
 			Assert.Equal(SMCStatus.Disabled, connector.Status);
 			connector.Enable();
 			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready));
-			connector.SMCSettings.Lan.Port = connector.SMCSettings.Lan.Port;
+			// With the same host and port the transport is kept and polling starts again.
 			connector.Reconnect();
-			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready));
+			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready && connector.Enabled));
 		}
 
 		[Fact]
