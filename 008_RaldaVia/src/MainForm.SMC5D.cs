@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using RaldaVia.SMC5D.Basics;
 using RaldaVia.SMC5D.Move;
-using RaldaVia.SMC5D.Settings;
 
 #endregion // using
 
@@ -33,14 +32,11 @@ namespace RaldaVia {
 		/// over LAN at the loopback address) and puts the Machine menu on the bar.
 		/// </summary>
 		private void InitSMC5D() {
-			SMCSettings settings = SMCSettings.Load(Path.Combine(SettingsDirectory, SMC5DSettingsFile));
-			if (settings == null) {
-				settings = new SMCSettings();
-				settings.ConnectionByUSB = false;
-				settings.Lan.IP = IPAddress.Loopback.ToString();
-			}
 			myConnector = new Connector(SettingsDirectory + Path.DirectorySeparatorChar);
-			myConnector.SMCSettings = settings;
+			if (!myConnector.Load(Path.Combine(SettingsDirectory, SMC5DSettingsFile))) {
+				myConnector.SMCSettings.ConnectionByUSB = false;
+				myConnector.SMCSettings.Lan.IP = IPAddress.Loopback.ToString();
+			}
 			myConnector.ConnectorStatus += (s, c) => ShowSMC5DStatus("Controller " + myConnector.Status + " SN " + myConnector.SN);
 			myConnector.JobStatusChanged += (run) => ShowSMC5DStatus(run ? "Job running" : "Job stopped");
 
