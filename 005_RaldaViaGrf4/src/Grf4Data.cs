@@ -11,10 +11,10 @@ namespace RaldaVia.Grf4
     {
         #region Members
         /// <summary>
-        /// Radius-corrected contours are created one-dimensional here, but the reader replaces this
+        /// Radius-corrected contours are created as 2D here, but the reader replaces this
         /// list with one built by the plain constructor.
         /// </summary>
-        PolygonList myRadiusCorrection = new PolygonList(Dimension._1D);
+        PolygonList myRadiusCorrection = new PolygonList(Dimension.Level2D);
         PolygonList myVectors = new PolygonList();
         PolygonList myDrills = new PolygonList();
         PointD4D myFactor = new PointD4D();

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Collections.Generic;
 using RaldaVia.Utility;
 using RaldaVia.Utility.CNC;
+using RaldaVia.Grf5;
 using RaldaVia.Utility.Formulary;
 using RaldaVia.Help;
 
@@ -293,6 +294,16 @@ namespace RaldaVia.Grf4
         #endregion
 
         #region I_CncData Member
+        public PolygonList GetVectors()
+        {
+            return this.myGrfData.Vectors;
+        }
+
+        public PolygonList GetDrills()
+        {
+            return this.myGrfData.Drills;
+        }
+
         public Grf4Data Grf4Data
         {
             get

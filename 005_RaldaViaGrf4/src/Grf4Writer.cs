@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Collections.Generic;
 using RaldaVia.Utility;
 using RaldaVia.Utility.CNC;
+using RaldaVia.Grf5;
 
 namespace RaldaVia.Grf4
 {

@@ -157,7 +157,7 @@ namespace RaldaVia.Din66025
       }
 
       myPolygonList = new PolygonList(myTempFile, Dimension.D2, myProperties.Axis4InGrad, true);
-      myPolygonList.DataFrom = DataFrom.User;
+      myPolygonList.DataFrom = DataFrom.Din66025;
       myG87=new G87(myProperties);
       InitG84v();
       myG81G82=new G81G82();
@@ -198,10 +198,10 @@ namespace RaldaVia.Din66025
         // wins if both are unused.
         if (myPolygonList.GetDimension() == Dimension.D3) {
           if (!myXAxis) {
-            myPolygonList.DeviationAxis = DeviationAxis.X;
+            myPolygonList.DeviationAxis = DeviationAxis.AToX;
           }
           if (!myYAxis) {
-            myPolygonList.DeviationAxis = DeviationAxis.Y;
+            myPolygonList.DeviationAxis = DeviationAxis.AToY;
           }
         }
       } catch (Exception e) {

@@ -26,7 +26,7 @@ namespace RaldaVia {
 		/// </summary>
 		private void PollAutoload() {
 			if (myAutoFileLoad.FileChanged) {
-				Status = "Auto-load: " + myAutoFileLoad.File;
+				OpenFile(myAutoFileLoad.File);
 				myAutoFileLoad.Start();
 			}
 		}

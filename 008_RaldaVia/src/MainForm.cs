@@ -52,6 +52,7 @@ namespace RaldaVia {
 
 			InitAutoload();
 			InitSMC5D();
+			InitGrf();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();

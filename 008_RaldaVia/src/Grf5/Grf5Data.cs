@@ -5,12 +5,12 @@ using RaldaVia.Utility.CNC;
 namespace RaldaVia.Grf5
 {
     /// <summary>
-    /// Data of one job. RadiusCorrection starts with Dimension.d1, the other lists with the
+    /// Data of one job. RadiusCorrection starts with Dimension.Level2D, the other lists with the
     /// default.
     /// </summary>
     public class Grf5Data
     {
-        private PolygonList myRadiusCorrection = new PolygonList(Dimension.d1);
+        private PolygonList myRadiusCorrection = new PolygonList(Dimension.Level2D);
         private PolygonList myVectors = new PolygonList();
         private PolygonList myDrills = new PolygonList();
         private PointD4D myFactor = new PointD4D();

@@ -197,7 +197,7 @@ namespace RaldaVia.Editor.Positions
         /// <returns>True - wenn Messposition im EditorSetting verwendet wird.</returns>
         public Boolean IsMeasureUsed()
         {
-            if (this.GetUsed(PositionType.MEASURE) != null)
+            if (this.GetUsed(PositionType.Measure) != null)
             {                
                 return true;
             }                
@@ -209,7 +209,7 @@ namespace RaldaVia.Editor.Positions
         /// <returns>True - wenn Parkposition im EditorSetting verwendet wird.</returns>
         public Boolean IsParkUsed()
         {
-            if (this.GetUsed(PositionType.PARK) != null)
+            if (this.GetUsed(PositionType.Park) != null)
             {                
                 return true;
             }
@@ -221,7 +221,7 @@ namespace RaldaVia.Editor.Positions
         /// <returns>True - wenn Nullposition im EditorSetting verwendet wird.</returns>
         public Boolean IsZeroUsed()
         {
-            if (this.GetUsed(PositionType.ZERO) != null)
+            if (this.GetUsed(PositionType.Zero) != null)
             {                
                 return true;
             }
@@ -235,7 +235,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -253,7 +253,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -271,7 +271,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -289,7 +289,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -307,7 +307,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -325,7 +325,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -348,7 +348,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach(Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -374,7 +374,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.PARK)
+                if (aPosition.Type == PositionType.Park)
                 {
                     if (aPosition.Used)
                     {
@@ -398,7 +398,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -420,7 +420,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -438,7 +438,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -456,7 +456,7 @@ namespace RaldaVia.Editor.Positions
         {
             foreach (Position aPosition in this.mySettings.PositionList)
             {
-                if (aPosition.Type == PositionType.ZERO)
+                if (aPosition.Type == PositionType.Zero)
                 {
                     if (aPosition.Used)
                     {
@@ -525,7 +525,7 @@ namespace RaldaVia.Editor.Positions
         /// <param name="aNumber">Index der Nullposition die entfernt werden soll.</param>
         public void RemoveZero(int aNumber)
         {
-            this.Remove(aNumber, PositionType.ZERO);
+            this.Remove(aNumber, PositionType.Zero);
         }
         /// <summary>
         /// Entfernt den 'aNumber'-Parkposition aus die EditorSetting.
@@ -533,7 +533,7 @@ namespace RaldaVia.Editor.Positions
         /// <param name="aNumber">Index der Parkposition die entfernt werden soll.</param>
         public void RemovePark(int aNumber)
         {
-            this.Remove(aNumber, PositionType.PARK);
+            this.Remove(aNumber, PositionType.Park);
         }
         /// <summary>
         /// Entfernt den 'aNumber'-Messposition aus die EditorSetting.
@@ -541,7 +541,7 @@ namespace RaldaVia.Editor.Positions
         /// <param name="aNumber">Index der Messposition die entfernt werden soll.</param>
         public void RemoveMeasure(int aNumber)
         {
-            this.Remove(aNumber, PositionType.MEASURE);
+            this.Remove(aNumber, PositionType.Measure);
         }
         /// <summary>
         /// Entfernt die angegebene Position.
@@ -573,7 +573,7 @@ namespace RaldaVia.Editor.Positions
         /// <returns>Verwendete Messposition.</returns>
         public Position GetMeasure()
         {
-            return GetSelected(PositionType.MEASURE);
+            return GetSelected(PositionType.Measure);
         }
         /// <summary>
         /// Gibt die verwendete Parkposition zurück.
@@ -581,7 +581,7 @@ namespace RaldaVia.Editor.Positions
         /// <returns>Verwendete Parkposition.</returns>
         public Position GetPark()
         {
-            return this.GetSelected(PositionType.PARK);
+            return this.GetSelected(PositionType.Park);
         }
         /// <summary>
         /// Gibt die verwendete Nullposition des Material zurück.
@@ -605,7 +605,7 @@ namespace RaldaVia.Editor.Positions
         /// <returns>Verwendete Nullposition.</returns>
         public Position GetZero()
         {
-            return this.GetSelected(PositionType.ZERO);
+            return this.GetSelected(PositionType.Zero);
         }
         /// <summary>
         /// Sucht die Position im EditorSetting.

@@ -253,7 +253,7 @@ namespace RaldaVia.Editor.View
                 !myCncEditor.GetDrills().IsData())
             {
 
-                myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Machine;
+                myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomMachine;
 
                 SetMaxMinMachine();
 
@@ -261,7 +261,7 @@ namespace RaldaVia.Editor.View
             else
             {
 
-                myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Empty;
+                myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Redraw;
 
                 myCncEditor.Calculation.SetDrawMaxMinXY(myCncEditor.GetVectors(), myCncEditor.GetDrills(), myCncEditor.Settings.Unit, myCncEditor.Settings.Factor.GetSelectedFactor());
 
@@ -276,7 +276,7 @@ namespace RaldaVia.Editor.View
             {
 
                 case Drawing.ZoomWindow:
-                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Window;
+                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomWindow;
                     ThreadRedraw();
                     break;
 
@@ -286,7 +286,7 @@ namespace RaldaVia.Editor.View
 
                 case Drawing.ZoomAll:
 
-                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.All;
+                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomAll;
 
                     // Zoom all on an empty program shows the machine area instead of an empty
                     // extent.
@@ -305,7 +305,7 @@ namespace RaldaVia.Editor.View
 
                 case Drawing.ZoomMachine:
 
-                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Machine;
+                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomMachine;
 
                     SetMaxMinMachine();
 
@@ -314,7 +314,7 @@ namespace RaldaVia.Editor.View
 
                 case Drawing.ZoomMaterial:
 
-                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Material;
+                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomMaterial;
 
                     SetMaxMinMaterial();
 
@@ -323,7 +323,7 @@ namespace RaldaVia.Editor.View
 
                 case Drawing.ZoomPlus:
 
-                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Plus;
+                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomPlus;
 
                     // Plus and minus zoom keep the middle of the picture box as the centre.
                     SetCentreDraw(new System.Drawing.Point(myCncEditor.PictureBox.Size.Width / 2, myCncEditor.PictureBox.Size.Height / 2));
@@ -333,7 +333,7 @@ namespace RaldaVia.Editor.View
 
                 case Drawing.ZoomMinus:
 
-                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.Minus;
+                    myCncEditor.Calculation.Type = RaldaVia.Utility.Formulary.Calculation.ZoomType.ZoomMinus;
 
                     SetCentreDraw(new System.Drawing.Point(myCncEditor.PictureBox.Size.Width / 2, myCncEditor.PictureBox.Size.Height / 2));
 

@@ -9,6 +9,7 @@ using RaldaVia.Utility.Formulary;
 
 namespace RaldaVia.Utility.CNC
 {
+    using File = System.IO.File;
     [Serializable()]
 
     public class PolygonList:ICloneable

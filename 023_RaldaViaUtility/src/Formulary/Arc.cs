@@ -73,20 +73,20 @@ namespace RaldaVia.Utility.Formulary
                 myVectorLength = 0.03m;
                 switch (aSoluton)
                 {
-                    case ArcDetail.Optimalized2:
+                    case ArcDetail.Low:
                         myN = 4.0;
                         break;
-                    case ArcDetail.Optimalized1:
+                    case ArcDetail.Medium:
                         myN = 3.0;
                         break;
 
-                    case ArcDetail.Standard:
+                    case ArcDetail.High:
                         myN = 2.0;
                         break;
-                    case ArcDetail.Ultrafine1:
+                    case ArcDetail.VeryHigh:
                         myN = 1.0;
                         break;
-                    case ArcDetail.Ultrafine2:
+                    case ArcDetail.Max:
                         // The finest step of 0.4 degrees is used only on a 64-bit system with more
                         // than 4 of RAM reported by Memory.GetTotalRAM, since it yields the most
                         // points.

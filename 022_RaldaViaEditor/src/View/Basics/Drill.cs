@@ -56,7 +56,7 @@ namespace RaldaVia.Editor.View.Basics
       }
 
       // Crosses are drawn only for cut data, and independently of whether any drills exist.
-      if (myCncEditor.Settings.View.ViewPointsAsCrossesDIN66025 && myCncEditor.GetVectors().DataFrom == DataFrom.Cut) CreateCrosses(Graphics.FromImage(aBitmap));
+      if (myCncEditor.Settings.View.ViewPointsAsCrossesDIN66025 && myCncEditor.GetVectors().DataFrom == DataFrom.Din66025) CreateCrosses(Graphics.FromImage(aBitmap));
     }
 
     /// <summary>
