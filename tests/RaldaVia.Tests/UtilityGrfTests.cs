@@ -163,6 +163,25 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void BrokenFilesAreRefusedAndAJobWithoutMaterialIsNotSavedAsGrf5() {
+			string text = TempFile(".grf5");
+			File.WriteAllText(text, "G01 X10 Y10\n");
+			Assert.False(new Grf5Reader(false).IsThis(text));
+			Assert.False(new Grf5Reader(true).IsThis(text));
+			Grf5Reader reader = new Grf5Reader(false);
+			Exception error = Assert.ThrowsAny<Exception>(() => reader.Create(text));
+			Assert.Equal(error.Message, reader.Message);
+
+			Grf5Data data = new Grf5Data();
+			data.Vectors = Vectors();
+			Grf5Writer writer = new Grf5Writer(text, data);
+			writer.Save();
+			Assert.False(writer.Saved);
+			Assert.NotEmpty(writer.Message);
+			File.Delete(text);
+		}
+
+		[Fact]
 		public void PolygonListLoadsItsTempFileOnceWithoutLeadingPenUpMoves() {
 			string temp = TempFile(".tmp");
 			PolygonWriter writer = new PolygonWriter(temp);
