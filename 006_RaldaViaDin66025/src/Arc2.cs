@@ -40,21 +40,21 @@ namespace RaldaVia.Din66025
 			myDigits = aDigits;
 			switch (aSoluton)
 			{
-			case Utility.Formulary.ArcDetail._2D:
+			case Utility.Formulary.ArcDetail.Low:
 				// Flattening tolerance in absolute drawing units; each finer detail level halves
 				// it, so 0.02 down to 0.00125 gives more points per arc.
 				myN = 0.02;
 				break;
-			case Utility.Formulary.ArcDetail._4D:
+			case Utility.Formulary.ArcDetail.Medium:
 				myN = 0.01;
 				break;
-			case Utility.Formulary.ArcDetail._8D:
+			case Utility.Formulary.ArcDetail.High:
 				myN = 0.005;
 				break;
-			case Utility.Formulary.ArcDetail._16D:
+			case Utility.Formulary.ArcDetail.VeryHigh:
 				myN = 0.0025;
 				break;
-			case Utility.Formulary.ArcDetail._32D:
+			case Utility.Formulary.ArcDetail.Max:
 				myN = 0.00125;
 				break;
 			}

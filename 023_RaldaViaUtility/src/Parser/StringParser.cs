@@ -143,8 +143,10 @@ namespace RaldaVia.Utility.Parser
 				end++;
 			}
 			int digits = end;
-			while (end < aString.Length && (char.IsDigit(aString[end]) || aString[end] == '.'))
+			bool point = false;
+			while (end < aString.Length && (char.IsDigit(aString[end]) || (aString[end] == '.' && !point)))
 			{
+				point |= aString[end] == '.';
 				end++;
 			}
 			double number;
