@@ -16,7 +16,7 @@ namespace RaldaVia.GlView.Standard
         protected float endAngle;
 
         private decimal myVectorLength;
-        private RaldaVia.Utility.Formulary.ArcDetail mySolution = RaldaVia.Utility.Formulary.ArcDetail.Standard;
+        private RaldaVia.Utility.Formulary.ArcDetail mySolution = RaldaVia.Utility.Formulary.ArcDetail.High;
 
         public Arc(float xCenter, float yCenter, float zCenter, float radius, float startAngle, float endAngle, 
             Geometry.Transformation t, System.Drawing.Color color)
@@ -141,7 +141,7 @@ namespace RaldaVia.GlView.Standard
             
             // Any nonzero vector length forces the higher detail level.
             if (aVectorLength != 0)
-                aSolution = Utility.Formulary.ArcDetail.BeyondStandard;
+                aSolution = Utility.Formulary.ArcDetail.VeryHigh;
 
             // Segment count for a quarter turn at the given chordal error; this needs chordalErr
             // to be below the radius, or Acos gets an argument below -1 and returns NaN.
