@@ -31,6 +31,9 @@ namespace RaldaVia {
 		/// </summary>
 		private Grf5Data myGrfData;
 
+		/// <summary>
+		/// The GRF readers and the File menu's Open and Save as items.
+		/// </summary>
 		private void InitGrf() {
 			myFileReaders.Add(new Grf5Reader(false));
 			myFileReaders.Add(new Grf5Reader(true));
@@ -109,6 +112,9 @@ namespace RaldaVia {
 			return data;
 		}
 
+		/// <summary>
+		/// Saves the loaded job with the writer aWriter makes for the file the user names.
+		/// </summary>
 		private void SaveAs(string aFileType, Func<string, I_FileWriter> aWriter) {
 			if (myGrfData == null) {
 				Status = "No job loaded";
