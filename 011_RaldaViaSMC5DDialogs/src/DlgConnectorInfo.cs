@@ -53,7 +53,7 @@ namespace RaldaVia.SMC5D.Dialogs
 
       myConnectorId = 0;
       myConnectors.Add( aConnector );
-      mySwitch = new Switch( myConnectors[ myConnectorId ] );
+      mySwitch = new Basics.Switch( myConnectors[ myConnectorId ] );
 
       UpdateOutputs();
       UpdateInputs();
@@ -119,7 +119,7 @@ namespace RaldaVia.SMC5D.Dialogs
       myConnectorId = 0;
       myConnectors[ myConnectorId ].InputChanged  += new Connector.InputStatusDelegate( InputChanged );
       myConnectors[ myConnectorId ].OutputChanged += new Connector.OutputStatusDelegate( OutputChanged );
-      mySwitch = new Switch( myConnectors[ myConnectorId ] );
+      mySwitch = new Basics.Switch( myConnectors[ myConnectorId ] );
 
       SetTitle();
 
@@ -237,7 +237,7 @@ namespace RaldaVia.SMC5D.Dialogs
       // Each output is drawn in a fixed order. Panels 1 to 16 show OUT1 to OUT16, panels 17 and 18
       // show IWLOFF and IWLON, and panels 19 to 24 show Q1 to Q6. Every call passes the
       // connector's GlobPosition.
-      if( mySwitch.IsOutputOn( Basics.Output.OUT1, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con2Pin1, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut1.EditValue = Resources.on;
       }
@@ -246,7 +246,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut1.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT2, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con2Pin2, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut2.EditValue = Resources.on;
       }
@@ -255,7 +255,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut2.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT3, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con2Pin3, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut3.EditValue = Resources.on;
       }
@@ -264,7 +264,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut3.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT4, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con2Pin4, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut4.EditValue = Resources.on;
       }
@@ -273,7 +273,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut4.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT5, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin5, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut5.EditValue = Resources.on;
       }
@@ -282,7 +282,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut5.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT6, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin6, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut6.EditValue = Resources.on;
       }
@@ -291,7 +291,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut6.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT7, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin7, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut7.EditValue = Resources.on;
       }
@@ -300,7 +300,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut7.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT8, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin8, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut8.EditValue = Resources.on;
       }
@@ -309,7 +309,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut8.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT9, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin9, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut9.EditValue = Resources.on;
       }
@@ -318,7 +318,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut9.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT10, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin10, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut10.EditValue = Resources.on;
       }
@@ -327,7 +327,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut10.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT11, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin11, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut11.EditValue = Resources.on;
       }
@@ -336,7 +336,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut11.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT12, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin12, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut12.EditValue = Resources.on;
       }
@@ -345,7 +345,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut12.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT13, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin13, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut13.EditValue = Resources.on;
       }
@@ -354,7 +354,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut13.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT14, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con3Pin14, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut14.EditValue = Resources.on;
       }
@@ -363,7 +363,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut14.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT15, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin15, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut15.EditValue = Resources.on;
       }
@@ -372,7 +372,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut15.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.OUT16, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin16, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut16.EditValue = Resources.on;
       }
@@ -381,7 +381,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut16.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.IWLOFF, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin17, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut17.EditValue = Resources.on;
       }
@@ -390,7 +390,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut17.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.IWLON, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin18, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut18.EditValue = Resources.on;
       }
@@ -399,7 +399,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut18.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.Q1, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin19, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut19.EditValue = Resources.on;
       }
@@ -408,7 +408,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut19.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.Q2, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin20, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut20.EditValue = Resources.on;
       }
@@ -417,7 +417,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut20.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.Q3, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin21, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut21.EditValue = Resources.on;
       }
@@ -426,7 +426,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut21.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.Q4, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin22, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut22.EditValue = Resources.on;
       }
@@ -435,7 +435,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut22.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.Q5, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin23, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut23.EditValue = Resources.on;
       }
@@ -444,7 +444,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditOut23.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsOutputOn( Basics.Output.Q6, myConnectors[ myConnectorId ].GlobPosition ))
+      if( mySwitch.IsOutputOn( Basics.Output.Con4Pin24, myConnectors[ myConnectorId ].GlobPosition ))
       {
         pictureEditOut24.EditValue = Resources.on;
       }
@@ -460,7 +460,7 @@ namespace RaldaVia.SMC5D.Dialogs
       // The panel order differs from the enum order. Panels 1 to 3 show IN1 to IN3, panel 4 shows
       // IN8, panels 5 to 8 show IN4 to IN7, and panels 9 to 16 show IN17 to IN24. The named inputs
       // follow from panel 17 on.
-      if( mySwitch.IsInputOn( Basics.Input.IN1, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin1, false ))
       {
         pictureEditInput1.EditValue = Resources.on;
       }
@@ -469,7 +469,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput1.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN2, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin2, false ))
       {
         pictureEditInput2.EditValue = Resources.on;
       }
@@ -478,7 +478,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput2.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN3, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin3, false ))
       {
         pictureEditInput3.EditValue = Resources.on;
       }
@@ -487,7 +487,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput3.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN8, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin8, false ))
       {
         pictureEditInput4.EditValue = Resources.on;
       }
@@ -496,7 +496,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput4.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN4, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin4, false ))
       {
         pictureEditInput5.EditValue = Resources.on;
       }
@@ -505,7 +505,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput5.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN5, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin5, false ))
       {
         pictureEditInput6.EditValue = Resources.on;
       }
@@ -514,7 +514,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput6.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN6, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin6, false ))
       {
         pictureEditInput7.EditValue = Resources.on;
       }
@@ -523,7 +523,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput7.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN7, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con2Pin7, false ))
       {
         pictureEditInput8.EditValue = Resources.on;
       }
@@ -532,7 +532,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput8.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN17, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin17, false ))
       {
         pictureEditInput9.EditValue = Resources.on;
       }
@@ -541,7 +541,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput9.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN18, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin18, false ))
       {
         pictureEditInput10.EditValue = Resources.on;
       }
@@ -550,7 +550,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput10.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN19, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin19, false ))
       {
         pictureEditInput11.EditValue = Resources.on;
       }
@@ -559,7 +559,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput11.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN20, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin20, false ))
       {
         pictureEditInput12.EditValue = Resources.on;
       }
@@ -568,7 +568,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput12.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN21, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin21, false ))
       {
         pictureEditInput13.EditValue = Resources.on;
       }
@@ -577,7 +577,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput13.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN22, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin22, false ))
       {
         pictureEditInput14.EditValue = Resources.on;
       }
@@ -586,7 +586,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput14.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN23, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin23, false ))
       {
         pictureEditInput15.EditValue = Resources.on;
       }
@@ -595,7 +595,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput15.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IN24, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con4Pin24, false ))
       {
         pictureEditInput16.EditValue = Resources.on;
       }
@@ -604,7 +604,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput16.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.TRIG, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin9, false ))
       {
         pictureEditInput17.EditValue = Resources.on;
       }
@@ -613,7 +613,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput17.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.POZR_UKL, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin10, false ))
       {
         pictureEditInput18.EditValue = Resources.on;
       }
@@ -622,7 +622,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput18.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.DAY_NIGHT, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin11, false ))
       {
         pictureEditInput19.EditValue = Resources.on;
       }
@@ -631,7 +631,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput19.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.A_1, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin12, false ))
       {
         pictureEditInput20.EditValue = Resources.on;
       }
@@ -640,7 +640,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput20.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.A_2, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin13, false ))
       {
         pictureEditInput21.EditValue = Resources.on;
       }
@@ -649,7 +649,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput21.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.A_3, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin14, false ))
       {
         pictureEditInput22.EditValue = Resources.on;
       }
@@ -658,7 +658,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput22.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.A_4, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin15, false ))
       {
         pictureEditInput23.EditValue = Resources.on;
       }
@@ -667,7 +667,7 @@ namespace RaldaVia.SMC5D.Dialogs
         pictureEditInput23.EditValue = Resources.off;
       }
 
-      if( mySwitch.IsInputOn( Basics.Input.IWL, false ))
+      if( mySwitch.IsInputOn( Basics.Input.Con3Pin16, false ))
       {
         pictureEditInput24.EditValue = Resources.on;
       }
@@ -733,7 +733,7 @@ namespace RaldaVia.SMC5D.Dialogs
 
           // The Switch reads states from one connector, so a new one is needed for each
           // controller. Both panels are redrawn before subscribing so the view is current at once.
-          mySwitch = new Switch( myConnectors[ myConnectorId ] );
+          mySwitch = new Basics.Switch( myConnectors[ myConnectorId ] );
           UpdateOutputs();
           UpdateInputs();
 

@@ -129,7 +129,7 @@ namespace RaldaVia.SMC5D.Dialogs
                         byte[] SN = mySMCInfo.GetSN();
                         // The fields are only filled when the controller reports the IRQ status
                         // after the serial read.
-                        if (mySMCInfo.SMCStatus == SMCStatusType.IRQ)
+                        if (mySMCInfo.SMCStatus == SMCStatus.Ready)
                         {
                             string h = myCrypto.Decrypting(SN);
                             textEditSN.Text = h.Substring(0, 15);

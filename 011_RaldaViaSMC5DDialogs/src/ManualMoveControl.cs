@@ -93,25 +93,25 @@ namespace RaldaVia.SMC5D.Dialogs
       // Null until Init runs, so a press before Init does nothing; speed is read at press time, so
       // a changed setting applies to the next press.
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisX, true, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
+        myManualMove.Step(MoveAxis.X, true, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
     }
 
     private void buttonXM_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisX, false, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
+        myManualMove.Step(MoveAxis.X, false, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
     }
 
     private void buttonYP_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisY, true, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
+        myManualMove.Step(MoveAxis.Y, true, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
     }
 
     private void buttonYM_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisY, false, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
+        myManualMove.Step(MoveAxis.Y, false, (float)myConnector.SMCSettings.ManualMove.SpeedXY);
     }
 
     /// <summary>
@@ -147,37 +147,37 @@ namespace RaldaVia.SMC5D.Dialogs
     private void buttonZP_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisZ, true, (float)myConnector.SMCSettings.ManualMove.SpeedZ);
+        myManualMove.Step(MoveAxis.Z, true, (float)myConnector.SMCSettings.ManualMove.SpeedZ);
     }
 
     private void buttonZM_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisZ, false, (float)myConnector.SMCSettings.ManualMove.SpeedZ);
+        myManualMove.Step(MoveAxis.Z, false, (float)myConnector.SMCSettings.ManualMove.SpeedZ);
     }
 
     private void buttonAP_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisA, true, (float)myConnector.SMCSettings.ManualMove.SpeedA);
+        myManualMove.Step(MoveAxis.A, true, (float)myConnector.SMCSettings.ManualMove.SpeedA);
     }
 
     private void buttonAM_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisA, false, (float)myConnector.SMCSettings.ManualMove.SpeedA);
+        myManualMove.Step(MoveAxis.A, false, (float)myConnector.SMCSettings.ManualMove.SpeedA);
     }
 
     private void buttonBP_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisB, true, (float)myConnector.SMCSettings.ManualMove.SpeedB);
+        myManualMove.Step(MoveAxis.B, true, (float)myConnector.SMCSettings.ManualMove.SpeedB);
     }
 
     private void buttonBM_MouseDown(object sender, MouseEventArgs e)
     {
       if (myManualMove != null)
-        myManualMove.Step(MoveAxis.AxisB, false, (float)myConnector.SMCSettings.ManualMove.SpeedB);
+        myManualMove.Step(MoveAxis.B, false, (float)myConnector.SMCSettings.ManualMove.SpeedB);
     }
 
     /// <summary>

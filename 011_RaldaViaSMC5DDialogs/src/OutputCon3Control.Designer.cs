@@ -457,14 +457,14 @@ namespace RaldaVia.SMC5D.Dialogs
 
         private void Init()
         {
-            if(this.mySwitch.IsOutputOn(Basics.Output.Output05))
+            if(this.mySwitch.IsOutputOn(Basics.Output.Con3Pin5))
             {
                 this.radioGroup5.SelectedIndex = 1;
             }else{
                 this.radioGroup5.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output06))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin6))
             {
                 this.radioGroup6.SelectedIndex = 1;
             }
@@ -473,7 +473,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup6.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output07))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin7))
             {
                 this.radioGroup7.SelectedIndex = 1;
             }
@@ -482,7 +482,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup7.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output08))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin8))
             {
                 this.radioGroup8.SelectedIndex = 1;
             }
@@ -491,7 +491,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup8.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output09))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin9))
             {
                 this.radioGroup9.SelectedIndex = 1;
             }
@@ -500,7 +500,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup9.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output10))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin10))
             {
                 this.radioGroup10.SelectedIndex = 1;
             }
@@ -509,7 +509,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup10.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output11))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin11))
             {
                 this.radioGroup11.SelectedIndex = 1;
             }
@@ -518,7 +518,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup11.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output12))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin12))
             {
                 this.radioGroup12.SelectedIndex = 1;
             }
@@ -527,7 +527,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup12.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output13))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin13))
             {
                 this.radioGroup13.SelectedIndex = 1;
             }
@@ -536,7 +536,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 this.radioGroup13.SelectedIndex = 0;
             }
 
-            if (this.mySwitch.IsOutputOn(Basics.Output.Output14))
+            if (this.mySwitch.IsOutputOn(Basics.Output.Con3Pin14))
             {
                 this.radioGroup14.SelectedIndex = 1;
             }
@@ -550,12 +550,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup5.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output05, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin5, false);
             }
 
             if (this.radioGroup5.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output05, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin5, true);
             }
         }
 
@@ -563,12 +563,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup6.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output06, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin6, false);
             }
 
             if (this.radioGroup6.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output06, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin6, true);
             }
         }
 
@@ -576,12 +576,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup7.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output07, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin7, false);
             }
 
             if (this.radioGroup7.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output07, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin7, true);
             }
         }
 
@@ -589,12 +589,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup8.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output08, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin8, false);
             }
 
             if (this.radioGroup8.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output08, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin8, true);
             }
         }
 
@@ -602,12 +602,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup9.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output09, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin9, false);
             }
 
             if (this.radioGroup9.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output09, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin9, true);
             }
         }
 
@@ -615,12 +615,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup10.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output10, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin10, false);
             }
 
             if (this.radioGroup10.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output10, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin10, true);
             }
         }
 
@@ -628,12 +628,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup11.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output11, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin11, false);
             }
 
             if (this.radioGroup11.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output11, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin11, true);
             }
         }
 
@@ -641,12 +641,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup12.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output12, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin12, false);
             }
 
             if (this.radioGroup12.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output12, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin12, true);
             }
         }
 
@@ -654,12 +654,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup13.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output13, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin13, false);
             }
 
             if (this.radioGroup13.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output13, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin13, true);
             }
         }
 
@@ -667,12 +667,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.radioGroup14.SelectedIndex == 0)
             {
-                this.mySwitch.SetPin(Basics.Output.Output14, false);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin14, false);
             }
 
             if (this.radioGroup14.SelectedIndex == 1)
             {
-                this.mySwitch.SetPin(Basics.Output.Output14, true);
+                this.mySwitch.SetPin(Basics.Output.Con3Pin14, true);
             }
         }
     }

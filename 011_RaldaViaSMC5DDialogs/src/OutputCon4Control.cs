@@ -53,34 +53,34 @@ namespace RaldaVia.SMC5D.Dialogs
             // Setting SelectedIndex fires the matching SelectedIndexChanged handler whenever the
             // index actually changes, so each line here also calls SetPin with the state just
             // read. The output keeps its state, but the controller receives a write for it.
-            if (mySwitch.IsOutputOn(Output.A13)) { radioGroup15.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin15)) { radioGroup15.SelectedIndex = 1; }
             else radioGroup15.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A14)) { radioGroup16.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin16)) { radioGroup16.SelectedIndex = 1; }
             else radioGroup16.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A15)) { radioGroup17.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin17)) { radioGroup17.SelectedIndex = 1; }
             else radioGroup17.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A16)) { radioGroup18.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin18)) { radioGroup18.SelectedIndex = 1; }
             else radioGroup18.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A17)) { radioGroup19.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin19)) { radioGroup19.SelectedIndex = 1; }
             else radioGroup19.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A18)) { radioGroup20.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin20)) { radioGroup20.SelectedIndex = 1; }
             else radioGroup20.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A19)) { radioGroup21.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin21)) { radioGroup21.SelectedIndex = 1; }
             else radioGroup21.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A20)) { radioGroup22.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin22)) { radioGroup22.SelectedIndex = 1; }
             else radioGroup22.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A21)) { radioGroup23.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin23)) { radioGroup23.SelectedIndex = 1; }
             else radioGroup23.SelectedIndex = 0;
 
-            if (mySwitch.IsOutputOn(Output.A22)) { radioGroup24.SelectedIndex = 1; }
+            if (mySwitch.IsOutputOn(Output.Con4Pin24)) { radioGroup24.SelectedIndex = 1; }
             else radioGroup24.SelectedIndex = 0;
         }
 
@@ -94,11 +94,11 @@ namespace RaldaVia.SMC5D.Dialogs
             // selected, leaves the output unchanged.
             if (radioGroup15.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A13, false);
+                mySwitch.SetPin(Output.Con4Pin15, false);
             }
             if (radioGroup15.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A13, true);
+                mySwitch.SetPin(Output.Con4Pin15, true);
             }
         }
 
@@ -106,11 +106,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup16.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A14, false);
+                mySwitch.SetPin(Output.Con4Pin16, false);
             }
             if (radioGroup16.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A14, true);
+                mySwitch.SetPin(Output.Con4Pin16, true);
             }
         }
 
@@ -118,11 +118,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup17.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A15, false);
+                mySwitch.SetPin(Output.Con4Pin17, false);
             }
             if (radioGroup17.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A15, true);
+                mySwitch.SetPin(Output.Con4Pin17, true);
             }
         }
 
@@ -130,11 +130,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup18.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A16, false);
+                mySwitch.SetPin(Output.Con4Pin18, false);
             }
             if (radioGroup18.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A16, true);
+                mySwitch.SetPin(Output.Con4Pin18, true);
             }
         }
 
@@ -142,11 +142,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup19.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A17, false);
+                mySwitch.SetPin(Output.Con4Pin19, false);
             }
             if (radioGroup19.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A17, true);
+                mySwitch.SetPin(Output.Con4Pin19, true);
             }
         }
 
@@ -154,11 +154,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup20.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A18, false);
+                mySwitch.SetPin(Output.Con4Pin20, false);
             }
             if (radioGroup20.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A18, true);
+                mySwitch.SetPin(Output.Con4Pin20, true);
             }
         }
 
@@ -166,11 +166,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup21.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A19, false);
+                mySwitch.SetPin(Output.Con4Pin21, false);
             }
             if (radioGroup21.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A19, true);
+                mySwitch.SetPin(Output.Con4Pin21, true);
             }
         }
 
@@ -178,11 +178,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup22.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A20, false);
+                mySwitch.SetPin(Output.Con4Pin22, false);
             }
             if (radioGroup22.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A20, true);
+                mySwitch.SetPin(Output.Con4Pin22, true);
             }
         }
 
@@ -190,11 +190,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup23.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A21, false);
+                mySwitch.SetPin(Output.Con4Pin23, false);
             }
             if (radioGroup23.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A21, true);
+                mySwitch.SetPin(Output.Con4Pin23, true);
             }
         }
 
@@ -202,11 +202,11 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (radioGroup24.SelectedIndex == 0)
             {
-                mySwitch.SetPin(Output.A22, false);
+                mySwitch.SetPin(Output.Con4Pin24, false);
             }
             if (radioGroup24.SelectedIndex == 1)
             {
-                mySwitch.SetPin(Output.A22, true);
+                mySwitch.SetPin(Output.Con4Pin24, true);
             }
         }
 

@@ -124,7 +124,7 @@ namespace RaldaVia.SMC5D.Dialogs
             // Axis-Z2
             if (mySettings.Z2.On)
             {
-                if (mySettings.Z2.Mode == Z2Mode.RUNWITH_A)
+                if (mySettings.Z2.Mode == Z2Mode.Z2ToA)
                 {
                     checkEditA.Text = "Z2";
                 }
@@ -246,7 +246,7 @@ namespace RaldaVia.SMC5D.Dialogs
             InitEvents();
 
             // SMC - Fahraufträg abarbeiten
-            myStatus = SMCStatus.RUN;
+            myStatus = SMCStatus.Run;
             // The timer starts after Start so its first tick sees the running state; if the run
             // has already ended it stops at once.
             myReference.Start();
@@ -261,10 +261,10 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             // Does nothing when the Reference reports READY, so an idle Abort neither logs nor
             // changes myStatus.
-            if (myReference.Status != SMCStatus.READY)
+            if (myReference.Status != SMCStatus.Ready)
             {
                 myReference.Abort();
-                myStatus = SMCStatus.CANCEL;
+                myStatus = SMCStatus.Abort;
                 this.Cursor = Cursors.Default;
                 Logger.Info("Reference aborted!");
                 timer.Stop();
@@ -285,7 +285,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 }
                 else
                 {
-                    return SMCStatus.READY;
+                    return SMCStatus.Ready;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             // Escape aborts only while running; myReference must be set by Init first, or the key
             // press throws.
-            if ((e.KeyCode == Keys.Escape) && (myReference.Status == SMCStatus.RUN))
+            if ((e.KeyCode == Keys.Escape) && (myReference.Status == SMCStatus.Run))
             {
                 Abort();
             }
@@ -364,29 +364,29 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             switch (e.SMCAxis)
             {
-                case SMCAxisType.AXIS_X:
+                case SMCAxisType.X:
                     pictureBoxRunX.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
                     break;
-                case SMCAxisType.AXIS_Y:
+                case SMCAxisType.Y:
                     pictureBoxRunY.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
                     break;
-                case SMCAxisType.AXIS_Z:
+                case SMCAxisType.Z:
                     pictureBoxRunZ.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
                     break;
-                case SMCAxisType.AXIS_A:
+                case SMCAxisType.A:
                     pictureBoxRunA.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
                     break;
-                case SMCAxisType.AXIS_B:
+                case SMCAxisType.B:
                     pictureBoxRunB.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
                     break;
-                case SMCAxisType.AXIS_X2:
+                case SMCAxisType.X2:
                     // The "running" flag is cleared and the "done" flag set, so the timer keeps
                     // the X2 label visible after homing finishes.
                     myReferenceX2Axis = false;
                     myReferencedX2Axis = true;
                     pictureBoxRunX2.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
                     break;
-                case SMCAxisType.AXIS_Y2:
+                case SMCAxisType.Y2:
                     myReferenceY2Axis = false;
                     myReferencedY2Axis = true;
                     pictureBoxRunY2.Image = RaldaVia.SMC5D.Properties.Resources.ok32;
@@ -413,34 +413,34 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             switch (aType)
             {
-                case SMCAxisType.AXIS_X:
+                case SMCAxisType.X:
                     pictureBoxRunX.Visible = true;
                     break;
-                case SMCAxisType.AXIS_Y:
+                case SMCAxisType.Y:
                     pictureBoxRunY.Visible = true;
                     break;
-                case SMCAxisType.AXIS_Z:
+                case SMCAxisType.Z:
                     pictureBoxRunZ.Visible = true;
                     break;
-                case SMCAxisType.AXIS_A:
+                case SMCAxisType.A:
                     pictureBoxRunA.Visible = true;
                     break;
-                case SMCAxisType.AXIS_B:
+                case SMCAxisType.B:
                     pictureBoxRunB.Visible = true;
                     break;
                 // Only sets the flag; the X2 label itself becomes visible on the next timer tick,
                 // not here.
-                case SMCAxisType.AXIS_X2:
+                case SMCAxisType.X2:
                     myReferenceX2Axis = true;
                     pictureBoxRunX2.Visible = true;
                     break;
-                case SMCAxisType.AXIS_Y2:
+                case SMCAxisType.Y2:
                     myReferenceY2Axis = true;
                     pictureBoxRunY2.Visible = true;
                     break;
                 // A combined XY move shows both the X and Y hourglasses; no X2 or Y2 flags are
                 // touched.
-                case SMCAxisType.AXIS_XY:
+                case SMCAxisType.XY:
                     pictureBoxRunX.Visible = true;
                     pictureBoxRunY.Visible = true;
                     break;
@@ -458,7 +458,7 @@ namespace RaldaVia.SMC5D.Dialogs
             double _result;
             switch (mySMCRefEventArgs.SMCAxis)
             {
-                case SMCAxisType.AXIS_X:
+                case SMCAxisType.X:
                     _result = Math.Round(StepCalc.GetMMX(myReference.Connector, mySMCRefEventArgs.StepError), 3);
                     // Rounded to 3 decimals first; an error above 0.1 in either direction turns
                     // the label red, e.g. 0.1004 rounds to 0.1 and stays black, 0.1006 rounds to
@@ -480,7 +480,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     Logger.Info("Reference move X created (show results:"+ ViewErrors.ToString() + "), steps: " + mySMCRefEventArgs.StepError + "; mm: " + _result);
                     break;
 
-                case SMCAxisType.AXIS_Y:
+                case SMCAxisType.Y:
                     _result = Math.Round(StepCalc.GetMMY(myReference.Connector, mySMCRefEventArgs.StepError), 3);
                     if (Math.Abs(_result) > 0.1) // Wert ist sichere als (_result != 0.0)
                     {
@@ -498,7 +498,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     Logger.Info("Reference move Y created (show results:" + ViewErrors.ToString() + "), steps: " + mySMCRefEventArgs.StepError + "; mm: " + _result);
                     break;
 
-                case SMCAxisType.AXIS_Z:
+                case SMCAxisType.Z:
                     _result = Math.Round(StepCalc.GetMMZ(myReference.Connector, mySMCRefEventArgs.StepError), 3);
                     if (Math.Abs(_result) > 0.1) // Wert ist sichere als (_result != 0.0)
                     {
@@ -516,7 +516,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     Logger.Info("Reference move Z created (show results:" + ViewErrors.ToString() + "), steps: " + mySMCRefEventArgs.StepError + "; mm: " + _result);
                     break;
 
-                case SMCAxisType.AXIS_A:
+                case SMCAxisType.A:
                     _result = Math.Round(StepCalc.GetMMA(myReference.Connector, mySMCRefEventArgs.StepError), 3);
                     if (Math.Abs(_result) > 0.1) // Wert ist sichere als (_result != 0.0)
                     {
@@ -534,7 +534,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     Logger.Info("Reference move A created (show results:" + ViewErrors.ToString() + "), steps: " + mySMCRefEventArgs.StepError + "; mm: " + _result);
                     break;
 
-                case SMCAxisType.AXIS_B:
+                case SMCAxisType.B:
                     _result = Math.Round(StepCalc.GetMMB(myReference.Connector, mySMCRefEventArgs.StepError), 3);
                     if (Math.Abs(_result) > 0.1) // Wert ist sichere als (_result != 0.0)
                     {
@@ -610,7 +610,7 @@ namespace RaldaVia.SMC5D.Dialogs
             InitDirView();
             switch (aType)
             {
-                case SMCAxisType.AXIS_X:
+                case SMCAxisType.X:
                     // True means the axis moves toward the switch, shown as a left arrow; false
                     // shows a right arrow.
                     if (aToSwitch)
@@ -623,7 +623,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     }
                     break;
 
-                case SMCAxisType.AXIS_X2:
+                case SMCAxisType.X2:
                     if (aToSwitch)
                     {
                         labelControlX2.Text = "X2 <---";
@@ -634,7 +634,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     }
                     break;
 
-                case SMCAxisType.AXIS_Y:
+                case SMCAxisType.Y:
                     if (aToSwitch)
                     {
                         labelControlY.Text = " <---";
@@ -645,7 +645,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     }
                     break;
 
-                case SMCAxisType.AXIS_Y2:
+                case SMCAxisType.Y2:
                     if (aToSwitch)
                     {
                         labelControlY2.Text = "Y2 <---";
@@ -656,7 +656,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     }
                     break;
 
-                case SMCAxisType.AXIS_Z:
+                case SMCAxisType.Z:
                     if (aToSwitch)
                     {
                         labelControlZ.Text = " <---";
@@ -667,7 +667,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     }
                     break;
 
-                case SMCAxisType.AXIS_A:
+                case SMCAxisType.A:
                     if (aToSwitch)
                     {
                         labelControlA.Text = " <---";
@@ -678,7 +678,7 @@ namespace RaldaVia.SMC5D.Dialogs
                     }
                     break;
 
-                case SMCAxisType.AXIS_B:
+                case SMCAxisType.B:
                     if (aToSwitch)
                     {
                         labelControlB.Text = " <---";
@@ -716,7 +716,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 }
                 // Polls the status of the Reference itself rather than myStatus, so the cursor
                 // resets and the timer stops even if no status event arrives.
-                if (myReference.Status != SMCStatus.RUN)
+                if (myReference.Status != SMCStatus.Run)
                 {
                     this.Cursor = Cursors.Default;
                     timer.Stop();

@@ -33,9 +33,9 @@ namespace RaldaVia.SMC5D.Dialogs
 
 			// Z2 takes the place of A or B only when that axis is itself on, so an axis blanked
 			// above is never renamed.
-			if (aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2_A && aSMCSettings.AxisA.On)
+			if (aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2ToA && aSMCSettings.AxisA.On)
 				ReplaceToZ2("A");
-			if (aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2_B && aSMCSettings.AxisB.On)
+			if (aSMCSettings.Z2.On && aSMCSettings.Z2.Mode == Z2Mode.Z2ToB && aSMCSettings.AxisB.On)
 				ReplaceToZ2("B");
 		}
 

@@ -77,8 +77,8 @@ namespace RaldaVia.SMC5D.Dialogs
 			{
 				if(File.Exists(textEditFile.Text))
 				{
-					// Updating starts only when the controller reports STAND or BASE.
-					if(myConnector.Status == Enums.Status.STAND || myConnector.Status == Enums.Status.BASE)
+					// Updating starts only when the controller reports Ready or Disabled.
+					if(myConnector.Status == SMCStatus.Ready || myConnector.Status == SMCStatus.Disabled)
 					{
 						FileStream aReadStream;
 

@@ -33,9 +33,9 @@ namespace RaldaVia.SMC5D.Dialogs
             {
                 if (System.IO.File.Exists(this.myFirmwareFile))
                 {
-                    // The upgrade starts only when the connector status is Enabled or Disenabled.
+                    // The upgrade starts only when the connector status is Ready or Disabled.
                     // Any other status leaves the click without effect.
-                    if ((this.myConnector.Status == Connector.EConStatus.Enabled) || (this.myConnector.Status == Connector.EConStatus.Disenabled))
+                    if ((this.myConnector.Status == SMCStatus.Ready) || (this.myConnector.Status == SMCStatus.Disabled))
                     {
                         // Record the version before upgrading so the timer can tell afterwards
                         // whether it changed.

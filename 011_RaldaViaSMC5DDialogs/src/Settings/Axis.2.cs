@@ -3,7 +3,6 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
     using System;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
-    using RaldaVia.Toolbox;
     using RaldaVia.SMC5D.Basics;
     using DevExpress.XtraEditors.Controls;
 

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 using RaldaVia.SMC5D.Basics;
-using RaldaVia.Logger;
 using DevExpress.XtraNavBar;
 
 namespace RaldaVia.SMC5D.Dialogs.Settings

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using RaldaVia.SMC5D.Interfaces.Interfaces;
-using RaldaVia.SMC5D.Mathematics;
-using RaldaVia.SMC5D.Dialogs.Komponenten;
 
 namespace RaldaVia.SMC5D.Dialogs.Settings
 {

@@ -1,6 +1,5 @@
 #region Using Directives
 
-using RaldaVia.SMC5D.Control;
 using RaldaVia.SMC5D.Settings;
 using RaldaVia.Utility;
 using DevExpress.XtraEditors;

@@ -23,7 +23,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
         public ConnectorSlave(SoftwareVersion aSoftwareVersion)
         {
             InitializeComponent();
-            string version = aSoftwareVersion.Version;
+            string version = aSoftwareVersion.Version.ToString();
         }
 
         public bool On

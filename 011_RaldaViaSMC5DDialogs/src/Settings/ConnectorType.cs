@@ -20,9 +20,9 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 
             InitIPList(aIPn);
 
-            // Only Version2 offers the network connection. Other versions are forced to direct and
+            // Only Full offers the network connection. Other versions are forced to direct and
             // the network group is hidden.
-            if (aSoftwareVersion.Version != SoftwareVersion.Versions.Version2)
+            if (aSoftwareVersion.Version != SoftwareVersion.Vers.Full)
             {
                 comboBoxEditConType.SelectedIndex = 0;
                 comboBoxEditConType.Enabled = false;

@@ -53,8 +53,8 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
                 myConnector.SMCSettings.OutputSignals.Outputs.Clear();
                 // The label texts come from the resources, so the default names follow the UI
                 // language.
-                myConnector.SMCSettings.OutputSignals.Outputs.Add(new OutputSignal(labelControlAfterReference.Text, Output.Output1, OutputSignal.OutputType.AfterReference));
-                myConnector.SMCSettings.OutputSignals.Outputs.Add(new OutputSignal(labelControlAfterPark.Text, Output.Output16, OutputSignal.OutputType.AfterPark));
+                myConnector.SMCSettings.OutputSignals.Outputs.Add(new OutputSignal(labelControlAfterReference.Text, Output.Con2Pin1, OutputSignal.OutputType.Reference));
+                myConnector.SMCSettings.OutputSignals.Outputs.Add(new OutputSignal(labelControlAfterPark.Text, Output.Con4Pin15, OutputSignal.OutputType.Park));
             }
 
             //
@@ -65,13 +65,13 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             {
                 node = treeListOutputs.AppendNode(null, null);
                 node.SetValue("Status", output.ON);
-                if (output.Type == OutputSignal.OutputType.AfterPark)
+                if (output.Type == OutputSignal.OutputType.Park)
                 {
                     // The shown name is always taken from the label, not from the stored name, so
                     // it follows the current UI language.
                     node.SetValue("Name", labelControlAfterPark.Text);
                 }
-                if (output.Type == OutputSignal.OutputType.AfterReference)
+                if (output.Type == OutputSignal.OutputType.Reference)
                 {
                     node.SetValue("Name", labelControlAfterReference.Text);
                 }

@@ -22,11 +22,11 @@ public partial class Pins : XtraUserControl
 			myConnector.RefreshGlobPos();
 			// Each box is checked when its switch reads on now, so a switch that is active at rest
 			// gets inverted. int.Parse throws if a pin number is not numeric.
-			checkBoxXReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberX)), aWaitAndTest: false);
-			checkBoxYReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberY)), aWaitAndTest: false);
-			checkBoxZReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberZ)), aWaitAndTest: false);
-			checkBoxAReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberA)), aWaitAndTest: false);
-			checkBoxBReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberB)), aWaitAndTest: false);
+			checkBoxXReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberX)), aInvert: false);
+			checkBoxYReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberY)), aInvert: false);
+			checkBoxZReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberZ)), aInvert: false);
+			checkBoxAReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberA)), aInvert: false);
+			checkBoxBReferenceSwitchInvert.Checked = myConnector.IsInputOn(InputConverter.GetInput(int.Parse(PinNumberB)), aInvert: false);
 		}
 	}
 

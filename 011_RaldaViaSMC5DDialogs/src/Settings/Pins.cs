@@ -2,11 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using RaldaVia.SMC5D.DataSets;
-using RaldaVia.SMC5D.FileClasses;
-using RaldaVia.SMC5D.Ini.SMC4D;
-using RaldaVia.SMC5D.Layout;
-using RaldaVia.SMC5D.Log;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -787,7 +782,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       this.checkEditOut5.Properties.DisplayValueGrayed = resources.GetString("checkEditOut5.Properties.DisplayValueGrayed");
       this.checkEditOut5.Properties.DisplayValueUnchecked = resources.GetString("checkEditOut5.Properties.DisplayValueUnchecked");
       resources.ApplyResources((object) this.groupControlZHeightForZeroPointMeasure, "groupControlZHeightForZeroPointMeasure");
-      this.groupControlZHeightForZeroPointMeasure.CaptionImage = (Image) Selmerex.SMC5D.Properties.Resources.MeasureZauto1;
+      this.groupControlZHeightForZeroPointMeasure.CaptionImage = (Image) RaldaVia.SMC5D.Properties.Resources.MeasureZauto1;
       this.groupControlZHeightForZeroPointMeasure.Controls.Add((Control) this.comboBoxEditMeasureZAutomaticallyPin);
       this.groupControlZHeightForZeroPointMeasure.Controls.Add((Control) this.checkBoxMeasureZAutomaticallyPinInvert);
       this.groupControlZHeightForZeroPointMeasure.Controls.Add((Control) this.labelControlZHeightForZeroPoint);
@@ -815,7 +810,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       resources.ApplyResources((object) this.labelControlZHeightForZeroPoint, "labelControlZHeightForZeroPoint");
       this.labelControlZHeightForZeroPoint.Name = "labelControlZHeightForZeroPoint";
       resources.ApplyResources((object) this.groupControlMaterialHeightSensor, "groupControlMaterialHeightSensor");
-      this.groupControlMaterialHeightSensor.CaptionImage = (Image) Selmerex.SMC5D.Properties.Resources.scanarea24;
+      this.groupControlMaterialHeightSensor.CaptionImage = (Image) RaldaVia.SMC5D.Properties.Resources.scanarea24;
       this.groupControlMaterialHeightSensor.Controls.Add((Control) this.labelControlMaterialHeightSensor);
       this.groupControlMaterialHeightSensor.Controls.Add((Control) this.comboBoxEditScanAreaPin);
       this.groupControlMaterialHeightSensor.Controls.Add((Control) this.checkBoxScanAreaInvert);
@@ -843,7 +838,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       this.checkBoxScanAreaInvert.Properties.DisplayValueGrayed = resources.GetString("checkBoxScanAreaInvert.Properties.DisplayValueGrayed");
       this.checkBoxScanAreaInvert.Properties.DisplayValueUnchecked = resources.GetString("checkBoxScanAreaInvert.Properties.DisplayValueUnchecked");
       resources.ApplyResources((object) this.groupControlToolLengthSensor, "groupControlToolLengthSensor");
-      this.groupControlToolLengthSensor.CaptionImage = (Image) Selmerex.SMC5D.Properties.Resources.measuretool2;
+      this.groupControlToolLengthSensor.CaptionImage = (Image) RaldaVia.SMC5D.Properties.Resources.measuretool2;
       this.groupControlToolLengthSensor.Controls.Add((Control) this.comboBoxEditMeasureToolPin);
       this.groupControlToolLengthSensor.Controls.Add((Control) this.labelControlToolLengthSensor);
       this.groupControlToolLengthSensor.Controls.Add((Control) this.checkBoxMeasurePinInvert);
@@ -871,7 +866,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       this.checkBoxMeasurePinInvert.Properties.DisplayValueGrayed = resources.GetString("checkBoxMeasurePinInvert.Properties.DisplayValueGrayed");
       this.checkBoxMeasurePinInvert.Properties.DisplayValueUnchecked = resources.GetString("checkBoxMeasurePinInvert.Properties.DisplayValueUnchecked");
       resources.ApplyResources((object) this.groupControlPump, "groupControlPump");
-      this.groupControlPump.CaptionImage = (Image) Selmerex.SMC5D.Properties.Resources.cool_on24;
+      this.groupControlPump.CaptionImage = (Image) RaldaVia.SMC5D.Properties.Resources.cool_on24;
       this.groupControlPump.Controls.Add((Control) this.labelControlPumpPinNumber);
       this.groupControlPump.Controls.Add((Control) this.comboBoxEditPumpPinNumber);
       this.groupControlPump.Name = "groupControlPump";
@@ -889,7 +884,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       this.comboBoxEditPumpPinNumber.Properties.NullValuePromptShowForEmptyValue = (bool) resources.GetObject("comboBoxEditPumpPinNumber.Properties.NullValuePromptShowForEmptyValue");
       this.comboBoxEditPumpPinNumber.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
       resources.ApplyResources((object) this.groupControlSpindle, "groupControlSpindle");
-      this.groupControlSpindle.CaptionImage = (Image) Selmerex.SMC5D.Properties.Resources.spin_on24;
+      this.groupControlSpindle.CaptionImage = (Image) RaldaVia.SMC5D.Properties.Resources.spin_on24;
       this.groupControlSpindle.Controls.Add((Control) this.comboBoxEditSpindlePinNumber);
       this.groupControlSpindle.Controls.Add((Control) this.labelControlSpindlePinNumber);
       this.groupControlSpindle.Name = "groupControlSpindle";
@@ -907,7 +902,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       resources.ApplyResources((object) this.labelControlSpindlePinNumber, "labelControlSpindlePinNumber");
       this.labelControlSpindlePinNumber.Name = "labelControlSpindlePinNumber";
       resources.ApplyResources((object) this.groupControlClampingDevice, "groupControlClampingDevice");
-      this.groupControlClampingDevice.CaptionImage = (Image) Selmerex.SMC5D.Properties.Resources.clanping_on_24;
+      this.groupControlClampingDevice.CaptionImage = (Image) RaldaVia.SMC5D.Properties.Resources.clanping_on_24;
       this.groupControlClampingDevice.Controls.Add((Control) this.checkEditClampingDeviceOnOff);
       this.groupControlClampingDevice.Controls.Add((Control) this.comboBoxEditClampingDevicePinNumber);
       this.groupControlClampingDevice.Name = "groupControlClampingDevice";

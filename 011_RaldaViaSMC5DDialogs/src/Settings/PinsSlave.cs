@@ -17,7 +17,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 		/// which controls are visible and is applied right after the designer has built the
 		/// controls.
 		/// </summary>
-		public PinsSlave(Basics.Connector aConnector, Settings.SoftwareVersion aSoftwareversion)
+		public PinsSlave(Basics.Connector aConnector, SMC5D.Settings.SoftwareVersion aSoftwareversion)
 		{
 			InitializeComponent();
 			myConnector = aConnector;
@@ -25,12 +25,12 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             this.InitSoftwareVersion(aSoftwareversion);
 		}
 
-        private void InitSoftwareVersion(Settings.SoftwareVersion aSoftwareversion)
+        private void InitSoftwareVersion(SMC5D.Settings.SoftwareVersion aSoftwareversion)
         {
             // The check against the enum default decides whether the A, B and X2Y2 controls are
             // hidden and the homing-order list is trimmed to four entries. Every edition except
             // the default one takes this path.
-            if (aSoftwareversion.Version != default(Settings.SoftwareVersion.Vers))
+            if (aSoftwareversion.Version != default(SMC5D.Settings.SoftwareVersion.Vers))
             {
                 this.checkBoxAReferenceSwitchInvert.Visible = false;
                 this.checkBoxBReferenceSwitchInvert.Visible = false;
@@ -60,7 +60,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             // This must run after the block above. For Concept_Eco it shows the A-axis controls
             // again, which that block has just hidden. The four homing orders are relabelled so
             // the A axis comes last. B and X2Y2 stay hidden.
-            if (aSoftwareversion.Version == Settings.SoftwareVersion.Vers.Concept_Eco)
+            if (aSoftwareversion.Version == SMC5D.Settings.SoftwareVersion.Vers.Concept_Eco)
             {
                 this.checkBoxAReferenceSwitchInvert.Visible = true;
                 this.checkBoxADriveDirectionInvert.Visible = true;

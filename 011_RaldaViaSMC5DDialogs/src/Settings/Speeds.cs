@@ -1,9 +1,6 @@
 namespace RaldaVia.SMC5D.Dialogs.Settings
 {
-    using RaldaVia.Language;
     using RaldaVia.SMC5D.Basics;
-    using RaldaVia.SMC5D.Dialogs.Settings.Robot;
-    using RaldaVia.SMC5D.Hardware.Robot;
     using RaldaVia.SMC5D.Properties;
     using RaldaVia.SMC5D.Settings;
     using RaldaVia.Utility;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using RaldaVia.SMC5D.Basics;
 using RaldaVia.SMC5D.Core;
-using RaldaVia.SMC5D.IO.Serial.Protocol;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using RaldaVia.SMC5D.Settings;
@@ -104,9 +103,9 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       public void UpdateToControl(StepDriver aStepDriver)
       {
          aStepDriver.SteppingDriverSettings.Freq = this.mySMCSettings.SteppingDriver.Frequence;
-         // The stored values are cast to uint for the dialog.
-         aStepDriver.SteppingDriverSettings.MaxFreqDlg = (uint)this.mySMCSettings.SteppingDriver.MaxFreqDlg;
-         aStepDriver.SteppingDriverSettings.StepDirectionTime = (uint)this.mySMCSettings.SteppingDriver.StepDirectionTime;
+         // The stored values are cast to the dialog's types.
+         aStepDriver.SteppingDriverSettings.MaxFreqDlg = (byte)this.mySMCSettings.SteppingDriver.MaxFreqDlg;
+         aStepDriver.SteppingDriverSettings.StepDirectionTime = (ushort)this.mySMCSettings.SteppingDriver.StepDirectionTime;
          aStepDriver.SteppingDriverSettings.Name = this.mySMCSettings.SteppingDriver.Name;
          aStepDriver.SteppingDriverSettings.TactInvert = this.mySMCSettings.SteppingDriver.TactInvert;
       }
@@ -117,8 +116,8 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       public void UpdateFromControl(StepDriver aStepDriver)
       {
          this.mySMCSettings.SteppingDriver.Frequence = aStepDriver.SteppingDriverSettings.Freq;
-         // The dialog holds uint and the settings hold int, so the value is cast on the way back.
-         this.mySMCSettings.SteppingDriver.StepDirectionTime = (int)aStepDriver.SteppingDriverSettings.StepDirectionTime;
+         // The dialog and the settings both hold ushort.
+         this.mySMCSettings.SteppingDriver.StepDirectionTime = (ushort)aStepDriver.SteppingDriverSettings.StepDirectionTime;
          this.mySMCSettings.SteppingDriver.Name = aStepDriver.SteppingDriverSettings.Name;
          this.mySMCSettings.SteppingDriver.TactInvert = aStepDriver.SteppingDriverSettings.TactInvert;
          // Tact.Invert is kept equal to the driver's TactInvert every time this page is stored.
@@ -768,34 +767,34 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
          
          OutputDirection outputDirection = new OutputDirection();
 
-         aPinsPortA.Output1 = outputDirection.IsOutputInvertInSettings(Output.Output1, this.mySMCSettings);
-         aPinsPortA.Output2 = outputDirection.IsOutputInvertInSettings(Output.Output2, this.mySMCSettings);
-         aPinsPortA.Output3 = outputDirection.IsOutputInvertInSettings(Output.Output3, this.mySMCSettings);
-         aPinsPortA.Output4 = outputDirection.IsOutputInvertInSettings(Output.Output4, this.mySMCSettings);
+         aPinsPortA.Output1 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin1, this.mySMCSettings);
+         aPinsPortA.Output2 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin2, this.mySMCSettings);
+         aPinsPortA.Output3 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin3, this.mySMCSettings);
+         aPinsPortA.Output4 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin4, this.mySMCSettings);
          // Settings output 5 belongs to the motor current invert box. From there on, dialog
          // OutputN stands for settings output N+1. For example, dialog Output5 is settings Output6
          // and dialog Output24 is settings Output25.
-         aPinsPortA.MotorCurrentInvert = outputDirection.IsOutputInvertInSettings(Output.Output5, this.mySMCSettings);
-         aPinsPortA.Output5 = outputDirection.IsOutputInvertInSettings(Output.Output6, this.mySMCSettings);
-         aPinsPortA.Output6 = outputDirection.IsOutputInvertInSettings(Output.Output7, this.mySMCSettings);
-         aPinsPortA.Output7 = outputDirection.IsOutputInvertInSettings(Output.Output8, this.mySMCSettings);
-         aPinsPortA.Output8 = outputDirection.IsOutputInvertInSettings(Output.Output9, this.mySMCSettings);
-         aPinsPortA.Output9 = outputDirection.IsOutputInvertInSettings(Output.Output10, this.mySMCSettings);
-         aPinsPortA.Output10 = outputDirection.IsOutputInvertInSettings(Output.Output11, this.mySMCSettings);
-         aPinsPortA.Output11 = outputDirection.IsOutputInvertInSettings(Output.Output12, this.mySMCSettings);
-         aPinsPortA.Output12 = outputDirection.IsOutputInvertInSettings(Output.Output13, this.mySMCSettings);
-         aPinsPortA.Output13 = outputDirection.IsOutputInvertInSettings(Output.Output14, this.mySMCSettings);
-         aPinsPortA.Output14 = outputDirection.IsOutputInvertInSettings(Output.Output15, this.mySMCSettings);
-         aPinsPortA.Output15 = outputDirection.IsOutputInvertInSettings(Output.Output16, this.mySMCSettings);
-         aPinsPortA.Output16 = outputDirection.IsOutputInvertInSettings(Output.Output17, this.mySMCSettings);
-         aPinsPortA.Output17 = outputDirection.IsOutputInvertInSettings(Output.Output18, this.mySMCSettings);
-         aPinsPortA.Output18 = outputDirection.IsOutputInvertInSettings(Output.Output19, this.mySMCSettings);
-         aPinsPortA.Output19 = outputDirection.IsOutputInvertInSettings(Output.Output20, this.mySMCSettings);
-         aPinsPortA.Output20 = outputDirection.IsOutputInvertInSettings(Output.Output21, this.mySMCSettings);
-         aPinsPortA.Output21 = outputDirection.IsOutputInvertInSettings(Output.Output22, this.mySMCSettings);
-         aPinsPortA.Output22 = outputDirection.IsOutputInvertInSettings(Output.Output23, this.mySMCSettings);
-         aPinsPortA.Output23 = outputDirection.IsOutputInvertInSettings(Output.Output24, this.mySMCSettings);
-         aPinsPortA.Output24 = outputDirection.IsOutputInvertInSettings(Output.Output25, this.mySMCSettings);
+         aPinsPortA.MotorCurrentInvert = outputDirection.IsOutputInvertInSettings(Output.Con2Pin8MotorCurrent, this.mySMCSettings);
+         aPinsPortA.Output5 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin5, this.mySMCSettings);
+         aPinsPortA.Output6 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin6, this.mySMCSettings);
+         aPinsPortA.Output7 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin7, this.mySMCSettings);
+         aPinsPortA.Output8 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin8, this.mySMCSettings);
+         aPinsPortA.Output9 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin9, this.mySMCSettings);
+         aPinsPortA.Output10 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin10, this.mySMCSettings);
+         aPinsPortA.Output11 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin11, this.mySMCSettings);
+         aPinsPortA.Output12 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin12, this.mySMCSettings);
+         aPinsPortA.Output13 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin13, this.mySMCSettings);
+         aPinsPortA.Output14 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin14, this.mySMCSettings);
+         aPinsPortA.Output15 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin15, this.mySMCSettings);
+         aPinsPortA.Output16 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin16, this.mySMCSettings);
+         aPinsPortA.Output17 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin17, this.mySMCSettings);
+         aPinsPortA.Output18 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin18, this.mySMCSettings);
+         aPinsPortA.Output19 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin19, this.mySMCSettings);
+         aPinsPortA.Output20 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin20, this.mySMCSettings);
+         aPinsPortA.Output21 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin21, this.mySMCSettings);
+         aPinsPortA.Output22 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin22, this.mySMCSettings);
+         aPinsPortA.Output23 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin23, this.mySMCSettings);
+         aPinsPortA.Output24 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin24, this.mySMCSettings);
       }
 
       /// <summary>
@@ -844,33 +843,33 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 
          OutputDirection outputDirection = new OutputDirection();
 
-         aPinsPortA.Output1 = outputDirection.IsOutputInvertInSettings(Output.Output1, this.mySMCSettings);
-         aPinsPortA.Output2 = outputDirection.IsOutputInvertInSettings(Output.Output2, this.mySMCSettings);
-         aPinsPortA.Output3 = outputDirection.IsOutputInvertInSettings(Output.Output3, this.mySMCSettings);
-         aPinsPortA.Output4 = outputDirection.IsOutputInvertInSettings(Output.Output4, this.mySMCSettings);
+         aPinsPortA.Output1 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin1, this.mySMCSettings);
+         aPinsPortA.Output2 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin2, this.mySMCSettings);
+         aPinsPortA.Output3 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin3, this.mySMCSettings);
+         aPinsPortA.Output4 = outputDirection.IsOutputInvertInSettings(Output.Con2Pin4, this.mySMCSettings);
          // The same offset applies as on the master pins page: output 5 is the motor current
          // invert, and dialog OutputN maps to settings output N+1 from there on.
-         aPinsPortA.MotorCurrentInvert = outputDirection.IsOutputInvertInSettings(Output.Output5, this.mySMCSettings);
-         aPinsPortA.Output5 = outputDirection.IsOutputInvertInSettings(Output.Output6, this.mySMCSettings);
-         aPinsPortA.Output6 = outputDirection.IsOutputInvertInSettings(Output.Output7, this.mySMCSettings);
-         aPinsPortA.Output7 = outputDirection.IsOutputInvertInSettings(Output.Output8, this.mySMCSettings);
-         aPinsPortA.Output8 = outputDirection.IsOutputInvertInSettings(Output.Output9, this.mySMCSettings);
-         aPinsPortA.Output9 = outputDirection.IsOutputInvertInSettings(Output.Output10, this.mySMCSettings);
-         aPinsPortA.Output10 = outputDirection.IsOutputInvertInSettings(Output.Output11, this.mySMCSettings);
-         aPinsPortA.Output11 = outputDirection.IsOutputInvertInSettings(Output.Output12, this.mySMCSettings);
-         aPinsPortA.Output12 = outputDirection.IsOutputInvertInSettings(Output.Output13, this.mySMCSettings);
-         aPinsPortA.Output13 = outputDirection.IsOutputInvertInSettings(Output.Output14, this.mySMCSettings);
-         aPinsPortA.Output14 = outputDirection.IsOutputInvertInSettings(Output.Output15, this.mySMCSettings);
-         aPinsPortA.Output15 = outputDirection.IsOutputInvertInSettings(Output.Output16, this.mySMCSettings);
-         aPinsPortA.Output16 = outputDirection.IsOutputInvertInSettings(Output.Output17, this.mySMCSettings);
-         aPinsPortA.Output17 = outputDirection.IsOutputInvertInSettings(Output.Output18, this.mySMCSettings);
-         aPinsPortA.Output18 = outputDirection.IsOutputInvertInSettings(Output.Output19, this.mySMCSettings);
-         aPinsPortA.Output19 = outputDirection.IsOutputInvertInSettings(Output.Output20, this.mySMCSettings);
-         aPinsPortA.Output20 = outputDirection.IsOutputInvertInSettings(Output.Output21, this.mySMCSettings);
-         aPinsPortA.Output21 = outputDirection.IsOutputInvertInSettings(Output.Output22, this.mySMCSettings);
-         aPinsPortA.Output22 = outputDirection.IsOutputInvertInSettings(Output.Output23, this.mySMCSettings);
-         aPinsPortA.Output23 = outputDirection.IsOutputInvertInSettings(Output.Output24, this.mySMCSettings);
-         aPinsPortA.Output24 = outputDirection.IsOutputInvertInSettings(Output.Output25, this.mySMCSettings);
+         aPinsPortA.MotorCurrentInvert = outputDirection.IsOutputInvertInSettings(Output.Con2Pin8MotorCurrent, this.mySMCSettings);
+         aPinsPortA.Output5 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin5, this.mySMCSettings);
+         aPinsPortA.Output6 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin6, this.mySMCSettings);
+         aPinsPortA.Output7 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin7, this.mySMCSettings);
+         aPinsPortA.Output8 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin8, this.mySMCSettings);
+         aPinsPortA.Output9 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin9, this.mySMCSettings);
+         aPinsPortA.Output10 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin10, this.mySMCSettings);
+         aPinsPortA.Output11 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin11, this.mySMCSettings);
+         aPinsPortA.Output12 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin12, this.mySMCSettings);
+         aPinsPortA.Output13 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin13, this.mySMCSettings);
+         aPinsPortA.Output14 = outputDirection.IsOutputInvertInSettings(Output.Con3Pin14, this.mySMCSettings);
+         aPinsPortA.Output15 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin15, this.mySMCSettings);
+         aPinsPortA.Output16 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin16, this.mySMCSettings);
+         aPinsPortA.Output17 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin17, this.mySMCSettings);
+         aPinsPortA.Output18 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin18, this.mySMCSettings);
+         aPinsPortA.Output19 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin19, this.mySMCSettings);
+         aPinsPortA.Output20 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin20, this.mySMCSettings);
+         aPinsPortA.Output21 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin21, this.mySMCSettings);
+         aPinsPortA.Output22 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin22, this.mySMCSettings);
+         aPinsPortA.Output23 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin23, this.mySMCSettings);
+         aPinsPortA.Output24 = outputDirection.IsOutputInvertInSettings(Output.Con4Pin24, this.mySMCSettings);
       }
       /// <summary>
       /// UpdateFromControl Pins
@@ -929,34 +928,34 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 
          OutputDirection outputDirection = new OutputDirection();
          
-         outputDirection.SetOutputsInvertToSettings(Output.Output1, aPinsPortA.Output1, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output2, aPinsPortA.Output2, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output3, aPinsPortA.Output3, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output4, aPinsPortA.Output4, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin1, aPinsPortA.Output1, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin2, aPinsPortA.Output2, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin3, aPinsPortA.Output3, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin4, aPinsPortA.Output4, this.mySMCSettings);
          // This is the reverse of the mapping used when the page is filled. The motor current
          // invert box writes output 5, and dialog OutputN writes settings output N+1. Both
          // directions have to change together.
-         outputDirection.SetOutputsInvertToSettings(Output.Output5, aPinsPortA.MotorCurrentInvert, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output6, aPinsPortA.Output5, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output7, aPinsPortA.Output6, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output8, aPinsPortA.Output7, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output9, aPinsPortA.Output8, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output10, aPinsPortA.Output9, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output11, aPinsPortA.Output10, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output12, aPinsPortA.Output11, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output13, aPinsPortA.Output12, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output14, aPinsPortA.Output13, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output15, aPinsPortA.Output14, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output16, aPinsPortA.Output15, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output17, aPinsPortA.Output16, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output18, aPinsPortA.Output17, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output19, aPinsPortA.Output18, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output20, aPinsPortA.Output19, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output21, aPinsPortA.Output20, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output22, aPinsPortA.Output21, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output23, aPinsPortA.Output22, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output24, aPinsPortA.Output23, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output25, aPinsPortA.Output24, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin8MotorCurrent, aPinsPortA.MotorCurrentInvert, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Output5, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Output6, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Output7, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Output8, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Output9, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Output10, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Output11, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Output12, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Output13, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Output14, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Output15, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Output16, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Output17, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Output18, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Output19, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Output20, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Output21, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Output22, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Output23, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Output24, this.mySMCSettings);
 
          // The init structs are refreshed after the pins and output inverts are stored, so they
          // include the new values.
@@ -1005,33 +1004,33 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 
          OutputDirection outputDirection = new OutputDirection();
 
-         outputDirection.SetOutputsInvertToSettings(Output.Output1, aPinsPortA.Output1, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output2, aPinsPortA.Output2, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output3, aPinsPortA.Output3, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output4, aPinsPortA.Output4, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin1, aPinsPortA.Output1, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin2, aPinsPortA.Output2, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin3, aPinsPortA.Output3, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin4, aPinsPortA.Output4, this.mySMCSettings);
          // The slave page writes back with the same offset: output 5 from MotorCurrentInvert, and
          // dialog OutputN into settings output N+1.
-         outputDirection.SetOutputsInvertToSettings(Output.Output5, aPinsPortA.MotorCurrentInvert, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output6, aPinsPortA.Output5, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output7, aPinsPortA.Output6, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output8, aPinsPortA.Output7, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output9, aPinsPortA.Output8, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output10, aPinsPortA.Output9, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output11, aPinsPortA.Output10, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output12, aPinsPortA.Output11, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output13, aPinsPortA.Output12, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output14, aPinsPortA.Output13, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output15, aPinsPortA.Output14, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output16, aPinsPortA.Output15, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output17, aPinsPortA.Output16, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output18, aPinsPortA.Output17, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output19, aPinsPortA.Output18, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output20, aPinsPortA.Output19, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output21, aPinsPortA.Output20, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output22, aPinsPortA.Output21, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output23, aPinsPortA.Output22, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output24, aPinsPortA.Output23, this.mySMCSettings);
-         outputDirection.SetOutputsInvertToSettings(Output.Output25, aPinsPortA.Output24, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con2Pin8MotorCurrent, aPinsPortA.MotorCurrentInvert, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin5, aPinsPortA.Output5, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin6, aPinsPortA.Output6, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin7, aPinsPortA.Output7, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin8, aPinsPortA.Output8, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin9, aPinsPortA.Output9, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin10, aPinsPortA.Output10, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin11, aPinsPortA.Output11, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin12, aPinsPortA.Output12, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin13, aPinsPortA.Output13, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con3Pin14, aPinsPortA.Output14, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin15, aPinsPortA.Output15, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin16, aPinsPortA.Output16, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin17, aPinsPortA.Output17, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin18, aPinsPortA.Output18, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin19, aPinsPortA.Output19, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin20, aPinsPortA.Output20, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin21, aPinsPortA.Output21, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin22, aPinsPortA.Output22, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin23, aPinsPortA.Output23, this.mySMCSettings);
+         outputDirection.SetOutputsInvertToSettings(Output.Con4Pin24, aPinsPortA.Output24, this.mySMCSettings);
 
          // The init structs are refreshed after all pin values on the slave page are written.
          mySMCSettings.SetToInitStruct();
@@ -1580,14 +1579,14 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
         // unchanged.
         switch (this.mySMCSettings.Vacuum.Type)
          {
-            case (VacuumSettings.VacuumType.X0_Y0):
-               aVacuum.Type = Vacuum.VacuumType.X0_Y0;
+            case (VacuumSettings.VacuumType.Variable):
+               aVacuum.Type = (int)VacuumSettings.VacuumType.Variable;
                break;
-            case (VacuumSettings.VacuumType.X1_Y0):
-               aVacuum.Type = Vacuum.VacuumType.X1_Y0;
+            case (VacuumSettings.VacuumType.IfInArea):
+               aVacuum.Type = (int)VacuumSettings.VacuumType.IfInArea;
                break;
-            case (VacuumSettings.VacuumType.X1_Y1):
-               aVacuum.Type = Vacuum.VacuumType.X1_Y1;
+            case (VacuumSettings.VacuumType.Permanently):
+               aVacuum.Type = (int)VacuumSettings.VacuumType.Permanently;
                break;
          }
          // The areas go to the dialog as stored. GetAreas supplies the full set when the page is
@@ -1606,14 +1605,14 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
          // it was.
          switch (aVacuum.Type)
          {
-            case Vacuum.VacuumType.X0_Y0:
-               this.mySMCSettings.Vacuum.Type = VacuumSettings.VacuumType.X0_Y0;
+            case (int)VacuumSettings.VacuumType.Variable:
+               this.mySMCSettings.Vacuum.Type = VacuumSettings.VacuumType.Variable;
                break;
-            case Vacuum.VacuumType.X1_Y0:
-               this.mySMCSettings.Vacuum.Type = VacuumSettings.VacuumType.X1_Y0;
+            case (int)VacuumSettings.VacuumType.IfInArea:
+               this.mySMCSettings.Vacuum.Type = VacuumSettings.VacuumType.IfInArea;
                break;
-            case Vacuum.VacuumType.X1_Y1 :
-               this.mySMCSettings.Vacuum.Type = VacuumSettings.VacuumType.X1_Y1;
+            case (int)VacuumSettings.VacuumType.Permanently:
+               this.mySMCSettings.Vacuum.Type = VacuumSettings.VacuumType.Permanently;
                break;
          }
          // The stored areas are replaced by what the dialog returns.

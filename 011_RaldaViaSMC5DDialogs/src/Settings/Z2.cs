@@ -75,11 +75,11 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 		}
 		
 		public RaldaVia.SMC5D.Settings.Z2Mode Z2Mode {
-			// Index 0 means unixMode and any other index means speedMode, so the radio items must
+			// Index 0 means Z2ToA and any other index means Z2ToB, so the radio items must
 			// stay in this order.
-			get { return ((radioGroupMode.SelectedIndex == 0) ? RaldaVia.SMC5D.Settings.Z2Mode.unixMode : RaldaVia.SMC5D.Settings.Z2Mode.speedMode); }
+			get { return ((radioGroupMode.SelectedIndex == 0) ? RaldaVia.SMC5D.Settings.Z2Mode.Z2ToA : RaldaVia.SMC5D.Settings.Z2Mode.Z2ToB); }
 			set {
-				if (value == RaldaVia.SMC5D.Settings.Z2Mode.unixMode) {
+				if (value == RaldaVia.SMC5D.Settings.Z2Mode.Z2ToA) {
 					radioGroupMode.SelectedIndex = 0;
 				} else {
 					radioGroupMode.SelectedIndex = 1;
