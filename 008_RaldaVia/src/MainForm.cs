@@ -52,6 +52,7 @@ namespace RaldaVia {
 
 			InitAutoload();
 			InitSMC5D();
+			InitSMC5DDialogs();
 			InitGrf();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
@@ -79,6 +80,7 @@ namespace RaldaVia {
 		protected override void OnFormClosing(FormClosingEventArgs e) {
 			myTimer.Stop();
 			SaveAutoload();
+			SaveSMC5DDialogs();
 			SaveSMC5D();
 			base.OnFormClosing(e);
 		}

@@ -42,8 +42,9 @@ namespace RaldaVia.SMC5D.Dialogs
                         this.myStartVersion = this.myConnector.Version;
                         BinaryReader reader = new BinaryReader(new FileStream(this.textEditFile.Text, FileMode.Open));
                         // Only the first 16 bytes of the file go with the upgrade-mode command. A
-                        // shorter file yields fewer bytes rather than an error.
+                        // shorter file yields fewer bytes rather than an error. They go in a 64-byte packet.
                         byte[] buffer = reader.ReadBytes(16);
+                        Array.Resize(ref buffer, 64);
                         reader.Close();
                         this.myConnector.Get().SET_UPGRADE_MODE(buffer);
                         this.myUpdateControl.Init(this.myConnector, this.myFirmwareFile);

@@ -566,7 +566,15 @@ namespace DevExpress.XtraEditors {
 
 		public object EditValue {
 			get { return Value; }
-			set { Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value ?? 0))); }
+			set { Value = Convert.ToInt32(value ?? 0); }
+		}
+
+		/// <summary>
+		/// A value outside the range is taken as the nearest end.
+		/// </summary>
+		public new int Value {
+			get { return base.Value; }
+			set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
 		}
 
 		protected override void OnValueChanged(EventArgs e) {

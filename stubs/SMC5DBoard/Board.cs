@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -25,7 +26,8 @@ namespace SMC5DBoard {
 			C_MOVE_TO_SWITCH = 0x24, C_MOVE_FROM_SWITCH = 0x25, C_JOB_CONTINUE = 40, C_DEBUG_JOB = 0x30,
 			C_RESET_INSPECTION_TIME = 50, C_STOP_MEASURE = 0x36, C_INIT2 = 0x38, C_JUSTXY = 0x40,
 			C_CHANGE_BUFFOR_SIZE = 0x53, C_CHANGE_PWM = 0x55, C_SET_LCOUNTER = 0x56,
-			C_PERMANENTLY_RELAY_ON = 0x57, C_PERMANENTLY_RELAY_OFF = 0x58, C_BACKLASH_STATUS = 80;
+			C_PERMANENTLY_RELAY_ON = 0x57, C_PERMANENTLY_RELAY_OFF = 0x58, C_BACKLASH_STATUS = 80,
+			C_UPDATE = 0x26, C_FLASH_UPDATE_DATA_LINE = 0x27, C_UPGRADE_KEY = 0x54;
 		#endregion
 
 		/// <summary>
@@ -113,6 +115,13 @@ namespace SMC5DBoard {
 		/// Job records received since the board started.
 		/// </summary>
 		public int RecordsReceived { get; private set; }
+
+		/// <summary>
+		/// Firmware bytes received in update mode (32 a line), and the last upgrade key.
+		/// </summary>
+		public List<byte> Firmware { get; } = new List<byte>();
+		public byte[] UpgradeKey { get; private set; }
+		private bool myUpdateMode;
 
 		public void Start() {
 			myListener.Start();
@@ -227,6 +236,15 @@ namespace SMC5DBoard {
 				case C_BACKLASH_STATUS:
 					// No laser is attached and the axes have no play: all values zero.
 					return new byte[C_PacketLength];
+				case C_UPDATE:
+					myUpdateMode = true;
+					return null;
+				case C_FLASH_UPDATE_DATA_LINE:
+					Firmware.AddRange(aPacket.Take(32));
+					return null;
+				case C_UPGRADE_KEY:
+					UpgradeKey = aPacket.Take(16).ToArray();
+					return null;
 				case C_FLASH_READ:
 					return (byte[])myFlash.Clone();
 				case C_FLASH_WRITE:
@@ -351,7 +369,7 @@ namespace SMC5DBoard {
 			data[40] = myPwm;
 			data[42] = myPwmNumber;
 			PutU16(data, 48, C_Version);
-			PutU16(data, 54, C_Firmware);
+			PutU16(data, 54, (ushort)(C_Firmware | (myUpdateMode ? 0x4000 : 0)));
 			PutU16(data, 56, GetJobMode());
 			PutU16(data, 58, (ushort)Math.Min(ushort.MaxValue, myInspectionSeconds));
 			return data;

@@ -20,9 +20,9 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 
             InitIPList(aIPn);
 
-            // Only Full offers the network connection. Other versions are forced to direct and
+            // Only Concept_01_02 offers the network connection. Other versions are forced to direct and
             // the network group is hidden.
-            if (aSoftwareVersion.Version != SoftwareVersion.Vers.Full)
+            if (aSoftwareVersion.Version != SoftwareVersion.Vers.Concept_01_02)
             {
                 comboBoxEditConType.SelectedIndex = 0;
                 comboBoxEditConType.Enabled = false;
