@@ -65,7 +65,7 @@ namespace RaldaVia {
 		/// The motion panels on one Connector: homing, jogging (one and three axes), the three
 		/// coordinate displays, machine position and axis selection, laser switches.
 		/// </summary>
-		internal static List<Control> CreateSMC5DMotionPanels(Connector aConnector, string aLaserMaterialFile) {
+		public static List<Control> CreateSMC5DMotionPanels(Connector aConnector, string aLaserMaterialFile) {
 			ReferenceControl reference = new ReferenceControl();
 			reference.Init(new Reference(aConnector), true);
 			ManualMoveControl manualMove = new ManualMoveControl();
@@ -156,7 +156,7 @@ namespace RaldaVia {
 		/// Puts the material shown in the control into the list under the next free ID and saves
 		/// the list.
 		/// </summary>
-		internal static void AddLaserMaterial(LaserListSettings aList, AddMaterialControl aControl, string aFile) {
+		public static void AddLaserMaterial(LaserListSettings aList, AddMaterialControl aControl, string aFile) {
 			LaserMaterial material = new LaserMaterial();
 			aControl.Get(material);
 			foreach (LaserMaterial m in aList.List) {

@@ -209,9 +209,26 @@ namespace DevExpress.XtraEditors {
 			get { return myProperties; }
 		}
 
+		private decimal? myOutside;
+
+		/// <summary>
+		/// A value set outside MinValue..MaxValue is kept as it is (the box shows the nearest end).
+		/// </summary>
 		public object EditValue {
-			get { return Value; }
-			set { Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToDecimal(value ?? 0m))); }
+			get { return myOutside ?? Value; }
+			set {
+				decimal v = Convert.ToDecimal(value ?? 0m);
+				Value = v;
+				myOutside = v == Value ? (decimal?)null : v;
+			}
+		}
+
+		/// <summary>
+		/// A value outside MinValue..MaxValue is taken as the nearest end.
+		/// </summary>
+		public new decimal Value {
+			get { return base.Value; }
+			set { myOutside = null; base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
 		}
 
 		public bool IsEditorActive {
@@ -321,11 +338,15 @@ namespace DevExpress.XtraEditors {
 			get { return myProperties; }
 		}
 
+		private object myOtherValue;
+
 		public object EditValue {
-			get { return SelectedIndex >= 0 ? SelectedItem : (DropDownStyle == ComboBoxStyle.DropDown ? Text : null); }
+			get { return SelectedIndex >= 0 ? SelectedItem : (DropDownStyle == ComboBoxStyle.DropDown ? Text : myOtherValue); }
 			set {
 				int index = value == null ? -1 : Items.IndexOf(value);
 				SelectedIndex = index;
+				// A value that is no item is kept (and shown as no selection).
+				myOtherValue = index < 0 ? value : null;
 				if (index < 0 && DropDownStyle == ComboBoxStyle.DropDown) {
 					Text = Convert.ToString(value);
 				}

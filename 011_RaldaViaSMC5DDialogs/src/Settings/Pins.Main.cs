@@ -362,33 +362,33 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
         #region --- PinNumber
         public string PinNumberX 
         {
-            get { return (this.comboBoxEditPinNumberX.SelectedIndex + 1).ToString(); }
-            set { this.comboBoxEditPinNumberX.SelectedIndex = int.Parse(value) - 1; }
+            get { return this.comboBoxEditPinNumberX.Text; }
+            set { this.comboBoxEditPinNumberX.Text = value; }
         }
         public string PinNumberX2Y2
         {
-            get { return (this.comboBoxEditPinNumberX2Y2.SelectedIndex + 1).ToString(); }
-            set { this.comboBoxEditPinNumberX2Y2.SelectedIndex = int.Parse(value) - 1; }
+            get { return this.comboBoxEditPinNumberX2Y2.Text; }
+            set { this.comboBoxEditPinNumberX2Y2.Text = value; }
         }
         public string PinNumberY 
         {
-            get { return (this.comboBoxEditPinNumberY.SelectedIndex + 1).ToString(); }
-            set { this.comboBoxEditPinNumberY.SelectedIndex = int.Parse(value) - 1; }
+            get { return this.comboBoxEditPinNumberY.Text; }
+            set { this.comboBoxEditPinNumberY.Text = value; }
         }
         public string PinNumberZ 
         {
-            get { return (this.comboBoxEditPinNumberZ.SelectedIndex + 1).ToString(); }
-            set { this.comboBoxEditPinNumberZ.SelectedIndex = int.Parse(value) - 1; }
+            get { return this.comboBoxEditPinNumberZ.Text; }
+            set { this.comboBoxEditPinNumberZ.Text = value; }
         }
         public string PinNumberA
         {
-            get { return (this.comboBoxEditPinNumberA.SelectedIndex + 1).ToString(); }
-            set { this.comboBoxEditPinNumberA.SelectedIndex = int.Parse(value) - 1; }
+            get { return this.comboBoxEditPinNumberA.Text; }
+            set { this.comboBoxEditPinNumberA.Text = value; }
         }
         public string PinNumberB
         {
-            get { return (this.comboBoxEditPinNumberB.SelectedIndex + 1).ToString(); }
-            set { this.comboBoxEditPinNumberB.SelectedIndex = int.Parse(value) - 1; }
+            get { return this.comboBoxEditPinNumberB.Text; }
+            set { this.comboBoxEditPinNumberB.Text = value; }
         }
         public bool X2Y2Invert
         {

@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+using RaldaVia.SMC5D.Basics;
+using RaldaVia.SMC5D.Dialogs;
+using RaldaVia.SMC5D.Dialogs.Settings;
+using RaldaVia.SMC5D.Settings;
+using RaldaVia.SMC5D.Settings.Laser;
+using SMC5DBoard;
+using Xunit;
+
+namespace RaldaVia.Tests {
+	/// <summary>
+	/// The controller's dialogs (011) and the firmware updater (014) against the board stand-in
+	/// on 127.0.0.1, on a port of their own.
+	/// </summary>
+	public class SMC5DDialogsTests : IDisposable {
+		private static readonly int ourPort = new LanSettings().Port + 11;
+		private readonly Board myBoard;
+		private readonly Connector myConnector;
+		private readonly string myDir = Path.Combine(Path.GetTempPath(), "smc5dd-" + Guid.NewGuid().ToString("N"));
+
+		public SMC5DDialogsTests() {
+			Directory.CreateDirectory(myDir);
+			myBoard = new Board(ourPort);
+			myBoard.Start();
+			myConnector = new Connector(myDir + Path.DirectorySeparatorChar);
+			myConnector.SMCSettings.ConnectionByUSB = false;
+			myConnector.SMCSettings.Lan.IP = "127.0.0.1";
+			myConnector.SMCSettings.Lan.Port = ourPort;
+			myConnector.Enable();
+			Assert.True(WaitFor(() => myConnector.Status == SMCStatus.Ready && myConnector.Enabled), "status " + myConnector.Status);
+		}
+
+		public void Dispose() {
+			myConnector.Disable();
+			myBoard.Dispose();
+			Directory.Delete(myDir, true);
+		}
+
+		private static bool WaitFor(Func<bool> aCondition, int aMilliseconds = 10000) {
+			for (int i = 0; i < aMilliseconds / 50 && !aCondition(); i++) {
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+			return aCondition();
+		}
+
+		private static T Find<T>(Control aRoot, string aName) where T : Control {
+			return (T)aRoot.Controls.Find(aName, true).Single();
+		}
+
+		/// <summary>
+		/// What a click on the control does (its Click handlers), shown or not.
+		/// </summary>
+		private static void Click(Control aControl) {
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aControl, new object[] { EventArgs.Empty });
+		}
+
+		private static void Call(object aTarget, string aMethod) {
+			aTarget.GetType().GetMethod(aMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aTarget, new object[] { null, EventArgs.Empty });
+		}
+
+		private static SoftwareVersion Concept() {
+			return new SoftwareVersion { Version = SoftwareVersion.Vers.Concept_01_02 };
+		}
+
+		[Fact]
+		public void SettingsDialogOkMapsEveryPageBackWritesToTheBoardAndReconnects() {
+			myConnector.SMCSettings.AxisX.StepsTurn = 1600;
+			myConnector.SMCSettings.Pump = Output.Con3Pin7;
+			SMC5dSettings settings = new SMC5dSettings();
+			settings.Instances.SN1 = "S1";
+			using (DlgSettings dialog = new DlgSettings(myConnector, Concept(), Path.Combine(myDir, "none.xml"), myConnector.GlobPosition, 0, settings, true)) {
+				dialog.Show();
+				Click(Find<Control>(dialog, "buttonOK"));
+			}
+			Assert.Equal(1600, myConnector.SMCSettings.AxisX.StepsTurn);
+			Assert.Equal(Output.Con3Pin7, myConnector.SMCSettings.Pump);
+			Assert.False(myConnector.SMCSettings.ConnectionByUSB);
+			Assert.Equal("S1", settings.Instances.SN1);
+			Assert.True(WaitFor(() => myConnector.Status == SMCStatus.Ready && myConnector.Enabled), "status " + myConnector.Status);
+		}
+
+		[Fact]
+		public void SlaveSettingsDialogOkKeepsTheSettingsAndReconnects() {
+			myConnector.SMCSettings.AxisY.StepsTurn = 800;
+			using (DlgSettingsSlave dialog = new DlgSettingsSlave(myConnector, new SMC5dSettings())) {
+				dialog.Show();
+				Click(Find<Control>(dialog, "buttonOK"));
+			}
+			Assert.Equal(800, myConnector.SMCSettings.AxisY.StepsTurn);
+			Assert.True(WaitFor(() => myConnector.Status == SMCStatus.Ready && myConnector.Enabled), "status " + myConnector.Status);
+		}
+
+		[Fact]
+		public void LoginTakesOnlyTheRightPassword() {
+			PasswordSettings password = new PasswordSettings { Password = "secret" };
+			using (DlgLogin login = new DlgLogin(password)) {
+				login.Show();
+				Find<TextEdit>(login, "textEditPassword").Text = "wrong";
+				Click(Find<Control>(login, "simpleButtonOK"));
+				Assert.NotEqual(DialogResult.OK, login.DialogResult);
+				Find<TextEdit>(login, "textEditPassword").Text = "secret";
+				Click(Find<Control>(login, "simpleButtonOK"));
+				Assert.Equal(DialogResult.OK, login.DialogResult);
+			}
+		}
+
+		[Fact]
+		public void AxisCompensationImportReadsTheXAndYFiles() {
+			string x = Path.Combine(myDir, "x.txt"), y = Path.Combine(myDir, "y.txt");
+			File.WriteAllLines(x, new[] { "0.01", "0.02", "0.03" });
+			File.WriteAllLines(y, new[] { "0.1", "0.2" });
+			using (DlgAxisCompensationImport dialog = new DlgAxisCompensationImport(myConnector.SMCSettings)) {
+				dialog.Show();
+				Find<TextEdit>(dialog, "textEditXFile").Text = x;
+				Find<TextEdit>(dialog, "textEditYFile").Text = y;
+				Click(Find<Control>(dialog, "simpleButtonOK"));
+			}
+			Assert.Equal(6, myConnector.SMCSettings.CompensationSettings.Points.Count);
+		}
+
+		[Fact]
+		public void ConnectorInfoShowsTheBoardsOutputsAndInterfaceSwitchesAPin() {
+			SMC5dSettings settings = new SMC5dSettings();
+			settings.OutputsCon2.Text[0] = "Vacuum";
+			using (DlgInterface dialog = new DlgInterface(myConnector, settings)) {
+				dialog.Show();
+				OutputCon2Control con2 = Find<OutputCon2Control>(dialog, "outputCon2Control");
+				Assert.Equal("Vacuum", con2.Out1Text);
+				con2.Controls[0].Controls.OfType<RadioGroup>().First().SelectedIndex = 1;
+			}
+			Assert.True(WaitFor(() => new Switch(myConnector).IsOutputOn(Output.Con2Pin1)));
+			using (DlgConnectorInfo info = new DlgConnectorInfo(myConnector, new List<Connector>())) {
+				info.Show();
+				DevExpress.XtraBars.BarStaticItem workTime = (DevExpress.XtraBars.BarStaticItem)typeof(DlgConnectorInfo).GetField("barStaticItemTotalWorkTime", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(info);
+				Call(info, "timer_Tick");
+				Assert.Equal("0s", workTime.Caption);
+			}
+		}
+
+		[Fact]
+		public void MotionPanelsOfTheMainWindowComeUpOnTheConnector() {
+			List<Control> panels = MainForm.CreateSMC5DMotionPanels(myConnector, Path.Combine(myDir, "laser.xml"));
+			Assert.Contains(panels, p => p is ReferenceControl);
+			Assert.Contains(panels, p => p is ManualMoveControl);
+			Assert.Contains(panels, p => p is CoordinatesControl);
+		}
+
+		[Fact]
+		public void SpindleDialogSetsTheBoardsPwm() {
+			using (DlgSpindleMinMax dialog = new DlgSpindleMinMax(myConnector, myConnector.SMCSettings.Spindle, 10, 10)) {
+				dialog.Show();
+				dialog.SpindleSpeedMinus();
+			}
+			Assert.True(WaitFor(() => { myConnector.RefreshGlobPos(); return myConnector.GlobPosition.SpindleSpeed > 0; }));
+		}
+
+		[Fact]
+		public void AddedLaserMaterialIsSavedAndOfferedByTheDutyPresets() {
+			string file = Path.Combine(myDir, "laser.xml");
+			LaserListSettings list = new LaserListSettings();
+			using (DlgAddMaterial dialog = new DlgAddMaterial()) {
+				dialog.Init(list, null);
+				dialog.AddMaterialControl.Material = "Oak 4mm";
+				MainForm.AddLaserMaterial(list, dialog.AddMaterialControl, file);
+			}
+			using (LaserSwitchesControl laser = new LaserSwitchesControl()) {
+				laser.Init(myConnector, new SMC5D.Move.ManualMove(myConnector), file, myConnector.SMCSettings.Spindle);
+				Form duty = (Form)typeof(LaserSwitchesControl).GetField("myDlgLaserDutyMax", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(laser);
+				Assert.Contains("Oak 4mm", Find<ComboBoxEdit>(duty, "comboBoxEditMaterialList").Properties.Items[0].ToString());
+			}
+		}
+
+		/// <summary>
+		/// 003's trial rule: the first check of a new board starts the trial (shown as licensed),
+		/// from the next on the board counts as a trial, not licensed.
+		/// </summary>
+		[Fact]
+		public void LicenceOfANewBoardStartsTheTrialThenShowsNotFound() {
+			using (LicensedTo licensedTo = new LicensedTo()) {
+				licensedTo.InitLicensedTo(myConnector);
+				licensedTo.Check(true);
+				myConnector.RefreshData();
+				Call(licensedTo, "timer_Tick");
+				TextEdit version = Find<TextEdit>(licensedTo, "textEditFirmwareVersion");
+				Assert.Equal("Version 2.57, licensed", version.Text);
+				myConnector.RefreshData();
+				Call(licensedTo, "timer_Tick");
+				Assert.Equal("Version 2.57, license not found", version.Text);
+				Assert.Equal(30, myConnector.Lic.LicDays);
+			}
+		}
+
+		[Fact]
+		public void FirmwareUpdateSendsTheFileToTheBoard() {
+			string file = Path.Combine(myDir, "smc5d.fme");
+			byte[] firmware = Enumerable.Range(0, 100).Select(i => (byte)(i + 40)).ToArray();
+			File.WriteAllBytes(file, firmware);
+			using (UpdateControl update = new UpdateControl()) {
+				update.Init(myConnector, file);
+				update.StartUpdate();
+				Assert.True(WaitFor(() => update.IsFinishedUpdate));
+			}
+			Assert.Equal(firmware, myBoard.Firmware.Take(firmware.Length).ToArray());
+		}
+
+		[Fact]
+		public void FirmwareUpgradeSendsTheKeyAndTheFile() {
+			string key = Path.Combine(myDir, "smc5d.upgrade"), file = Path.Combine(myDir, "smc5d.fme");
+			File.WriteAllBytes(key, Enumerable.Range(1, 16).Select(i => (byte)i).ToArray());
+			File.WriteAllBytes(file, new byte[64]);
+			using (UpgradeControl upgrade = new UpgradeControl()) {
+				upgrade.Init(myConnector, file);
+				Find<TextEdit>(upgrade, "textEditFile").Text = key;
+				Click(Find<Control>(upgrade, "simpleButtonUpdate"));
+				Assert.True(WaitFor(() => upgrade.IsFinishedUpgrade));
+			}
+			Assert.Equal(Enumerable.Range(1, 16).Select(i => (byte)i), myBoard.UpgradeKey);
+			Assert.Equal(64, myBoard.Firmware.Count);
+		}
+	}
+}
