@@ -577,6 +577,8 @@ namespace DevExpress.XtraEditors {
 		protected TrackBarControl(RepositoryItemTrackBar aProperties) {
 			myProperties = aProperties;
 			myProperties.OwnerEdit = this;
+			// Mono's TrackBar raises ValueChanged without OnValueChanged.
+			ValueChanged += (s, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		public event EventHandler EditValueChanged;
@@ -598,10 +600,6 @@ namespace DevExpress.XtraEditors {
 			set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
 		}
 
-		protected override void OnValueChanged(EventArgs e) {
-			base.OnValueChanged(e);
-			EditValueChanged?.Invoke(this, EventArgs.Empty);
-		}
 	}
 
 	public class ZoomTrackBarControl : TrackBarControl {

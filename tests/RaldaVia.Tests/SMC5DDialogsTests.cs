@@ -155,12 +155,13 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
-		public void SpindleDialogSetsTheBoardsPwm() {
+		public void SpindleSliderSetsTheBoardsPwmScaledToTheMaximum() {
 			using (DlgSpindleMinMax dialog = new DlgSpindleMinMax(myConnector, myConnector.SMCSettings.Spindle, 10, 10)) {
 				dialog.Show();
-				dialog.SpindleSpeedMinus();
+				Find<TrackBarControl>(dialog, "trackBarControl").Value = 5;
 			}
-			Assert.True(WaitFor(() => { myConnector.RefreshGlobPos(); return myConnector.GlobPosition.SpindleSpeed > 0; }));
+			int expected = myConnector.SMCSettings.MAXSpindleSpeedOutput * 5 / 10;
+			Assert.True(WaitFor(() => { myConnector.RefreshGlobPos(); return myConnector.GlobPosition.SpindleSpeed == expected; }), "pwm " + myConnector.GlobPosition.SpindleSpeed);
 		}
 
 		[Fact]
@@ -225,6 +226,77 @@ namespace RaldaVia.Tests {
 			}
 			Assert.Equal(Enumerable.Range(1, 16).Select(i => (byte)i), myBoard.UpgradeKey);
 			Assert.Equal(64, myBoard.Firmware.Count);
+		}
+	
+		/// <summary>
+		/// The pins page's 24 output inverts and the motor current invert, the vacuum type and the
+		/// Z2 mode go to the pages and back to the settings unchanged.
+		/// </summary>
+		[Fact]
+		public void PagesMapOutputInvertsVacuumTypeAndZ2ModeBack() {
+			SMCSettings settings = myConnector.SMCSettings;
+			settings.OutputsInvert.OutputsOfCon2 = 0xA800;
+			settings.OutputsInvert.OutputsOfCon3 = 0x0155;
+			settings.OutputsInvert.OutputsOfCon4 = 0x02AA;
+			settings.Vacuum.Type = VacuumSettings.VacuumType.Permanently;
+			settings.Z2.Mode = Z2Mode.Z2ToB;
+			Updater updater = new Updater(settings);
+			using (Pins pins = new Pins(myConnector, Concept()))
+			using (Vacuum vacuum = new Vacuum())
+			using (Z2 z2 = new Z2()) {
+				updater.UpdateToControl(pins);
+				updater.UpdateToControl(vacuum);
+				updater.UpdateToControl(z2);
+				Assert.True(pins.Output1 && !pins.Output2 && pins.MotorCurrentInvert && !pins.Output3 && pins.Output4 && pins.Output5);
+				settings.OutputsInvert.OutputsOfCon2 = settings.OutputsInvert.OutputsOfCon3 = settings.OutputsInvert.OutputsOfCon4 = 0;
+				settings.Vacuum.Type = VacuumSettings.VacuumType.Variable;
+				settings.Z2.Mode = Z2Mode.Z2ToA;
+				updater.UpdateFromControl(pins);
+				updater.UpdateFromControl(vacuum);
+				updater.UpdateFromControl(z2);
+			}
+			Assert.Equal(0xA800, settings.OutputsInvert.OutputsOfCon2 & 0xF800);
+			Assert.Equal(0x0155, settings.OutputsInvert.OutputsOfCon3 & 0x03FF);
+			Assert.Equal(0x02AA, settings.OutputsInvert.OutputsOfCon4 & 0x03FF);
+			Assert.Equal(VacuumSettings.VacuumType.Permanently, settings.Vacuum.Type);
+			Assert.Equal(Z2Mode.Z2ToB, settings.Z2.Mode);
+		}
+
+		/// <summary>
+		/// A handwheel firmware file (its 16-byte header) goes only to a board with a handwheel:
+		/// this board has none, so nothing is sent.
+		/// </summary>
+		[Fact]
+		public void HandwheelFirmwareIsRefusedByABoardWithoutHandwheel() {
+			string file = Path.Combine(myDir, "handwheel.fme");
+			File.WriteAllBytes(file, Enumerable.Range(0, 16).Select(i => (byte)i).Concat(new byte[32]).ToArray());
+			using (UpdateControl update = new UpdateControl()) {
+				update.Init(myConnector, file);
+				update.StartUpdate();
+				Assert.False(update.IsSendData);
+			}
+			Assert.Empty(myBoard.Firmware);
+		}
+
+		/// <summary>
+		/// The dialogs' settings as the main window saves and loads them (XML).
+		/// </summary>
+		[Fact]
+		public void DialogSettingsSurviveSavingAndLoading() {
+			SMC5dSettings settings = new SMC5dSettings();
+			settings.MenuSettings.PanelDlgSettings660 = MPanel.Speeds;
+			settings.OutputsCon3.Text[9] = "Light";
+			settings.SwivelArmSettings.SwivelArmInput = Input.Con3Pin12;
+			settings.SlaveConnectorSettings.UpdateSlaveConnectorNames(new List<string> { "SN1" });
+			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(SMC5dSettings));
+			StringWriter writer = new StringWriter();
+			serializer.Serialize(writer, settings);
+			SMC5dSettings loaded = (SMC5dSettings)serializer.Deserialize(new StringReader(writer.ToString()));
+			Assert.Equal(MPanel.Speeds, loaded.MenuSettings.PanelDlgSettings660);
+			Assert.Equal("Light", loaded.OutputsCon3.Text[9]);
+			Assert.Equal(10, loaded.OutputsCon3.Text.Length);
+			Assert.Equal(Input.Con3Pin12, loaded.SwivelArmSettings.SwivelArmInput);
+			Assert.Equal(new List<string> { "SN1" }, loaded.SlaveConnectorSettings.GetSlaveConnectorNames());
 		}
 	}
 }
