@@ -132,6 +132,8 @@ OWN_SIZES = {}
 def form(cs, write=True):
     designer = cs[:-3] + '.Designer.cs'
     code = open(designer if os.path.exists(designer) else cs, encoding='utf-8-sig', errors='replace').read()
+    # Casts before the controls, as in decompiled designers: (object) this.x, (Control) this.x.
+    code = re.sub(r'\((?:object|Control)\)\s*(?=this\.)', '', code)
     m = re.search(r'ComponentResourceManager\s+(\w+)\s*=', code)
     if not m:
         if write:

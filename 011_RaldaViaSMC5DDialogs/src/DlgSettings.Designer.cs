@@ -120,7 +120,7 @@ namespace RaldaVia.SMC5D.Dialogs
 			this.navBarControlMachineSettings.OptionsNavPane.ShowSplitter = false;
 			this.navBarControlMachineSettings.SmallImages = this.imageCollection16;
 			this.navBarControlMachineSettings.View = new DevExpress.XtraNavBar.ViewInfo.SkinExplorerBarViewInfoRegistrator();
-			this.navBarControlMachineSettings.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarControlMachineSettings_LinkClicked);
+			this.navBarItemVacuum.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarControlMachineSettings_LinkClicked);
 			// 
 			// navBarGroupGeneral
 			// 
