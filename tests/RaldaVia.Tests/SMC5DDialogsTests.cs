@@ -147,11 +147,20 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
-		public void MotionPanelsOfTheMainWindowComeUpOnTheConnector() {
+		public void MotionPanelsOfTheMainWindowJogAndHomeTheBoard() {
 			List<Control> panels = MainForm.CreateSMC5DMotionPanels(myConnector, Path.Combine(myDir, "laser.xml"));
-			Assert.Contains(panels, p => p is ReferenceControl);
-			Assert.Contains(panels, p => p is ManualMoveControl);
-			Assert.Contains(panels, p => p is CoordinatesControl);
+			Control jogXPlus = Find<Control>(panels.OfType<ManualMoveControl>().Single(), "buttonXP");
+			MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(jogXPlus, new object[] { left });
+			Assert.True(WaitFor(() => { myConnector.RefreshGlobPos(); return myConnector.GlobPosition.X > myConnector.SMCSettings.AxisX.MoveFromReferenceSwitch + 100; }), "x " + myConnector.GlobPosition.X);
+			typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(jogXPlus, new object[] { left });
+			ReferenceControl reference = panels.OfType<ReferenceControl>().Single();
+			Find<CheckEdit>(reference, "checkEditX").Checked = true;
+			reference.StartReference();
+			Assert.True(WaitFor(() => reference.Status == SMCStatus.Ready && !myConnector.IsRun()), "homing " + reference.Status);
+			myConnector.RefreshGlobPos();
+			// Homed: X stands at the back-off way from the switch.
+			Assert.Equal(myConnector.SMCSettings.AxisX.MoveFromReferenceSwitch, myConnector.GlobPosition.X);
 		}
 
 		[Fact]
