@@ -17,10 +17,10 @@ namespace RaldaVia.PolygonRoute.Correction {
     private const int C_CountCheckedLines = 10;
     private Pass myPass;
     private bool myAddPUs;
-    protected PolygonList myOutputPolygons = new PolygonList(Dimension.Parameter);
+    protected PolygonList myOutputPolygons = new PolygonList(Dimension.Level2D);
     protected RouteSettings mySettings;
     protected bool myCollisionMonitoring;
-    private Arc myArc = new Arc(ArcDetail.ArcAsACircle, 0, 3);
+    private Arc myArc = new Arc(ArcDetail.Medium, 0, 3);
     private Cut myCut = new Cut(0.01f);
     private Smooth mySmooth = new Smooth();
     private int myPolygon;

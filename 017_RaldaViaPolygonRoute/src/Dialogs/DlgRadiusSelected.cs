@@ -36,7 +36,7 @@ namespace RaldaVia.PolygonRoute.Dialogs
 
 		private System.Windows.Forms.Panel panelSelect;
 
-		private RaldaVia.PolygonRoute.IntersectorControl intersectorControl;
+		private RaldaVia.PolygonRoute.Dialogs.IntersectorControl intersectorControl;
 
 		private GroupControl groupControlTool;
 
@@ -272,7 +272,7 @@ namespace RaldaVia.PolygonRoute.Dialogs
 			this.checkEditCollisionMonitoring = new DevExpress.XtraEditors.CheckEdit();
 			this.checkEditTurmRadiusCalculacion = new DevExpress.XtraEditors.CheckEdit();
 			this.checkEditSmoothOn = new DevExpress.XtraEditors.CheckEdit();
-			this.intersectorControl = new RaldaVia.PolygonRoute.IntersectorControl();
+			this.intersectorControl = new RaldaVia.PolygonRoute.Dialogs.IntersectorControl();
 			((System.ComponentModel.ISupportInitialize)this.panelControlIcon).BeginInit();
 			((System.ComponentModel.ISupportInitialize)this.groupControlTool).BeginInit();
 			this.groupControlTool.SuspendLayout();

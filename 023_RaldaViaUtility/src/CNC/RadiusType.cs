@@ -26,6 +26,24 @@ namespace RaldaVia.Utility.CNC
 		[XmlEnum("7")]
 		Pocket,
 		[XmlEnum("8")]
-		No
+		No,
+		/// <summary>
+		/// The corrections the radius correction (017 Radius) tells apart: open paths offset to
+		/// one side, closed outlines and inner contours by milling direction, and pockets.
+		/// </summary>
+		[XmlEnum("9")]
+		RightBufferLeftDirection,
+		[XmlEnum("10")]
+		LeftBufferRightDirection,
+		[XmlEnum("11")]
+		OutlineCorrectionLeftDirection,
+		[XmlEnum("12")]
+		InnerCorrectionLeftDirection,
+		[XmlEnum("13")]
+		OutlineCorrectionRightDirection,
+		[XmlEnum("14")]
+		InnerCorrectionRightDirection,
+		[XmlEnum("15")]
+		DynamicRoute
 	}
 }
