@@ -1,0 +1,153 @@
+#region using
+
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography;
+using System.Threading;
+using System.Windows.Forms;
+
+using DevExpress.XtraBars;
+
+using RaldaVia.Help;
+using RaldaVia.PolygonRoute.Correction;
+using RaldaVia.PolygonRoute.Dialogs;
+using RaldaVia.Utility.CNC;
+
+#endregion // using
+
+namespace RaldaVia {
+	/// <summary>
+	/// 017: the Route menu: the tool-radius correction, pocket and route settings dialogs, and the
+	/// radius correction of the loaded job's tool paths.
+	/// </summary>
+	public partial class MainForm {
+		private const string RouteSettingsFile = "RouteSettings.xml";
+
+		/// <summary>
+		/// The file, in the settings folder, that holds the key of the radius correction: the
+		/// user's name encrypted. Without it the correction changes nothing.
+		/// </summary>
+		internal const string RadiusKeyFile = "RadiusCorrection.key";
+
+		private RouteSettings myRouteSettings;
+		private HelpSettings myHelpSettings = new HelpSettings();
+
+		private void InitRoute() {
+			myRouteSettings = LoadSettings<RouteSettings>(RouteSettingsFile);
+
+			BarSubItem route = new BarSubItem(myBarManager, "Route");
+			myMainMenu.AddItem(route);
+			route.AddItem(RouteItem("Radius correction...", ShowRadius));
+			route.AddItem(RouteItem("Radius correction of G41/G42...", ShowRadiusGCode));
+			route.AddItem(RouteItem("Radius of the selection...", ShowRadiusSelected));
+			route.AddItem(RouteItem("Pocket of the selection...", ShowPocketSelected));
+			route.AddItem(RouteItem("Route...", ShowRoute));
+			myToolBar.AddItem(RouteItem("Radius correction", ShowRadius));
+		}
+
+		private BarButtonItem RouteItem(string aCaption, Action aAction) {
+			BarButtonItem item = new BarButtonItem(myBarManager, aCaption);
+			item.ItemClick += (s, e) => aAction();
+			return item;
+		}
+
+		private static string CultureName {
+			get { return Thread.CurrentThread.CurrentUICulture.Name; }
+		}
+
+		/// <summary>
+		/// The tool paths of the loaded job, or none.
+		/// </summary>
+		private PolygonList RouteVectors {
+			get { return myGrfData != null ? myGrfData.Vectors : new PolygonList(); }
+		}
+
+		/// <summary>
+		/// The tools' correction and the route settings; on OK the correction is made.
+		/// </summary>
+		private void ShowRadius() {
+			using (DlgRadius dialog = new DlgRadius(CultureName, RouteVectors, myHelpSettings, true, Text, myRouteSettings.SynchronizeWithDirection)) {
+				myRouteSettings.UpdateToDialog(dialog);
+				if (dialog.ShowDialog(this) == DialogResult.OK) {
+					myRouteSettings.UpdateToSettings(dialog);
+					SaveSettings(RouteSettingsFile, myRouteSettings);
+					CreateRadiusCorrection();
+				}
+			}
+		}
+
+		private void ShowRadiusGCode() {
+			using (DlgRadiusGCode dialog = new DlgRadiusGCode(CultureName, Status, RouteVectors, myHelpSettings, true, Text, true)) {
+				myRouteSettings.UpdateToDialog(dialog);
+				if (dialog.ShowDialog(this) == DialogResult.OK) {
+					myRouteSettings.UpdateToSettings(dialog);
+					SaveSettings(RouteSettingsFile, myRouteSettings);
+					CreateRadiusCorrection();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Modeless: each Set takes the settings.
+		/// </summary>
+		private void ShowRadiusSelected() {
+			DlgRadiusSelected dialog = new DlgRadiusSelected(CultureName);
+			myRouteSettings.UpdateToDialog(dialog);
+			dialog.OnSetRadiusEventHandler += () => {
+				myRouteSettings.UpdateToSettings(dialog);
+				SaveSettings(RouteSettingsFile, myRouteSettings);
+			};
+			dialog.Show(this);
+		}
+
+		private void ShowPocketSelected() {
+			DlgPocketSelected dialog = new DlgPocketSelected();
+			myRouteSettings.UpdateToDialog(dialog);
+			dialog.OnSetPocketEventHandler += () => {
+				myRouteSettings.UpdateToSettings(dialog);
+				SaveSettings(RouteSettingsFile, myRouteSettings);
+			};
+			dialog.Show(this);
+		}
+
+		private void ShowRoute() {
+			using (DlgRoute dialog = new DlgRoute(CultureName, myHelpSettings, Text)) {
+				myRouteSettings.UpdateToDialog(dialog);
+				if (dialog.ShowDialog(this) == DialogResult.OK) {
+					myRouteSettings.UpdateToSettings(dialog);
+					SaveSettings(RouteSettingsFile, myRouteSettings);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Corrects the tool paths of each tool that has the correction on, into the job's
+		/// RadiusCorrection, with the user's name and key.
+		/// </summary>
+		private void CreateRadiusCorrection() {
+			if (myGrfData == null) {
+				Status = "No job loaded";
+				return;
+			}
+			string keyFile = Path.Combine(SettingsDirectory, RadiusKeyFile);
+			Radius radius;
+			try {
+				radius = new Radius(Environment.UserName, File.Exists(keyFile) ? File.ReadAllBytes(keyFile) : new byte[0], myRouteSettings);
+			}
+			catch (CryptographicException) {
+				Status = "Radius correction: no valid key";
+				return;
+			}
+			List<byte[]> corrected = new List<byte[]>();
+			foreach (ToolProperty tool in myGrfData.Vectors.Tools.List) {
+				if (tool.RadiusCorrection && myGrfData.Vectors.Tools.IsToolUsed(myGrfData.Vectors.ActiveTools, tool.T)) {
+					radius.Create(myGrfData.Vectors.List.FindAll(p => new Polygon(p).T == tool.T), tool, true);
+					corrected.AddRange(radius.OutPolygons.List);
+				}
+			}
+			myGrfData.RadiusCorrection.List = corrected;
+			Status = "Radius correction: " + corrected.Count + " points";
+		}
+	} // class MainForm
+} // namespace RaldaVia
