@@ -9,7 +9,7 @@ namespace RaldaVia.PolygonRoute.Optimization {
 	/// <summary>
 	/// Collision monitoring of the shifted path: where a shifted segment crosses one of the next
 	/// shifted segments (an inner corner, or a short segment the tool cannot follow), the path is
-	/// cut at the crossing and the points between are left out; at an outer corner the gap is
+	/// cut at the farthest crossing and the points between are left out; at an outer corner the gap is
 	/// closed by an arc.
 	/// </summary>
 	public class VectorCut {
@@ -99,14 +99,16 @@ namespace RaldaVia.PolygonRoute.Optimization {
 				}
 				myVectorRadius.Calculate(lFrom, lTo, myToolProperty);
 				if (myCut.Search(lFirst, lSecond, myVectorRadius.NewFirst, myVectorRadius.NewSecond)) {
+					// The farthest crossing wins: the segments before it are cut off by it.
 					myCutPoint = myCut.CutPoint;
 					myCutPending = true;
 					myIgnorePoints = 2 * lPassed;
-					aPoint.SetXY(myCutPoint);
-					return aPoint;
 				}
 				lFrom = lTo;
 				lPassed++;
+			}
+			if (myCutPending) {
+				aPoint.SetXY(myCutPoint);
 			}
 			return aPoint;
 		}
