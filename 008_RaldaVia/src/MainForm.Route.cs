@@ -78,7 +78,7 @@ namespace RaldaVia {
 		}
 
 		private void ShowRadiusGCode() {
-			using (DlgRadiusGCode dialog = new DlgRadiusGCode(CultureName, Status, RouteVectors, myHelpSettings, true, Text, true)) {
+			using (DlgRadiusGCode dialog = new DlgRadiusGCode(CultureName, "", RouteVectors, myHelpSettings, true, Text, true)) {
 				myRouteSettings.UpdateToDialog(dialog);
 				if (dialog.ShowDialog(this) == DialogResult.OK) {
 					myRouteSettings.UpdateToSettings(dialog);

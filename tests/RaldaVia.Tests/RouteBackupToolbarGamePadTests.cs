@@ -151,20 +151,10 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
-		public void RadiusCorrectionWithoutAValidKeyChangesNothing() {
-			List<byte[]> path = Path2D(0, 0, 10, 0, 10, 10);
+		public void RadiusCorrectionRefusesAKeyThatDoesNotDecryptToTheUser() {
 			foreach (byte[] key in new[] { new byte[0], new byte[8], new byte[16] }) {
-				Radius radius;
-				try {
-					radius = new Radius(Environment.UserName, key, new RouteSettings());
-				}
-				catch (CryptographicException) {
-					continue;
-				}
-				radius.Create(path, Tool(2), true);
-				Assert.Empty(radius.OutPolygons.List);
+				Assert.Throws<CryptographicException>(() => new Radius(Environment.UserName, key, new RouteSettings()));
 			}
-			Assert.Equal(Path2D(0, 0, 10, 0, 10, 10), path);
 		}
 
 		[Fact]
