@@ -22,10 +22,6 @@ using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.Formulary;
 using Xunit;
 
-// Mono's WinForms crashes (SIGSEGV) when forms are shown from two test classes' threads at once,
-// so the test classes run one after the other.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace RaldaVia.Tests {
 	public class RouteBackupToolbarGamePadTests {
 		private static string TempDir() {
