@@ -1,3 +1,4 @@
+using RaldaVia.Editor.Dialogs;
 using RaldaVia.Editor.Positions;
 using RaldaVia.Editor.Selector;
 

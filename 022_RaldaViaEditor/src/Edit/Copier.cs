@@ -177,7 +177,7 @@ namespace RaldaVia.Editor.Edit
             // On 2D paths a raised point is added before a lowered start and after a lowered end.
             // This changes the source list itself, so the copies join without cutting between
             // them.
-            if (myPolygonList.List.Count > 0 && myPolygonList.GetDimension() == Dimension.TwoD)
+            if (myPolygonList.List.Count > 0 && myPolygonList.GetDimension() == Dimension.Level2D)
             {
                 Polygon NotDelete1 = new Polygon(myPolygonList.List[0]);
                 if (NotDelete1.IsDown())
@@ -206,22 +206,22 @@ namespace RaldaVia.Editor.Edit
                             first = false;
                             // Coordinates that are not set keep their value so they stay unset,
                             // instead of being moved by the offset.
-                            if (Last.X != PolygonList.C_NC_FloatUngetoggelt)
+                            if (Last.X != Polygon.C_NotUsedValue)
                             {
                                 Last.X += (float)aDistance.X;
                             }
-                            if (Last.Y != PolygonList.C_NC_FloatUngetoggelt)
+                            if (Last.Y != Polygon.C_NotUsedValue)
                             {
                                 Last.Y += (float)aDistance.Y;
                             }
                             myList.Add(Last.ToByteArray());
                         }
                         Polygon Copy = Point.Clone();
-                        if (Copy.X != PolygonList.C_NC_FloatUngetoggelt)
+                        if (Copy.X != Polygon.C_NotUsedValue)
                         {
                             Copy.X += (float)aDistance.X;
                         }
-                        if (Copy.Y != PolygonList.C_NC_FloatUngetoggelt)
+                        if (Copy.Y != Polygon.C_NotUsedValue)
                         {
                             Copy.Y += (float)aDistance.Y;
                         }

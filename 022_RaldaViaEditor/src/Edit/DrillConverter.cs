@@ -61,7 +61,7 @@ namespace RaldaVia.Editor.Edit
         // entries as selected; DelAllSelected removes them here.
         if (myCncEditor.Settings.DrillConverterSettings.DelInputDrills)
         {
-          Del.Deletor myDelete = new Del.Deletor(myCncEditor);
+          Deletor myDelete = new Deletor(myCncEditor);
           myDelete.DelAllSelected(false);
         }
         myCncEditor.GetDrills().UpdateActiveToolNumbers();

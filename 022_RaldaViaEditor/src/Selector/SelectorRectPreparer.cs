@@ -19,7 +19,7 @@ namespace RaldaVia.Editor.Selector
         SelectorPoint mySelectorPoint = new SelectorPoint();
         Utility.CNC.PolygonList mySelectedVectorList = new Utility.CNC.PolygonList();
         Utility.CNC.PolygonList mySelectedRadiusVectorList = new Utility.CNC.PolygonList();
-  		Utility.CNC.PolygonList mySelectedDrillList = new Utility.CNC.PolygonList(Utility.CNC.Dimension.CNC_DIMENSION2);
+  		Utility.CNC.PolygonList mySelectedDrillList = new Utility.CNC.PolygonList(Utility.CNC.Dimension.Level2D);
 
 		Utility.Formulary.PointD myStartMousePosition = new Utility.Formulary.PointD(0,0);
         Utility.Formulary.PointD myMin;
@@ -378,7 +378,7 @@ namespace RaldaVia.Editor.Selector
 			mySelectorPoint.Reset();
 			// New lists are made rather than cleared, so references taken earlier from the
 			// properties keep the old selection.
-			mySelectedDrillList = new Utility.CNC.PolygonList(Utility.CNC.Dimension.CNC_DIMENSION2);
+			mySelectedDrillList = new Utility.CNC.PolygonList(Utility.CNC.Dimension.Level2D);
 			// The copy lists take the dimension of the vector data so copied entries match it.
 			mySelectedVectorList = new Utility.CNC.PolygonList(myCncEditor.GetVectors().GetDimension());
 			mySelectedRadiusVectorList = new Utility.CNC.PolygonList(myCncEditor.GetVectors().GetDimension());

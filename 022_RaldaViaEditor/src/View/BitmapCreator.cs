@@ -2,7 +2,6 @@ using System.Drawing;
 using System;
 using System.Collections;
 using RaldaVia.Utility.Formulary;
-using RaldaVia.Utility.Resources;
 
 using RaldaVia.SMC5D.Settings;
 
@@ -100,8 +99,8 @@ namespace RaldaVia.Editor.View
         void SetDrawArrayList()
         {
 
-            myDrawList.Add(new Area(myCncEditor));
-            myDrawList.Add(new Material(myCncEditor));
+            myDrawList.Add(new Basics.Area(myCncEditor));
+            myDrawList.Add(new Basics.Material(myCncEditor));
 
             myDrawList.Add(new Raster(myCncEditor));
 
@@ -114,7 +113,7 @@ namespace RaldaVia.Editor.View
 
             myDrawList.Add(myDrill);
 
-            myDrawList.Add(new RestrictedArea(myCncEditor));
+            myDrawList.Add(new Basics.RestrictedArea(myCncEditor));
 
             myDrawList.Add(new AutoTool(myCncEditor));
 

@@ -239,7 +239,7 @@ namespace RaldaVia.Editor.View
 
         public void Draw()
         {
-            Draw(myCncEditor.Calculation.Type);
+            Draw((Drawing)myCncEditor.Calculation.Type);
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace RaldaVia.Editor.View
                 {
                     lock (myThisLock)
                     {
-                        myCncEditor.Calculation.Type = aDrawing;
+                        myCncEditor.Calculation.Type = (RaldaVia.Utility.Formulary.Calculation.ZoomType)aDrawing;
 
                         SetCentreDraw(aCentre);
 

@@ -3,6 +3,7 @@ using System.Drawing;
 
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
+using RaldaVia.Utility.Formulary;
 
 
 namespace RaldaVia.Editor.View

@@ -22,6 +22,8 @@ namespace RaldaVia.Utility.CNC
 		[XmlEnum("3")]
 		Zero=3,
 		[XmlEnum("4")]
-		Move=4
+		Move=4,
+		[XmlEnum("5")]
+		StartDrill=5
 	}
 }

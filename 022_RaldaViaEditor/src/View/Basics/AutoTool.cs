@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using RaldaVia.SMC5D.Settings;
-using RaldaVia.Editor.IO;
 using RaldaVia.Utility.Formulary;
 using RaldaVia.Utility.CNC;
 
@@ -29,8 +28,8 @@ namespace RaldaVia.Editor.View.Basics {
         private void DrawAutoTool(Bitmap aBitmap) {
             Graphics tGraph = Graphics.FromImage(aBitmap);
 
-            PointD tPoint = new PointD(myCncEditor.Settings.AutoTool.StartPosition.X, myCncEditor.Settings.AutoTool.StartPosition.Y);
-            Point tPanelPoint = myCncEditor.Calculation.GetPointFromMMToScreen(myCncEditor.Settings.AutoTool.StartPosition.X, myCncEditor.Settings.AutoTool.StartPosition.Y);
+            PointD tPoint = new PointD((double)myCncEditor.Settings.AutoTool.StartPosition.X, (double)myCncEditor.Settings.AutoTool.StartPosition.Y);
+            Point tPanelPoint = myCncEditor.Calculation.GetPointFromMMToScreen((double)myCncEditor.Settings.AutoTool.StartPosition.X, (double)myCncEditor.Settings.AutoTool.StartPosition.Y);
             Point tPanelPoint2 = new Point();
             Pen tPen = new Pen(Color.Black);
             tPen.DashStyle = DashStyle.Dash;
@@ -52,7 +51,7 @@ namespace RaldaVia.Editor.View.Basics {
                 }
             }
 
-            tPanelPoint = myCncEditor.Calculation.GetPointFromMMToScreen(myCncEditor.Settings.AutoTool.StartPosition.X, myCncEditor.Settings.AutoTool.StartPosition.Y);
+            tPanelPoint = myCncEditor.Calculation.GetPointFromMMToScreen((double)myCncEditor.Settings.AutoTool.StartPosition.X, (double)myCncEditor.Settings.AutoTool.StartPosition.Y);
             // A retract move on exactly one axis is drawn as a dashed band shifted by that
             // distance; moves on both axes or neither are not drawn.
             if (myCncEditor.Settings.AutoTool.MoveAfterAutoToolUp.X != 0 && myCncEditor.Settings.AutoTool.MoveAfterAutoToolUp.Y == 0) {
@@ -73,8 +72,8 @@ namespace RaldaVia.Editor.View.Basics {
             Font myFont = new Font("Arial", 10);
             SolidBrush myBrush = new SolidBrush(Color.White);
 
-            tPoint = new PointD(myCncEditor.Settings.AutoTool.StartPosition.X, myCncEditor.Settings.AutoTool.StartPosition.Y);
-            tPanelPoint = myCncEditor.Calculation.GetPointFromMMToScreen(myCncEditor.Settings.AutoTool.StartPosition.X, myCncEditor.Settings.AutoTool.StartPosition.Y);
+            tPoint = new PointD((double)myCncEditor.Settings.AutoTool.StartPosition.X, (double)myCncEditor.Settings.AutoTool.StartPosition.Y);
+            tPanelPoint = myCncEditor.Calculation.GetPointFromMMToScreen((double)myCncEditor.Settings.AutoTool.StartPosition.X, (double)myCncEditor.Settings.AutoTool.StartPosition.Y);
             int tIndex = GetFirstActivTool();
 
             for (int i = 0; i < myCncEditor.Settings.AutoTool.AutoToolOffset.Count; i++) {

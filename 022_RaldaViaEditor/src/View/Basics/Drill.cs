@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using RaldaVia.Utility.CNC;
-using RaldaVia.Editor.Edit.Basics;
-using RaldaVia.Editor.Method;
 using RaldaVia.Utility.Formulary;
 
 namespace RaldaVia.Editor.View.Basics

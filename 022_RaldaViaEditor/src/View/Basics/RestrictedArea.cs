@@ -26,7 +26,7 @@ namespace RaldaVia.Editor.View.Basics
         {
             myDownPath.Reset();
               
-            foreach (var item in myCncEditor.Settings.RestrictedArea.Area)
+            foreach (RaldaVia.SMC5D.Settings.RestrictedArea item in myCncEditor.Settings.RestrictedArea.Area)
             {
                 if (item.On)
                 {

@@ -41,8 +41,8 @@ namespace RaldaVia.Editor.View.Basics
             {
                 RaldaVia.SMC5D.Settings.VacuumArea aVacuumArea = myCncEditor.Settings.Vacuum.VacuumArea[a];
 
-                aStartPoint = myCncEditor.Calculation.GetPointFromMMToScreen(aVacuumArea.XStart, aVacuumArea.YStart);
-                aEndPoint = myCncEditor.Calculation.GetPointFromMMToScreen(aVacuumArea.XEnd, aVacuumArea.YEnd);
+                aStartPoint = myCncEditor.Calculation.GetPointFromMMToScreen((double)aVacuumArea.XStart, (double)aVacuumArea.YStart);
+                aEndPoint = myCncEditor.Calculation.GetPointFromMMToScreen((double)aVacuumArea.XEnd, (double)aVacuumArea.YEnd);
 
                 // Draws the diagonal together with the four sides, so every zone is crossed.
                 aGraphics.DrawLine(aPen, aStartPoint.X, aStartPoint.Y, aEndPoint.X, aEndPoint.Y);

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using RaldaVia.Utility.Formulary;
 using RaldaVia.SMC5D.Settings;
 using RaldaVia.Utility.CNC;
-using RaldaVia.Editor.Log;
 
 namespace RaldaVia.Editor.View.Extras {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.Animation;
-using RaldaVia.Editor.Log;
 
 namespace RaldaVia.Editor.View.Symbols {
     /// <summary>

@@ -1,0 +1,10 @@
+namespace RaldaVia.Tool.Settings{
+    /// <summary>
+    /// The kinds of tool the library knows.
+    /// </summary>
+    public enum ToolTyp{
+        EndMill,
+        BallNose,
+        Engrave
+    }
+}
