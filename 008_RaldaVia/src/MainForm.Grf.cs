@@ -89,10 +89,12 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Takes the loaded job; until the editor shows it, the status line sums it up.
+		/// Takes the loaded job: the editor shows it and the status line sums it up.
 		/// </summary>
 		private void SetGrfData(Grf5Data aGrfData, string aFile) {
 			myGrfData = aGrfData;
+			myEditorSettings.Unit = aGrfData.Unit;
+			myCncEditor.SetData(aGrfData.Vectors, aGrfData.Drills, aGrfData.RadiusCorrection);
 			List<Txx> tools = aGrfData.Vectors.ActiveTools;
 			Status = aFile + ": " + aGrfData.Vectors.GetCount() + " vectors, " + aGrfData.Drills.GetCount() + " drills, tools " + string.Join(", ", tools.ConvertAll(t => "T" + t.T).ToArray());
 		}

@@ -158,13 +158,13 @@ namespace RaldaVia.Editor
 		}
 
 		/// <summary>
-		/// Takes new data to show and edit: the radius list is dropped, undo starts anew and the
-		/// view zooms to all of it.
+		/// Takes new data to show and edit (aRadius: its radius-corrected vectors, if any): undo
+		/// starts anew and the view zooms to all of it.
 		/// </summary>
-		public void SetData(PolygonList aVectors, PolygonList aDrills)
+		public void SetData(PolygonList aVectors, PolygonList aDrills, PolygonList aRadius)
 		{
 			myEdit.Undo = null;
-			SetLists(aVectors, aDrills, new PolygonList());
+			SetLists(aVectors, aDrills, aRadius);
 			myView.Draw(Drawing.ZoomAll);
 		}
 
