@@ -130,7 +130,13 @@ namespace RaldaVia {
 			AddEditorItem(edit, "Polyline to the end...", () => e2.WorkPolyStartEndSequencing.Start("To the end", "Click the polyline to work last", "Last", false));
 			AddEditorItem(edit, "Show work sequence...", () => e2.ShowWorkSequencing.Start());
 			AddEditorItem(edit, "Lead-in/out...", () => e2.SetInOut.Start());
-			AddEditorItem(edit, "Start points...", () => { e2.StartPoint.Owner = this; e2.StartPoint.Show(); });
+			AddEditorItem(edit, "Start points...", () => {
+				// The editor keeps one dialog, so closing it only hides it.
+				e2.StartPoint.FormClosing -= HideOnClose;
+				e2.StartPoint.FormClosing += HideOnClose;
+				e2.StartPoint.Owner = this;
+				e2.StartPoint.Show();
+			});
 			AddEditorItem(edit, "Zero point at last click", () => SetEditorPosition(PositionType.Zero));
 			AddEditorItem(edit, "Park position at last click", () => SetEditorPosition(PositionType.Park));
 			AddEditorItem(edit, "Measure position at last click", () => SetEditorPosition(PositionType.Measure));
@@ -149,6 +155,13 @@ namespace RaldaVia {
 				myCncEditor.View.Redraw();
 			};
 			aMenu.AddItem(item);
+		}
+
+		private static void HideOnClose(object sender, FormClosingEventArgs e) {
+			if (e.CloseReason == CloseReason.UserClosing) {
+				e.Cancel = true;
+				((Form)sender).Hide();
+			}
 		}
 
 		/// <summary>
@@ -176,7 +189,7 @@ namespace RaldaVia {
 				edit.SetInOut.NextSet(e.Location);
 			} else if (edit.SelectorRectPreparer.SelectedMode == SelectorMode.Point) {
 				PointD point = myCncEditor.Calculation.GetPointFFromScreenToFile(myEditorSettings.Unit, myEditorSettings.Factor.GetSelectedFactorXY(), e.X, e.Y);
-				edit.SelectorPointPreparer.Select(point, true);
+				edit.SelectorPointPreparer.Select(point, false);
 				myCncEditor.View.Redraw();
 			} else if (edit.SelectorRectPreparer.DownSelected()) {
 				myCncEditor.View.Redraw();

@@ -94,6 +94,12 @@ namespace RaldaVia {
 		private void SetGrfData(Grf5Data aGrfData, string aFile) {
 			myGrfData = aGrfData;
 			myEditorSettings.Unit = aGrfData.Unit;
+			// GRF5 files carry the material; GRF4 and the other readers don't.
+			if (aGrfData.MaterialSize != null) {
+				myEditorSettings.Material.Size = aGrfData.MaterialSize;
+				myEditorSettings.Material.Name = aGrfData.MaterialName;
+				myEditorSettings.Material.Color = aGrfData.MarterialColor;
+			}
 			myCncEditor.SetData(aGrfData.Vectors, aGrfData.Drills, aGrfData.RadiusCorrection);
 			List<Txx> tools = aGrfData.Vectors.ActiveTools;
 			Status = aFile + ": " + aGrfData.Vectors.GetCount() + " vectors, " + aGrfData.Drills.GetCount() + " drills, tools " + string.Join(", ", tools.ConvertAll(t => "T" + t.T).ToArray());

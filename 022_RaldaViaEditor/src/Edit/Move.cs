@@ -272,6 +272,7 @@ namespace RaldaVia.Editor.Edit
                         Polygon.AddY(aList.List[i], (Single)aMMPoint.Y);
                     }
                 }
+                aList.UpdateMinMax();
             }
         }
 

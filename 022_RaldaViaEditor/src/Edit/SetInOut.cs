@@ -78,7 +78,7 @@ namespace RaldaVia.Editor.Edit
 			PointD point = myCncEditor.Calculation.GetPointFFromScreenToFile(myCncEditor.Settings.Unit, myCncEditor.Settings.Factor.GetSelectedFactorXY(), aLocation.X, aLocation.Y);
 			if (myPolygonStart < 0)
 			{
-				if (mySelectorPointPreparer.Select(point, true))
+				if (mySelectorPointPreparer.Select(point, false))
 				{
 					myPolygonStart = mySelectorPointPreparer.SelectorPoint.SelectedPolygonStartIndex;
 				}

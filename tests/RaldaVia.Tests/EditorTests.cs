@@ -1,0 +1,408 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using RaldaVia.Editor;
+using RaldaVia.Editor.Dialogs;
+using RaldaVia.Editor.Edit;
+using RaldaVia.Editor.Positions;
+using RaldaVia.Editor.Selector;
+using RaldaVia.Editor.Settings;
+using RaldaVia.Editor.View;
+using RaldaVia.Material;
+using RaldaVia.Tool;
+using RaldaVia.Tool.Settings;
+using RaldaVia.Utility.CNC;
+using RaldaVia.Utility.Formulary;
+using Xunit;
+
+namespace RaldaVia.Tests {
+	/// <summary>
+	/// 022/001/002: the editor's jobs on a square (20,20)-(120,100) of tool 1 and one drill, in
+	/// file units of 1 mm, shown in a window as the main window shows it.
+	/// </summary>
+	public class EditorTests : IDisposable {
+		private Form myForm;
+		private CncEditor myEditor;
+
+		public EditorTests() {
+			myForm = new Form() { Size = new Size(640, 480) };
+			EditorSettings settings = new EditorSettings();
+			settings.Unit = 1;
+			myEditor = new CncEditor(settings) { Dock = DockStyle.Fill };
+			myForm.Controls.Add(myEditor);
+			myForm.Show();
+			PolygonList drills = new PolygonList(Dimension.Level2D);
+			Add(drills, 60, 130, 5, 3, false);
+			Add(drills, 60, 130, -2, 3, true);
+			Add(drills, 60, 130, 5, 3, false);
+			myEditor.SetData(Square(), drills, new PolygonList());
+			WaitImage();
+		}
+
+		public void Dispose() {
+			myEditor.View.KillThreadRedraw();
+			myForm.Dispose();
+		}
+
+		private static void Add(PolygonList aList, float aX, float aY, float aZ, byte aT, bool aDown) {
+			Polygon polygon = new Polygon(aX, aY, aZ, aT);
+			if (!aDown) {
+				polygon.SetUp();
+			}
+			aList.List.Add(polygon.ToByteArray());
+		}
+
+		private static PolygonList Square() {
+			PolygonList vectors = new PolygonList();
+			Add(vectors, 20, 20, 5, 1, false);
+			foreach (float[] p in new[] { new float[] { 20, 20 }, new float[] { 120, 20 }, new float[] { 120, 100 }, new float[] { 20, 100 }, new float[] { 20, 20 } }) {
+				Add(vectors, p[0], p[1], -1, 1, true);
+			}
+			vectors.UpdateMinMax();
+			vectors.UpdateActiveToolNumbers();
+			return vectors;
+		}
+
+		/// <summary>
+		/// Starts a redraw and pumps messages until the background thread's bitmap is shown.
+		/// </summary>
+		private Bitmap Redraw(Drawing aDrawing = Drawing.Redraw) {
+			myEditor.PictureBox.Image = null;
+			myEditor.View.Draw(aDrawing);
+			return WaitImage();
+		}
+
+		private Bitmap WaitImage() {
+			DateTime end = DateTime.Now.AddSeconds(10);
+			while (myEditor.PictureBox.Image == null && DateTime.Now < end) {
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+			Assert.NotNull(myEditor.PictureBox.Image);
+			return (Bitmap)myEditor.PictureBox.Image;
+		}
+
+		private Point Screen(double aX, double aY) {
+			return myEditor.Calculation.GetPointFromFileToScreen(1, myEditor.Settings.Factor.GetSelectedFactorXY(), aX, aY);
+		}
+
+		private MouseEventArgs Mouse(double aX, double aY) {
+			Point p = Screen(aX, aY);
+			return new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0);
+		}
+
+		/// <summary>
+		/// Clicks a button of the first open T as soon as it shows (a modal dialog's loop runs the
+		/// timer).
+		/// </summary>
+		private static void ClickWhenShown<T>(string aButton) where T : Form {
+			Timer timer = new Timer() { Interval = 50 };
+			timer.Tick += (s, e) => {
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+				if (form != null && form.Visible) {
+					timer.Stop();
+					timer.Dispose();
+					((Button)typeof(T).GetField(aButton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+				}
+			};
+			timer.Start();
+		}
+
+		private static void Click(Form aForm, string aButton) {
+			((Button)aForm.GetType().GetField(aButton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aForm)).PerformClick();
+		}
+
+		/// <summary>
+		/// At a clicked point, up to the rounding of one pixel.
+		/// </summary>
+		private static void AssertAt(byte[] aLine, double aX, double aY) {
+			Assert.Equal(aX, Polygon.GetX(aLine), 0);
+			Assert.Equal(aY, Polygon.GetY(aLine), 0);
+		}
+
+		private int Downs() {
+			return myEditor.GetVectors().List.Count(Polygon.IsDown);
+		}
+
+		[Fact]
+		public void ViewZoomsShowsToolColoursAndMouseCoordinates() {
+			myEditor.View.SetColor(Color.Red.ToArgb());
+			Bitmap bitmap = Redraw(Drawing.ZoomAll);
+			Point bottom = Screen(70, 20);
+			bool red = false;
+			for (int dx = -1; dx <= 1; dx++) {
+				for (int dy = -1; dy <= 1; dy++) {
+					red |= bitmap.GetPixel(bottom.X + dx, bottom.Y + dy).ToArgb() == Color.Red.ToArgb();
+				}
+			}
+			Assert.True(red);
+
+			string[] text = myEditor.View.GetCoordinats(bottom).Split(' ');
+			Assert.Equal(70, double.Parse(text[1]), 0);
+			Assert.Equal(20, double.Parse(text[3]), 0);
+
+			float zoom = myEditor.Calculation.Zoom;
+			Redraw(Drawing.ZoomPlus);
+			Assert.True(myEditor.Calculation.Zoom < zoom);
+			Redraw(Drawing.ZoomMachine);
+			// The machine (240 x 330 mm) fits into the picture box.
+			Assert.True(Screen(240, 0).X <= myEditor.PictureBox.Width + 1 && Screen(0, 330).Y >= -1);
+		}
+
+		[Fact]
+		public void SelectByRectangleDeleteAndUndo() {
+			myEditor.Edit.SelectorRectPreparer.SetOn(SelectorMode.All);
+			MouseCapture capture = myEditor.View.MouseCapture;
+			using (Graphics graphics = myEditor.PictureBox.CreateGraphics()) {
+				Assert.False(capture.CreateMouseCapture(myEditor.PictureBox, graphics, Mouse(10, 110)));
+				Assert.True(capture.CreateMouseCapture(myEditor.PictureBox, graphics, Mouse(130, 10)));
+			}
+			myEditor.Edit.SelectorRectPreparer.Select(capture);
+			Assert.Equal(6, myEditor.Edit.SelectorRectPreparer.SelectedVectorList.List.Count);
+
+			Assert.True(myEditor.Edit.Del.DelAllSelected(false));
+			Assert.Empty(myEditor.GetVectors().List);
+			Assert.Equal(3, myEditor.GetDrills().List.Count);
+
+			Assert.True(myEditor.Edit.Undo.Back());
+			Assert.Equal(6, myEditor.GetVectors().List.Count);
+			Assert.True(myEditor.Edit.Undo.Redo());
+			Assert.Empty(myEditor.GetVectors().List);
+		}
+
+		[Fact]
+		public void SelectByPointFindsThePolyline() {
+			Assert.True(myEditor.Edit.SelectorPointPreparer.Select(new PointD(70, 20.2), false));
+			Assert.True(myEditor.Edit.SelectorPointPreparer.SelectedVectorList.List.Count >= 5);
+		}
+
+		[Fact]
+		public void CopyMirrorMoveRotateAndInsert() {
+			myEditor.Edit.Copier.CopyVectors(new PointF(10, 0), new Point(2, 1), false, new CopierProperties(), 0, false);
+			Assert.Equal(2 * 5, Downs());
+			Assert.Equal(120 + 10 + 100, myEditor.GetVectors().Max.X, 3);
+			myEditor.Edit.Undo.Back();
+
+			myEditor.Edit.Mirror.MirrorVectors(false);
+			Assert.Equal(120, Polygon.GetX(myEditor.GetVectors().List[1]), 3);
+
+			myEditor.Edit.Move.MoveAllRelative(5, -5, true);
+			Assert.Equal(125, Polygon.GetX(myEditor.GetVectors().List[1]), 3);
+			Assert.Equal(25, myEditor.GetVectors().Min.X, 3);
+			Assert.Equal(65, Polygon.GetX(myEditor.GetDrills().List[0]), 3);
+			myEditor.Edit.Move.SetAllToMaterial(0, 0);
+			Assert.Equal(0, Math.Min(myEditor.GetVectors().Min.X, myEditor.GetDrills().Min.X), 3);
+
+			PolygonList turned = Square();
+			myEditor.Edit.Rotate.RotateList(turned, new PointF(20, 20), 90, true, false);
+			Assert.Equal(new[] { 20f, 120f }, new[] { Polygon.GetX(turned.List[2]), Polygon.GetY(turned.List[2]) });
+
+			int count = myEditor.GetVectors().List.Count;
+			myEditor.Edit.Insert.AddToSet(Square(), DataType.Vectors);
+			Point click = Screen(150, 150);
+			Assert.True(myEditor.Edit.Insert.Set(click.X, click.Y));
+			Assert.Equal(count + 6, myEditor.GetVectors().List.Count);
+			Assert.Equal(150, myEditor.GetVectors().Max.Y - 80, 0);
+		}
+
+		[Fact]
+		public void DrillConverterTurnsPlungesIntoDrills() {
+			PolygonList vectors = Square();
+			Add(vectors, 200, 200, -3, 2, false);
+			Add(vectors, 200, 200, -3, 2, true);
+			Add(vectors, 200, 200, 5, 2, false);
+			vectors.UpdateActiveToolNumbers();
+			myEditor.SetData(vectors, new PolygonList(Dimension.Level2D), null);
+			myEditor.Settings.DrillConverterSettings.DelInputDrills = true;
+			ClickWhenShown<DlgDrillConverter>("buttonConvert");
+			myEditor.Edit.DrillConverter.Start();
+			Assert.Equal(3, myEditor.GetDrills().List.Count);
+			Assert.Equal(200, Polygon.GetX(myEditor.GetDrills().List[1]));
+			Assert.True(Polygon.IsDown(myEditor.GetDrills().List[1]));
+			Assert.Equal(5, Downs());
+			Assert.True(myEditor.Settings.DrillConverterSettings.Points);
+		}
+
+		[Fact]
+		public void BridgeLiftsTheToolOnTheClickedLine() {
+			((ToolProperty)myEditor.GetVectors().Tools.GetTool(1)).Diameter = 4;
+			myEditor.Edit.Bridge.Start();
+			Assert.True(myEditor.Edit.Bridge.IsOn());
+			int count = myEditor.GetVectors().List.Count;
+			myEditor.Edit.Bridge.NextSet(Screen(70, 20));
+			Assert.True(myEditor.GetVectors().List.Count > count);
+			Assert.Contains(myEditor.GetVectors().List, l => !Polygon.IsDown(l) && Polygon.GetY(l) == 20 && Polygon.GetX(l) > 20 && Polygon.GetX(l) < 120);
+		}
+
+		[Fact]
+		public void WorkSequencingReordersByClicksAndShowsTheSequence() {
+			PolygonList vectors = Square();
+			Add(vectors, 150, 20, 5, 1, false);
+			Add(vectors, 150, 20, -1, 1, true);
+			Add(vectors, 200, 20, -1, 1, true);
+			vectors.UpdateActiveToolNumbers();
+			myEditor.SetData(vectors, null, null);
+			ClickWhenShown<DlgWorkSequencing>("buttonStart");
+			myEditor.Edit.WorkSequencing.Start();
+			Assert.True(myEditor.Edit.WorkSequencing.IsOn());
+			myEditor.Edit.WorkSequencing.NextSelect(Screen(175, 20));
+			myEditor.Edit.WorkSequencing.NextSelect(Screen(70, 20));
+			Assert.False(myEditor.Edit.WorkSequencing.IsOn());
+			Assert.Equal(200, myEditor.GetVectors().List.Where(l => Polygon.IsDown(l)).Select(l => Polygon.GetX(l)).ElementAt(1));
+
+			ShowWorkSequencing show = myEditor.Edit.ShowWorkSequencing;
+			show.Start();
+			Assert.True(myEditor.GetVectors().List.All(Polygon.IsSelected));
+			show.Next();
+			Assert.False(myEditor.GetVectors().List.Where(l => Polygon.IsDown(l)).Take(2).Any(Polygon.IsSelected));
+			Assert.True(myEditor.GetVectors().List.Where(l => Polygon.IsDown(l)).Skip(2).All(Polygon.IsSelected));
+			show.Back();
+			Assert.True(myEditor.GetVectors().List.Where(l => Polygon.IsDown(l)).All(Polygon.IsSelected));
+			show.Last();
+			Assert.False(myEditor.GetVectors().IsSelected());
+		}
+
+		[Fact]
+		public void LeadInAsCurveAndLeadOutAsLine() {
+			SetInOut inOut = myEditor.Edit.SetInOut;
+			inOut.Start();
+			DlgSetInOut dialog = Application.OpenForms.OfType<DlgSetInOut>().Single();
+			Click(dialog, "buttonStartLine");
+			Assert.True(inOut.IsOn());
+			inOut.NextSet(Screen(70, 20));
+			inOut.NextSet(Screen(10, 10));
+			List<byte[]> list = myEditor.GetVectors().List;
+			// An up move to the click, seven curve points, then the polyline's start cut down.
+			Assert.Equal(6 + 8, list.Count);
+			Assert.False(Polygon.IsDown(list[0]));
+			AssertAt(list[0], 10, 10);
+			Assert.True(list.Skip(1).Take(8).All(l => Polygon.IsDown(l)));
+			AssertAt(list[8], 20, 20);
+
+			Click(dialog, "buttonEndLine");
+			((DevExpress.XtraEditors.RadioGroup)typeof(DlgSetInOut).GetField("radioGroupType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).SelectedIndex = 1;
+			inOut.NextSet(Screen(70, 20));
+			inOut.NextSet(Screen(30, 5));
+			Assert.Equal(6 + 8 + 1, list.Count);
+			Assert.True(Polygon.IsDown(list[14]));
+			AssertAt(list[14], 30, 5);
+			dialog.Close();
+		}
+
+		[Fact]
+		public void StartPointsDialogShowsThem() {
+			myEditor.Settings.View.ShowStartPoints = false;
+			myEditor.Edit.StartPoint.Show();
+			Application.DoEvents();
+			Assert.True(myEditor.Settings.View.ShowStartPoints);
+			myEditor.Edit.StartPoint.Close();
+		}
+
+		[Fact]
+		public void PositionsAndAreaChecks() {
+			PositionAdmin positions = myEditor.Edit.Positions;
+			positions.Save(new Position(PositionType.Zero, 10, 10, 0, 0, "Zero", true));
+			positions.Save(new Position(PositionType.Park, 200, 300, 0, 0, "Park", true));
+			Assert.Equal(10, positions.GetZero().X);
+			Assert.True(positions.IsZeroUsed() && positions.IsParkUsed() && !positions.IsMeasureUsed());
+
+			myEditor.Settings.Material.Size = new PointD3D(200, 150, 10);
+			Assert.True(myEditor.Edit.AreaControl.IsDrawInMaterial());
+			Assert.True(myEditor.Edit.AreaControl.IsMaterialInArea());
+			myEditor.Settings.Material.Size = new PointD3D(50, 50, 10);
+			Assert.False(myEditor.Edit.AreaControl.IsDrawInMaterial());
+			Assert.True(myEditor.Edit.AreaControl.IsPointMMInArea(new PointD(100, 100)));
+			Assert.False(myEditor.Edit.AreaControl.IsPointMMInArea(new PointD(300, 100)));
+		}
+
+		[Fact]
+		public void MaterialLibraryLoadAddSaveAndPick() {
+			string file = Path.Combine(Path.GetTempPath(), "material-" + Guid.NewGuid().ToString("N") + ".xml");
+			new Material.MaterialSettings() { Materials = { new Material.Material() { Name = "Oak", X = 300, Y = 200, Z = 18, Argb = Color.Brown.ToArgb() } } }.Save(file);
+			MaterialFormControl control = new MaterialFormControl();
+			myForm.Controls.Add(control);
+			control.LoadMaterial(file);
+			control.AddMaterial(new Material.Material() { Name = "Pine", X = 100, Y = 50, Z = 10, Argb = Color.Beige.ToArgb() });
+			control.Save();
+			Assert.Equal(new[] { "Oak", "Pine" }, Material.MaterialSettings.Load(file).Materials.Select(m => m.Name));
+
+			Material.Material picked = null;
+			control.MaterialSelected += m => picked = m;
+			DevExpress.XtraTreeList.TreeList tree = (DevExpress.XtraTreeList.TreeList)typeof(MaterialFormControl).GetField("treeListMaterial", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+			tree.Nodes[1].Selected = true;
+			((Button)typeof(MaterialFormControl).GetField("simpleButtonSelect", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).PerformClick();
+			Assert.Equal("Pine", picked.Name);
+			Assert.Equal(50m, picked.Y);
+			File.Delete(file);
+		}
+
+		[Fact]
+		public void ToolLibrarySavesLoadsAndWorksOutTheEngraverDiameter() {
+			string file = Path.Combine(Path.GetTempPath(), "tools-" + Guid.NewGuid().ToString("N") + ".xml");
+			EngraveSimpleControl engraveControl = new EngraveSimpleControl();
+			engraveControl.SetEngrave(new Engrave() { Text = "V", Diameter = 1, SideAngle = 60, FlatDiameter = 0.2m });
+			ToolSettings settings = new ToolSettings(new List<IToolBase> {
+				new BallNose() { Text = "B", Diameter = 6 }, new EndMill() { Text = "E", Diameter = 3 }, engraveControl.GetEngrave() });
+			settings.Save(file);
+			List<IToolBase> tools = ToolSettings.Load(file).Tools;
+			Assert.Equal(new[] { "B", "E", "V" }, tools.Select(t => t.Text));
+			Assert.Equal(new[] { ToolTyp.BallNose, ToolTyp.EndMill, ToolTyp.Engrave }, tools.Select(t => t.ToolTyp).ToArray());
+			Assert.Equal(60m, ((Engrave)tools[2]).SideAngle);
+			Assert.Equal(6m, ((BallNose)((ITool)tools[0]).GetCopy()).Diameter);
+
+			EndMillSimpleControl endMill = new EndMillSimpleControl();
+			endMill.SetEndMill((EndMill)tools[1]);
+			Assert.Equal(3m, endMill.Diameter.Value);
+			BallNoseSimpleControl ballNose = new BallNoseSimpleControl();
+			ballNose.SetBallNose((BallNose)tools[0]);
+			Assert.Equal("B", ballNose.ToolName.Text);
+
+			ClickWhenShown<DlgDiameter>("buttonAccept");
+			DlgDiameter dialog = new DlgDiameter(1, 90);
+			Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+			Assert.Equal(2, dialog.Diameter, 6);
+			File.Delete(file);
+		}
+
+		[Fact]
+		public void UndoKeepsThirtyStatesAndRemoveLastDropsOne() {
+			Undo undo = myEditor.Edit.Undo;
+			for (int i = 0; i < 31; i++) {
+				undo.Save();
+				Polygon.SetX(myEditor.GetVectors().List[1], i);
+			}
+			undo.RemoveLast();
+			int backs = 0;
+			while (undo.Back()) {
+				backs++;
+			}
+			Assert.Equal(29, backs);
+			// The oldest state (before X became 0) was dropped, the last one removed.
+			Assert.Equal(0f, Polygon.GetX(myEditor.GetVectors().List[1]));
+			Assert.False(undo.CanUndo);
+		}
+
+		[Fact]
+		public void DrillConverterSettingsFollowTheDialog() {
+			DlgDrillConverter dialog = new DlgDrillConverter(new List<Txx>() { new Txx(2) });
+			DrillConverterSettings settings = new DrillConverterSettings() { Points = false, Crosses = true, M00 = true, OnlyTool = true };
+			settings.UpdateToDialog(dialog);
+			Assert.True(dialog.Crosses && !dialog.Points && dialog.M00);
+			dialog.Points = true;
+			settings.UpdateToSettings(dialog);
+			Assert.True(settings.Points && !settings.Crosses && settings.M00);
+			dialog.Dispose();
+
+			DlgBridge bridge = new DlgBridge();
+			new BridgeSettings() { BridgeDiameterPlus1mm = false, BridgeDiameterPlus = 2.5 }.UpdateToDialog(bridge);
+			Assert.False(bridge.BridgeIsToolDiameter);
+			Assert.Equal(2.5, bridge.BridgeIsMM);
+			bridge.Dispose();
+		}
+	}
+}
