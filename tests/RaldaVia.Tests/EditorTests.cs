@@ -404,5 +404,62 @@ namespace RaldaVia.Tests {
 			Assert.Equal(2.5, bridge.BridgeIsMM);
 			bridge.Dispose();
 		}
+		/// <summary>
+		/// Three polylines in a row, of tool 1: (0,0)-(10,0), (0,10)-(10,10), (0,20)-(10,20).
+		/// </summary>
+		private static PolygonList ThreeLines() {
+			PolygonList vectors = new PolygonList();
+			for (int y = 0; y <= 20; y += 10) {
+				Add(vectors, 0, y, 5, 1, false);
+				Add(vectors, 0, y, -1, 1, true);
+				Add(vectors, 10, y, -1, 1, true);
+			}
+			vectors.UpdateMinMax();
+			return vectors;
+		}
+
+		[Fact]
+		public void DeletingSelectedVectorsLeavesOneUpMoveBetweenTheRest() {
+			myEditor.SetData(ThreeLines(), null, null);
+			myEditor.Edit.SelectorRectPreparer.SetOn(SelectorMode.Vectors);
+			Polygon.Select(myEditor.GetVectors().List[4], true);
+			Polygon.Select(myEditor.GetVectors().List[5], true);
+			Assert.True(myEditor.Edit.Del.DelAllSelected(false));
+			List<byte[]> list = myEditor.GetVectors().List;
+			Assert.Equal(4, list.Count(l => Polygon.IsDown(l)));
+			for (int i = 1; i < list.Count; i++) {
+				Assert.False(!Polygon.IsDown(list[i - 1]) && !Polygon.IsDown(list[i]), "two up moves at " + i);
+			}
+		}
+
+		[Fact]
+		public void DeletingWithoutUndoStillTidiesTheList() {
+			myEditor.SetData(ThreeLines(), null, null);
+			PolygonList vectors = myEditor.GetVectors();
+			for (int i = 6; i < 9; i++) {
+				Polygon.Select(vectors.List[i], true);
+			}
+			Assert.True(myEditor.Edit.Del.DelSelected(false, vectors, false));
+			Assert.Equal(6, vectors.List.Count);
+			Assert.Equal(10, vectors.Max.Y, 3);
+			Assert.False(myEditor.Edit.Undo.CanUndo);
+		}
+		[Fact]
+		public void DrillConverterTurnsCrossingLinesIntoADrill() {
+			PolygonList vectors = new PolygonList();
+			Add(vectors, 0, 0, 5, 1, false);
+			Add(vectors, 10, 10, -1, 1, true);
+			Add(vectors, 0, 10, 5, 1, false);
+			Add(vectors, 10, 0, -1, 1, true);
+			Add(vectors, 50, 50, 5, 1, false);
+			vectors.UpdateActiveToolNumbers();
+			myEditor.SetData(vectors, new PolygonList(Dimension.Level2D), null);
+			myEditor.Settings.DrillConverterSettings.Points = false;
+			myEditor.Settings.DrillConverterSettings.Crosses = true;
+			ClickWhenShown<DlgDrillConverter>("buttonConvert");
+			myEditor.Edit.DrillConverter.Start();
+			Assert.Equal(3, myEditor.GetDrills().List.Count);
+			AssertAt(myEditor.GetDrills().List[1], 5, 5);
+		}
 	}
 }
