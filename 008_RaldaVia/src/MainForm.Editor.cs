@@ -42,6 +42,10 @@ namespace RaldaVia {
 		/// The last click on the editor in mm: where the positions are set.
 		/// </summary>
 		private PointF myClickMM;
+		/// <summary>
+		/// The press went to the capture rectangle, so the release ends it.
+		/// </summary>
+		private bool myCaptureDown;
 
 		/// <summary>
 		/// Creates the editor with the saved settings, wires the picture box, scroll bars and
@@ -57,7 +61,12 @@ namespace RaldaVia {
 
 			PictureBox box = myCncEditor.PictureBox;
 			box.MouseDown += EditorMouseDown;
-			box.MouseUp += (s, e) => EditorMouseCapture(e);
+			box.MouseUp += (s, e) => {
+				if (myCaptureDown) {
+					myCaptureDown = false;
+					EditorMouseCapture(e);
+				}
+			};
 			box.MouseMove += EditorMouseMove;
 			box.Resize += (s, e) => myCncEditor.View.Draw(Drawing.Redraw);
 			box.Paint += (s, e) => myCncEditor.View.VHScrollBar.Update();
@@ -191,9 +200,14 @@ namespace RaldaVia {
 				PointD point = myCncEditor.Calculation.GetPointFFromScreenToFile(myEditorSettings.Unit, myEditorSettings.Factor.GetSelectedFactorXY(), e.X, e.Y);
 				edit.SelectorPointPreparer.Select(point, false);
 				myCncEditor.View.Redraw();
-			} else if (edit.SelectorRectPreparer.DownSelected()) {
-				myCncEditor.View.Redraw();
+			} else if (edit.SelectorRectPreparer.Enabled) {
+				// A press in the selection starts moving (in its centre: rotating), the next one
+				// puts it down; a press outside drops it.
+				if (edit.SelectorRectPreparer.DownSelected()) {
+					myCncEditor.View.Redraw();
+				}
 			} else {
+				myCaptureDown = true;
 				EditorMouseCapture(e);
 			}
 		}
