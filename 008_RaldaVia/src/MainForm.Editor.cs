@@ -70,13 +70,14 @@ namespace RaldaVia {
 			box.MouseMove += EditorMouseMove;
 			box.Resize += (s, e) => myCncEditor.View.Draw(Drawing.Redraw);
 			box.Paint += (s, e) => myCncEditor.View.VHScrollBar.Update();
+			// A scroll bar's value is the screen point that goes to the middle of the view.
 			myCncEditor.HScrollBar.Scroll += (s, e) => {
-				int step = myCncEditor.View.VHScrollBar.SetXPosition(e.NewValue);
-				myCncEditor.View.Draw(Drawing.ZoomPanX, new PointF(box.Width / 2 + step, 0));
+				myCncEditor.View.VHScrollBar.SetXPosition(e.NewValue);
+				myCncEditor.View.Draw(Drawing.ZoomPanX, new PointF(e.NewValue, 0));
 			};
 			myCncEditor.VScrollBar.Scroll += (s, e) => {
-				int step = myCncEditor.View.VHScrollBar.SetYPosition(e.NewValue);
-				myCncEditor.View.Draw(Drawing.ZoomPanY, new PointF(0, box.Height / 2 + step));
+				myCncEditor.View.VHScrollBar.SetYPosition(e.NewValue);
+				myCncEditor.View.Draw(Drawing.ZoomPanY, new PointF(0, e.NewValue));
 			};
 			myCncEditor.OnEditorEventHandler += (s, e) => Status = "Editor: " + e.Status;
 

@@ -46,16 +46,16 @@ namespace RaldaVia.Editor
 			mySettings = aSettings;
 			myCalculation = new Calculation();
 
+			// The scroll bars lie over the picture box's right and bottom edge, which the drawing
+			// leaves out (Vector.GetSize).
 			myPictureBox = new PictureBox();
 			myPictureBox.Dock = DockStyle.Fill;
 			myPictureBox.SizeMode = PictureBoxSizeMode.Normal;
 			myHScrollBar = new HScrollBar();
-			myHScrollBar.Dock = DockStyle.Bottom;
 			myVScrollBar = new VScrollBar();
-			myVScrollBar.Dock = DockStyle.Right;
-			Controls.Add(myPictureBox);
-			Controls.Add(myVScrollBar);
 			Controls.Add(myHScrollBar);
+			Controls.Add(myVScrollBar);
+			Controls.Add(myPictureBox);
 			BackColor = Color.DimGray;
 
 			// 0 handle, 1 centre, 2 the other handle; 0 zero point, 1 park, 2 measure.
@@ -65,6 +65,15 @@ namespace RaldaVia.Editor
 			myEdit = new CncEdit(this);
 			MouseCapture mouseCapture = new MouseCapture(this);
 			myView = new CncView(this, mouseCapture, new PointD3D(0, 0, 0));
+		}
+
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			base.OnLayout(e);
+			int height = myHScrollBar.Height;
+			int width = myVScrollBar.Width;
+			myHScrollBar.SetBounds(0, ClientSize.Height - height, ClientSize.Width - width, height);
+			myVScrollBar.SetBounds(ClientSize.Width - width, 0, width, ClientSize.Height - height);
 		}
 
 		/// <summary>

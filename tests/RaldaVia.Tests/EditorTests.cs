@@ -130,7 +130,7 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
-		public void ViewZoomsShowsToolColoursAndMouseCoordinates() {
+		public void ViewZoomsPansShowsColoursAndMouseCoordinates() {
 			myEditor.View.SetColor(Color.Red.ToArgb());
 			Bitmap bitmap = Redraw(Drawing.ZoomAll);
 			Point bottom = Screen(70, 20);
@@ -149,6 +149,17 @@ namespace RaldaVia.Tests {
 			float zoom = myEditor.Calculation.Zoom;
 			Redraw(Drawing.ZoomPlus);
 			Assert.True(myEditor.Calculation.Zoom < zoom);
+			// Scrolling to a value brings that screen point to the middle of the drawing area (the
+			// picture box less the scroll bar).
+			Point before = Screen(70, 20);
+			myEditor.View.VHScrollBar.Update();
+			int value = myEditor.HScrollBar.Value + 20;
+			myEditor.View.VHScrollBar.SetXPosition(value);
+			myEditor.PictureBox.Image = null;
+			myEditor.View.Draw(Drawing.ZoomPanX, new PointF(value, 0));
+			WaitImage();
+			int middle = (myEditor.PictureBox.Width - myEditor.HScrollBar.Height - 1) / 2;
+			Assert.Equal(before.X - (value - middle), Screen(70, 20).X, 1.0);
 			Redraw(Drawing.ZoomMachine);
 			// The machine (240 x 330 mm) fits into the picture box.
 			Assert.True(Screen(240, 0).X <= myEditor.PictureBox.Width + 1 && Screen(0, 330).Y >= -1);
