@@ -20,6 +20,10 @@ using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.Formulary;
 using Xunit;
 
+// WinForms under Mono draws text through one pango that is not safe across threads: the test
+// classes that show forms must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RaldaVia.Tests {
 	/// <summary>
 	/// 022/001/002: the editor's jobs on a square (20,20)-(120,100) of tool 1 and one drill, in
