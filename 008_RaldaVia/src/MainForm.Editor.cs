@@ -94,63 +94,63 @@ namespace RaldaVia {
 
 			BarSubItem edit = new BarSubItem(myBarManager, "Edit");
 			myMainMenu.AddItem(edit);
-			CncEdit e2 = myCncEditor.Edit;
-			AddEditorItem(edit, "Undo", () => e2.Undo.Back());
-			AddEditorItem(edit, "Redo", () => e2.Undo.Redo());
-			AddEditorItem(edit, "Select all (rectangle)", () => e2.SelectorRectPreparer.SetOn(SelectorMode.All));
-			AddEditorItem(edit, "Select vectors (rectangle)", () => e2.SelectorRectPreparer.SetOn(SelectorMode.Vectors));
-			AddEditorItem(edit, "Select drills (rectangle)", () => e2.SelectorRectPreparer.SetOn(SelectorMode.Drills));
-			AddEditorItem(edit, "Select polylines (rectangle)", () => e2.SelectorRectPreparer.SetOn(SelectorMode.Polygons));
-			AddEditorItem(edit, "Select by point", () => e2.SelectorRectPreparer.SetOn(SelectorMode.Point));
-			AddEditorItem(edit, "End selection", () => e2.SelectorRectPreparer.DisableSelector());
+			CncEdit tools = myCncEditor.Edit;
+			AddEditorItem(edit, "Undo", () => tools.Undo.Back());
+			AddEditorItem(edit, "Redo", () => tools.Undo.Redo());
+			AddEditorItem(edit, "Select all (rectangle)", () => tools.SelectorRectPreparer.SetOn(SelectorMode.All));
+			AddEditorItem(edit, "Select vectors (rectangle)", () => tools.SelectorRectPreparer.SetOn(SelectorMode.Vectors));
+			AddEditorItem(edit, "Select drills (rectangle)", () => tools.SelectorRectPreparer.SetOn(SelectorMode.Drills));
+			AddEditorItem(edit, "Select polylines (rectangle)", () => tools.SelectorRectPreparer.SetOn(SelectorMode.Polygons));
+			AddEditorItem(edit, "Select by point", () => tools.SelectorRectPreparer.SetOn(SelectorMode.Point));
+			AddEditorItem(edit, "End selection", () => tools.SelectorRectPreparer.DisableSelector());
 			AddEditorItem(edit, "Drag copies (on/off)", () => {
-				if (e2.SelectorRectPreparer.CopyModus) { e2.SelectorRectPreparer.SetMoveModus(); } else { e2.SelectorRectPreparer.SetCopyModus(); }
+				if (tools.SelectorRectPreparer.CopyModus) { tools.SelectorRectPreparer.SetMoveModus(); } else { tools.SelectorRectPreparer.SetCopyModus(); }
 			});
-			AddEditorItem(edit, "Delete selected", () => e2.Del.DelAllSelected(true));
+			AddEditorItem(edit, "Delete selected", () => tools.Del.DelAllSelected(true));
 			AddEditorItem(edit, "Copy as grid...", () => {
 				double[] v = AskNumbers("Copy as grid", new[] { "Distance X (mm)", "Distance Y (mm)", "Copies X", "Copies Y" }, new double[] { 10, 10, 2, 1 });
 				if (v != null) {
-					e2.Copier.CopyAll(new PointF((float)v[0], (float)v[1]), new Point((int)v[2], (int)v[3]), false, new CopierProperties(), 0, false);
+					tools.Copier.CopyAll(new PointF((float)v[0], (float)v[1]), new Point((int)v[2], (int)v[3]), false, new CopierProperties(), 0, false);
 				}
 			});
-			AddEditorItem(edit, "Mirror on X axis", () => e2.Mirror.MirrorAll(true));
-			AddEditorItem(edit, "Mirror on Y axis", () => e2.Mirror.MirrorAll(false));
-			AddEditorItem(edit, "Move to zero point", () => { e2.Move.SetVectorsToZeroPoint(0, 0, true); e2.Move.SetDrillsToZeroPoint(0, 0, false); });
-			AddEditorItem(edit, "Move to material", () => e2.Move.SetAllToMaterial(0, 0));
-			AddEditorItem(edit, "Move to area", () => e2.Move.SetAllToArea(0, 0, true));
-			AddEditorItem(edit, "Move to centre of material", () => e2.Move.SetAllToCentre(true));
+			AddEditorItem(edit, "Mirror on X axis", () => tools.Mirror.MirrorAll(true));
+			AddEditorItem(edit, "Mirror on Y axis", () => tools.Mirror.MirrorAll(false));
+			AddEditorItem(edit, "Move to zero point", () => { tools.Move.SetVectorsToZeroPoint(0, 0, true); tools.Move.SetDrillsToZeroPoint(0, 0, false); });
+			AddEditorItem(edit, "Move to material", () => tools.Move.SetAllToMaterial(0, 0));
+			AddEditorItem(edit, "Move to area", () => tools.Move.SetAllToArea(0, 0, true));
+			AddEditorItem(edit, "Move to centre of material", () => tools.Move.SetAllToCentre(true));
 			AddEditorItem(edit, "Move relative...", () => {
 				double[] v = AskNumbers("Move relative", new[] { "X (mm)", "Y (mm)" }, new double[] { 0, 0 });
 				if (v != null) {
-					e2.Move.MoveAllRelative(v[0] / myEditorSettings.Unit, v[1] / myEditorSettings.Unit, true);
+					tools.Move.MoveAllRelative(v[0] / myEditorSettings.Unit, v[1] / myEditorSettings.Unit, true);
 				}
 			});
 			AddEditorItem(edit, "Insert selection at click", () => {
-				PolygonList vectors = e2.SelectorRectPreparer.SelectedVectorList;
-				PolygonList list = (PolygonList)(vectors.List.Count > 0 ? vectors : e2.SelectorRectPreparer.SelectedDrillList).Clone();
-				e2.Insert.AddToSet(list, vectors.List.Count > 0 ? DataType.Vectors : DataType.Drills);
+				PolygonList vectors = tools.SelectorRectPreparer.SelectedVectorList;
+				PolygonList list = (PolygonList)(vectors.List.Count > 0 ? vectors : tools.SelectorRectPreparer.SelectedDrillList).Clone();
+				tools.Insert.AddToSet(list, vectors.List.Count > 0 ? DataType.Vectors : DataType.Drills);
 				myInsertOn = list.List.Count > 0;
 				Status = myInsertOn ? "Click where the selection goes" : "Nothing selected";
 			});
-			AddEditorItem(edit, "Drill converter...", () => e2.DrillConverter.Start());
-			AddEditorItem(edit, "Bridges...", () => e2.Bridge.Start());
-			AddEditorItem(edit, "Work sequence of a tool...", () => e2.WorkSequencing.Start());
-			AddEditorItem(edit, "Move polylines in the sequence...", () => e2.WorkPolySequencing.Start("Click the polylines to move, then where they go", "First polyline", "Last polyline"));
-			AddEditorItem(edit, "Polyline to the start...", () => e2.WorkPolyStartEndSequencing.Start("To the start", "Click the polyline to work first", "First", true));
-			AddEditorItem(edit, "Polyline to the end...", () => e2.WorkPolyStartEndSequencing.Start("To the end", "Click the polyline to work last", "Last", false));
-			AddEditorItem(edit, "Show work sequence...", () => e2.ShowWorkSequencing.Start());
-			AddEditorItem(edit, "Lead-in/out...", () => e2.SetInOut.Start());
+			AddEditorItem(edit, "Drill converter...", () => tools.DrillConverter.Start());
+			AddEditorItem(edit, "Bridges...", () => tools.Bridge.Start());
+			AddEditorItem(edit, "Work sequence of a tool...", () => tools.WorkSequencing.Start());
+			AddEditorItem(edit, "Move polylines in the sequence...", () => tools.WorkPolySequencing.Start("Click the polylines to move, then where they go", "First polyline", "Last polyline"));
+			AddEditorItem(edit, "Polyline to the start...", () => tools.WorkPolyStartEndSequencing.Start("To the start", "Click the polyline to work first", "First", true));
+			AddEditorItem(edit, "Polyline to the end...", () => tools.WorkPolyStartEndSequencing.Start("To the end", "Click the polyline to work last", "Last", false));
+			AddEditorItem(edit, "Show work sequence...", () => tools.ShowWorkSequencing.Start());
+			AddEditorItem(edit, "Lead-in/out...", () => tools.SetInOut.Start());
 			AddEditorItem(edit, "Start points...", () => {
 				// The editor keeps one dialog, so closing it only hides it.
-				e2.StartPoint.FormClosing -= HideOnClose;
-				e2.StartPoint.FormClosing += HideOnClose;
-				e2.StartPoint.Owner = this;
-				e2.StartPoint.Show();
+				tools.StartPoint.FormClosing -= HideOnClose;
+				tools.StartPoint.FormClosing += HideOnClose;
+				tools.StartPoint.Owner = this;
+				tools.StartPoint.Show();
 			});
 			AddEditorItem(edit, "Zero point at last click", () => SetEditorPosition(PositionType.Zero));
 			AddEditorItem(edit, "Park position at last click", () => SetEditorPosition(PositionType.Park));
 			AddEditorItem(edit, "Measure position at last click", () => SetEditorPosition(PositionType.Measure));
-			AddEditorItem(edit, "Check areas", () => Status = "Drawing in material: " + e2.AreaControl.IsDrawInMaterial() + ", material in machine area: " + e2.AreaControl.IsMaterialInArea());
+			AddEditorItem(edit, "Check areas", () => Status = "Drawing in material: " + tools.AreaControl.IsDrawInMaterial() + ", material in machine area: " + tools.AreaControl.IsMaterialInArea());
 			AddEditorItem(edit, "Material library...", () => ShowMaterialLibrary());
 			AddEditorItem(edit, "Tool library...", () => ShowToolLibrary());
 		}
@@ -317,8 +317,6 @@ namespace RaldaVia {
 			EndMillSimpleControl endMill = new EndMillSimpleControl();
 			BallNoseSimpleControl ballNose = new BallNoseSimpleControl();
 			EngraveSimpleControl engrave = new EngraveSimpleControl();
-			engrave.Depth = 1;
-			engrave.OnDiameter += d => engrave.Diameter.Value = (decimal)d;
 			FlowLayoutPanel panels = new FlowLayoutPanel() { Dock = DockStyle.Fill, AutoScroll = true };
 			Func<string, Func<IToolBase>, Control> addButton = (text, tool) => {
 				Button button = new Button() { Text = text, AutoSize = true };
