@@ -60,7 +60,7 @@ namespace RaldaVia {
 		/// The tool paths of the loaded job, or none.
 		/// </summary>
 		private PolygonList RouteVectors {
-			get { return myGrfData != null ? myGrfData.Vectors : new PolygonList(); }
+			get { return myCncEditor.GetVectors(); }
 		}
 
 		/// <summary>
@@ -126,10 +126,7 @@ namespace RaldaVia {
 		/// RadiusCorrection, with the user's name and key.
 		/// </summary>
 		private void CreateRadiusCorrection() {
-			if (myGrfData == null) {
-				Status = "No job loaded";
-				return;
-			}
+			PolygonList vectors = myCncEditor.GetVectors();
 			string keyFile = Path.Combine(SettingsDirectory, RadiusKeyFile);
 			Radius radius;
 			try {
@@ -140,13 +137,14 @@ namespace RaldaVia {
 				return;
 			}
 			List<byte[]> corrected = new List<byte[]>();
-			foreach (ToolProperty tool in myGrfData.Vectors.Tools.List) {
-				if (tool.RadiusCorrection && myGrfData.Vectors.Tools.IsToolUsed(myGrfData.Vectors.ActiveTools, tool.T)) {
-					radius.Create(myGrfData.Vectors.List.FindAll(p => new Polygon(p).T == tool.T), tool, true);
+			foreach (ToolProperty tool in vectors.Tools.List) {
+				if (tool.RadiusCorrection && vectors.Tools.IsToolUsed(vectors.ActiveTools, tool.T)) {
+					radius.Create(vectors.List.FindAll(p => new Polygon(p).T == tool.T), tool, true);
 					corrected.AddRange(radius.OutPolygons.List);
 				}
 			}
-			myGrfData.RadiusCorrection.List = corrected;
+			myCncEditor.GetRadius().List = corrected;
+			myCncEditor.View.Draw(Editor.View.Drawing.Redraw);
 			Status = "Radius correction: " + corrected.Count + " points";
 		}
 	} // class MainForm

@@ -53,7 +53,11 @@ namespace RaldaVia {
 			InitAutoload();
 			InitSMC5D();
 			InitGrf();
-			InitRoute(); InitBackup(); InitAdjustToolStrip(); InitGamePad();
+			InitEditor();
+			InitRoute();
+			InitBackup();
+			InitAdjustToolStrip();
+			InitGamePad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();
@@ -81,6 +85,7 @@ namespace RaldaVia {
 			myTimer.Stop();
 			SaveAutoload();
 			SaveSMC5D();
+			SaveEditor();
 			base.OnFormClosing(e);
 		}
 
