@@ -54,6 +54,11 @@ namespace RaldaVia {
 			InitSMC5D();
 			InitSMC5DDialogs();
 			InitGrf();
+			InitEditor();
+			InitRoute();
+			InitBackup();
+			InitAdjustToolStrip();
+			InitGamePad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();
@@ -82,6 +87,7 @@ namespace RaldaVia {
 			SaveAutoload();
 			SaveSMC5DDialogs();
 			SaveSMC5D();
+			SaveEditor();
 			base.OnFormClosing(e);
 		}
 
