@@ -132,6 +132,7 @@ OWN_SIZES = {}
 def form(cs, write=True):
     designer = cs[:-3] + '.Designer.cs'
     code = open(designer if os.path.exists(designer) else cs, encoding='utf-8-sig', errors='replace').read()
+    own = open(cs, encoding='utf-8-sig', errors='replace').read()
     m = re.search(r'ComponentResourceManager\s+(\w+)\s*=', code)
     if not m:
         if write:
@@ -162,6 +163,9 @@ def form(cs, write=True):
             number = int(prop[5:] or 0) if prop.startswith('Items') else -1
             if number >= 0 and res + '.GetObject("' + key.rsplit('.', 1)[0] + '.Items' in code.replace(' ', ''):
                 number //= 2   # a radio group's keys alternate value, description
+            if number >= 0 and re.search(r'Parse\(\(string\)\s*' + key.split('.')[0] + r'\.Properties\.Items\[', own):
+                add(key, str(number))   # the code reads the items as numbers
+                continue
             add(key, words(key.split('.')[0]) + (' %d' % (number + 1) if number >= 0 else ''))
     applied = re.findall(res + r'\.ApplyResources\(\s*this(?:\.(\w+))?\s*,\s*"([^"]+)"\s*\)', code)
     # Sizes: leaves by type, containers from their children, laid out in columns per parent.

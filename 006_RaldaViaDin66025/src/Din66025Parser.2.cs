@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using RaldaVia.Utility.File.Txt;
 using RaldaVia.Utility.Parser;
-using RaldaVia.Utility.Language;
 using RaldaVia.Utility.CNC;
 using RaldaVia.SMC5D.Basics;
-using RaldaVia.SMC5D.Data.Settings;
-using RaldaVia.Utility.Work;
+using TxtFile = RaldaVia.Utility.File.Txt.TxtFile;
 using RaldaVia.Utility.Formulary;
 
 namespace RaldaVia.Din66025

@@ -156,7 +156,7 @@ namespace RaldaVia.Din66025
         myArc = new Arc(myProperties.ArcSolution, myProperties.GetVectorLength(), myProperties.DecimalPlaces);
       }
 
-      myPolygonList = new PolygonList(myTempFile, Dimension.D2, myProperties.Axis4InGrad, true);
+      myPolygonList = new PolygonList(myTempFile, Dimension.Level2D, myProperties.Axis4InGrad, true);
       myPolygonList.DataFrom = DataFrom.Din66025;
       myG87=new G87(myProperties);
       InitG84v();
@@ -196,7 +196,7 @@ namespace RaldaVia.Din66025
         }
         // In 3D output, an axis that never got a nonzero value is chosen as the deviation axis; Y
         // wins if both are unused.
-        if (myPolygonList.GetDimension() == Dimension.D3) {
+        if (myPolygonList.GetDimension() == Dimension.Level3D) {
           if (!myXAxis) {
             myPolygonList.DeviationAxis = DeviationAxis.AToX;
           }

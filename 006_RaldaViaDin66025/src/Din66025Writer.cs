@@ -87,7 +87,7 @@ namespace RaldaVia.Din66025
                         vLine += " Y " +
                             Math.Round(vPolygon.Y, C_Decimals);
                     if ((vPolygon.Z != C_NotUsedValue)
-                        && (myList.GetDimension() != Dimension.Two)
+                        && (myList.GetDimension() != Dimension.Level2D)
                         && aZ)
                         vLine += " Z " +
                             Math.Round(vPolygon.Z, C_Decimals);
@@ -258,7 +258,7 @@ namespace RaldaVia.Din66025
                     }
 
                     if (vPolygon.Z !=
-                        C_NotUsedValue && myList.GetDimension() != Dimension.Two)
+                        C_NotUsedValue && myList.GetDimension() != Dimension.Level2D)
                         vLine += " Z " +
                             Math.Round(vPolygon.Z , C_Decimals);
 

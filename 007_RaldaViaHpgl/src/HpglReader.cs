@@ -5,7 +5,6 @@ using System.IO;
 
 using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.File;
-using RaldaVia.Utility.File.Bin;
 using RaldaVia.Utility.File.Txt;
 using RaldaVia.Utility.Parser;
 using RaldaVia.Utility.Formulary;
@@ -57,7 +56,7 @@ namespace RaldaVia.Hpgl
             myProperties = aProperties;
             // The polygon list and the writer share the temporary file: parsed points are written
             // there and the list reads them from it.
-            myPolygonList = new PolygonList(aTempFile, Dimension.xyz, false);
+            myPolygonList = new PolygonList(aTempFile, Dimension.Level3D, false);
             myPolygonList.LoadExactly = aProperties.LoadExactly;
             myWriter = new PolygonWriter(aTempFile);
         }

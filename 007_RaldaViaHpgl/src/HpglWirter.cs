@@ -5,7 +5,6 @@ using System.IO;
 
 using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.File;
-using RaldaVia.Utility.File.Bin;
 using RaldaVia.Utility.File.Txt;
 using RaldaVia.Utility.Formulary;
 

@@ -66,6 +66,7 @@ namespace RaldaVia {
 				Status = "No reader takes " + aFile;
 				return;
 			}
+			reader.ShowProperties(this, null);
 			Exception error = null;
 			Thread worker = new Thread(() => {
 				try {
@@ -85,7 +86,10 @@ namespace RaldaVia {
 				return;
 			}
 			I_CncData data = reader as I_CncData;
-			SetGrfData(data == null ? ((I_GrfData)reader).Grf5Data : new Grf5Data() { Vectors = data.GetVectors(), Drills = data.GetDrills() }, aFile);
+			if (data != null) {
+				data.GetVectors().Init();
+			}
+			SetGrfData(data == null ? ((I_GrfData)reader).Grf5Data : new Grf5Data() { Vectors = data.GetVectors(), Drills = data.GetDrills() ?? new PolygonList(), Factor = new PointD4D(1, 1, 1, 1) }, aFile);
 		}
 
 		/// <summary>

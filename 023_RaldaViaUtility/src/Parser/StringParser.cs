@@ -33,11 +33,16 @@ namespace RaldaVia.Utility.Parser
 		}
 
 		/// <summary>
-		/// The next number from aIndex on, passing over blanks and list separators (e.g. the
-		/// coordinates of "PA10,20;"). aIgnoreCase is kept for the address overload.
+		/// The next number from aIndex on, passing over the command letters at aIndex, blanks and
+		/// list separators (e.g. the coordinates of "PA10,20;" from the index of "PA").
+		/// aIgnoreCase is kept for the address overload.
 		/// </summary>
 		public bool ParseToFloatNumber(string aString, int aIndex, bool aIgnoreCase)
 		{
+			while (aIndex < aString.Length && char.IsLetter(aString[aIndex]))
+			{
+				aIndex++;
+			}
 			int start = SkipSeparators(aString, aIndex);
 			int end;
 			double number = ReadNumber(aString, start, out end);

@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+using RaldaVia.Din66025;
+using RaldaVia.Hpgl;
+using RaldaVia.SMC5D.Basics;
+using RaldaVia.Utility.CNC;
+using RaldaVia.Utility.Formulary;
+using Xunit;
+
+// Windows Forms under Mono (libgdiplus) is not safe with forms made on two threads at once, and
+// several test classes open forms: the classes run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RaldaVia.Tests {
+	public class Din66025HpglTests {
+		private static string TempFile(string aExtension) {
+			return Path.Combine(Path.GetTempPath(), "din-" + Guid.NewGuid().ToString("N") + aExtension);
+		}
+
+		private static string Write(string aExtension, string aText) {
+			string file = TempFile(aExtension);
+			File.WriteAllText(file, aText);
+			return file;
+		}
+
+		/// <summary>
+		/// Create, then the vectors as the host loads them from the reader's temp file.
+		/// </summary>
+		private static List<Polygon> Read(I_FileReader aReader, string aFile) {
+			aReader.Create(aFile);
+			PolygonList list = ((I_CncData)aReader).GetVectors();
+			list.Init();
+			return list.List.Select(b => new Polygon(b)).ToList();
+		}
+
+		private static bool Has(List<Polygon> aList, float aX, float aY, bool aDown) {
+			return aList.Any(p => Math.Abs(p.X - aX) < 0.01 && Math.Abs(p.Y - aY) < 0.01 && p.IsDown() == aDown);
+		}
+
+		/// <summary>
+		/// Is there a point aDown at aRadius from aX/aY for which aWhere holds?
+		/// </summary>
+		private static bool OnArc(List<Polygon> aList, double aX, double aY, double aRadius, bool aDown, Func<Polygon, bool> aWhere) {
+			return aList.Any(p => p.IsDown() == aDown && Math.Abs(Math.Sqrt((p.X - aX) * (p.X - aX) + (p.Y - aY) * (p.Y - aY)) - aRadius) < 0.01 && aWhere(p));
+		}
+
+		/// <summary>
+		/// The pen-down points as text, a point repeated in place counted once.
+		/// </summary>
+		private static string Path2D(List<Polygon> aList) {
+			List<string> points = aList.Where(p => p.IsDown()).Select(p => Math.Round(p.X, 2) + "," + Math.Round(p.Y, 2)).ToList();
+			return string.Join(" ", points.Where((p, i) => i == 0 || points[i - 1] != p));
+		}
+
+		/// <summary>
+		/// Opens the dialog through aOpen; once it shows, aUse reads and changes it and OK closes it.
+		/// </summary>
+		private static void OnDialog<T>(Action aOpen, Action<T> aUse) where T : Form {
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += (s, e) => {
+				T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+				if (dialog == null) {
+					return;
+				}
+				timer.Stop();
+				try {
+					aUse(dialog);
+				}
+				finally {
+					((Button)dialog.Controls.Find("buttonOK", true)[0]).PerformClick();
+				}
+			};
+			timer.Start();
+			aOpen();
+			timer.Dispose();
+		}
+
+		[Fact]
+		public void Din66025FileIsReadWithArcsCyclesMCodesRelaysAndSubprograms() {
+			string pxx = Path.Combine(Path.GetTempPath(), "pxx-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(pxx);
+			File.WriteAllText(Path.Combine(pxx, "5.nc"), "P5\nG01 X40 Y40\nG01 X41 Y40\n");
+			string nc = Write(".nc", "%\nN10 G00 X0 Y0 Z0 T2\nN20 M03 S1000\nN30 G01 X10 Y0 F100\nN40 G02 X20 Y0 I15 J0\n"
+				+ "N45 G01 X10 Y0\nN50 G03 X20 Y0 I15 J0\nN60 G81 X30 Y30 Z-5 R1\nN70 G80\nN75 M71\nN80 P5\nN90 M05\nN100 M30\n");
+			DinProperties properties = new DinProperties();
+			properties.PxxDirectory = pxx;
+			properties.Relay3.On = true;
+			Din66025Reader reader = new Din66025Reader(properties, TempFile(".tmp"), false);
+
+			Assert.True(reader.IsThis(nc));
+			List<Polygon> list = Read(reader, nc);
+			Assert.True(Has(list, 0, 0, false));
+			Assert.True(Has(list, 10, 0, true));
+			Assert.True(OnArc(list, 15, 0, 5, true, p => p.Y > 4.9));     // top of the clockwise G02 around 15,0
+			Assert.True(OnArc(list, 15, 0, 5, true, p => p.Y < -4.9));    // bottom of the counterclockwise G03
+			Assert.Contains(list, p => p.X == 30 && p.Y == 30 && p.Z == -5 && p.IsDown());
+			Assert.True(Has(list, 30, 30, false));    // G81 lifts again
+			Polygon sub = list.First(p => p.X == 40 && p.Y == 40);
+			Assert.True(BitNr.IsOne(1u, sub.Commands));                      // spindle on (M03)
+			Assert.Equal(OutputConverter.GetOutput(properties.Relay3.RelayNumber), sub.Output); // M71
+			Assert.True(Has(list, 41, 40, true));
+			Assert.False(BitNr.IsOne(1u, list.Last().Commands));             // M05
+			Assert.Equal(2, list.Last().T);
+
+			string ncp = Write(".ncp", "IMF_PBL_V1.0\nVEL 5000\nFASTABS X0 Y0 Z0\nMOVEABS X10000 Y20000 Z0\nPROGEND\n");
+			Din66025Reader ncpReader = new Din66025Reader(properties, TempFile(".tmp"), false);
+			Assert.True(ncpReader.IsThis(ncp));
+			Assert.Contains(Read(ncpReader, ncp), p => p.X == 10 && p.Y == 20 && p.IsDown() && p.Speed == 5000);
+
+			Assert.True(new Din66025Reader(properties, TempFile(".tmp"), false).IsLineCorrectly("G01 X5 Y5"));
+			Assert.False(new Din66025Reader(properties, TempFile(".tmp"), false).IsLineCorrectly("N10 Q5"));
+		}
+
+		[Fact]
+		public void Din66025IsWrittenAndReadBack() {
+			DinProperties properties = new DinProperties();
+			string nc = Write(".nc", "G00 X0 Y0 Z0\nG01 X10 Y0 F200\nG01 X10 Y10\nG00 X20 Y20\nG01 X25 Y20\nM30\n");
+			Din66025Reader reader = new Din66025Reader(properties, TempFile(".tmp"), false);
+			List<Polygon> first = Read(reader, nc);
+			string saved = TempFile(".nc");
+			Din66025Writer writer = new Din66025Writer(reader.GetVectors(), new Position(), properties, saved, 1, new PointD4D(1, 1, 1, 1));
+			writer.Save();
+			Assert.True(writer.Saved, writer.Message);
+
+			List<Polygon> again = Read(new Din66025Reader(properties, TempFile(".tmp"), false), saved);
+			Assert.Equal("10,0 10,10 25,20", Path2D(first));
+			// Read back: each cut starts with a plunge at its start point to the tool's depth.
+			Assert.Equal("0,0 10,0 10,10 20,20 25,20", Path2D(again));
+			Assert.All(again.Where(p => p.IsDown()), p => Assert.Equal(-1, p.Z));
+			Assert.Contains(again, p => p.X == 10 && p.Y == 10 && p.Speed == 200);
+		}
+
+		[Fact]
+		public void HpglIsReadWithArcsAndCirclesAndWrittenBack() {
+			string plt = Write(".plt", "IN;SP1;PU0,0;PD400,0,400,400;PU;PA800,800;PD;AA800,400,90;PU;PR40,0;CI40;SP2;PD0,0;PU;\n");
+			HpglReader reader = new HpglReader(new HpglProperties(), TempFile(".tmp"));
+			Assert.True(reader.IsThis(plt));
+			Assert.False(new Din66025Reader(new DinProperties(), TempFile(".tmp"), false).IsThis(plt));
+			List<Polygon> list = Read(reader, plt);
+
+			Assert.True(Has(list, 400, 0, true));
+			Assert.True(Has(list, 800, 800, false));
+			Assert.True(Has(list, 400, 400, true));                       // AA ends 90 degrees on
+			Assert.True(OnArc(list, 800, 400, 400, true, p => p.X < 750 && p.Y > 450));
+			Assert.True(Has(list, 480, 400, false));                      // CI: up to the circle
+			Assert.True(OnArc(list, 440, 400, 40, true, p => p.Y > 439.9) && OnArc(list, 440, 400, 40, true, p => p.Y < 360.1));
+			Assert.Equal(2, list.Last().T);
+
+			string saved = TempFile(".plt");
+			HpglWirter writer = new HpglWirter(reader.GetVectors(), new Position(), new HpglProperties(), saved, true);
+			writer.Save();
+			Assert.True(writer.Saved, writer.Message);
+			List<Polygon> again = Read(new HpglReader(new HpglProperties(), TempFile(".tmp")), saved);
+			Assert.Equal(Path2D(list.Select(p => { p.X = (float)Math.Round(p.X); p.Y = (float)Math.Round(p.Y); return p; }).ToList()), Path2D(again));
+		}
+
+		[Fact]
+		public void ImportSettingsDialogsShowThePropertiesAndReturnThemChanged() {
+			DinProperties din = new DinProperties();
+			din.M04Input = 9;
+			din.Relay3.RelayNumber = 5;
+			din.ArcSolution = ArcDetail.High;
+			din.G0203Relativ = true;
+			object[] shown = null;
+			OnDialog<DlgImportDIN66025>(() => new Din66025Reader(din, TempFile(".tmp"), false).ShowProperties(null, null), dialog => {
+				shown = new object[] { dialog.DIN66025.M04Input, dialog.DIN66025.R1Free, dialog.DIN66025.ArcSolution, dialog.DIN66025.G0203Relativ };
+				dialog.DIN66025.M04Input = 11;
+				dialog.DIN66025.R1Free = 6;
+				dialog.DIN66025.G0203Relativ = false;
+			});
+			Assert.Equal(new object[] { 9, (byte)5, (byte)ArcDetail.High, true }, shown);
+			Assert.Equal(11, din.M04Input);
+			Assert.Equal(6, din.Relay3.RelayNumber);
+			Assert.False(din.G0203Relativ);
+			Assert.Equal(ArcDetail.High, din.ArcSolution);
+
+			HpglProperties hpgl = new HpglProperties();
+			hpgl.ArcSolution = ArcDetail.VeryHigh;
+			hpgl.UseVectorLength = true;
+			hpgl.VectorLength = 0.5m;
+			OnDialog<DlgImportHPGL>(() => new HpglReader(hpgl, TempFile(".tmp")).ShowProperties(null, null), dialog => {
+				shown = new object[] { dialog.HPGL.ArcSolution, dialog.HPGL.ArcCircleVectorLength, dialog.HPGL.VectorLength };
+				dialog.HPGL.ArcCircleVectorLength = false;
+				dialog.HPGL.ArcSolution = (byte)ArcDetail.Low;
+			});
+			Assert.Equal(new object[] { (byte)ArcDetail.VeryHigh, true, 0.5m }, shown);
+			Assert.False(hpgl.UseVectorLength);
+			Assert.Equal(ArcDetail.Low, hpgl.ArcSolution);
+		}
+	}
+}
