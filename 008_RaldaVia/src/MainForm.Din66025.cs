@@ -1,11 +1,17 @@
 #region using
 
+using System;
 using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using System.Windows.Forms.Integration;
 
 using DevExpress.XtraBars;
 
 using RaldaVia.Din66025;
 using RaldaVia.Utility.CNC;
+
+using TxtEditor;
 
 #endregion // using
 
@@ -40,6 +46,52 @@ namespace RaldaVia {
 			myFileMenu.AddItem(settings);
 
 			InitHpgl();
+
+			BarButtonItem editor = new BarButtonItem(myBarManager, "G-code text editor...");
+			editor.ItemClick += (s, e) => {
+				try {
+					ShowTxtEditor();
+				}
+				catch (Exception exception) {
+					// WPF is missing under Mono: the window cannot open there.
+					Status = "G-code text editor: " + exception.Message;
+				}
+			};
+			myFileMenu.AddItem(editor);
+		}
+
+		/// <summary>
+		/// 009's TextControl (WPF) in an ElementHost, in a window of its own: the DIN 66025 file
+		/// the user picks, with G-code highlighting; File &gt; Save writes it back. A method of
+		/// its own so that the WPF assemblies load only when the editor opens.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowTxtEditor() {
+			string file;
+			using (OpenFileDialog dialog = new OpenFileDialog()) {
+				dialog.Filter = myDin66025Reader.Name + " (" + myDin66025Reader.FileType + ")|" + myDin66025Reader.FileType + "|*.*|*.*";
+				if (dialog.ShowDialog(this) != DialogResult.OK) {
+					return;
+				}
+				file = dialog.FileName;
+			}
+			TextControl text = new TextControl();
+			text.LoadDIN66025Language();
+			text.Load(file);
+
+			Form window = new Form();
+			window.Text = file;
+			window.Size = new System.Drawing.Size(800, 600);
+			ElementHost host = new ElementHost();
+			host.Dock = DockStyle.Fill;
+			host.Child = text;
+			window.Controls.Add(host);
+			MenuStrip menu = new MenuStrip();
+			ToolStripMenuItem save = new ToolStripMenuItem("Save");
+			save.Click += (s, e) => text.Save();
+			menu.Items.Add(new ToolStripMenuItem("File", null, save));
+			window.Controls.Add(menu);
+			window.Show(this);
 		}
 	} // class MainForm
 } // namespace RaldaVia

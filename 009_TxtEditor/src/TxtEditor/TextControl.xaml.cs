@@ -8,7 +8,6 @@ namespace TxtEditor
     using System.Windows.Input;
     using System.Text;
     using ActiproSoftware.Windows.Controls.SyntaxEditor;
-    using ActiproSoftware.Windows.Input;
     using ActiproSoftware.Text.Languages.CSharp.Implementation;
     using ActiproSoftware.Text.Languages.DotNet;
     using ActiproSoftware.Windows.Controls.SyntaxEditor.Highlighting;
@@ -18,12 +17,9 @@ namespace TxtEditor
     using ActiproSoftware.Windows.Controls.SyntaxEditor.Indicators;
     using ActiproSoftware.Windows.Controls.SyntaxEditor.IntelliPrompt.Implementation;
     using ActiproSoftware.Windows.Controls.SyntaxEditor.IntelliPrompt;
-    using ActiproSoftware.Windows.Data;
-    using ActiproSoftware.Windows.Controls.SyntaxEditor.IntelliPrompt.Providers;
     using ActiproSoftware.Text.Searching;
     using TxtEditor.Indicators;
     using TxtEditor.Common;
-    using ActiproSoftware.Text.Languages.DotNet.Reflection.Implementation;
     using ActiproSoftware.Text.Implementation;
 
     /// <summary>
