@@ -226,6 +226,7 @@ namespace RaldaVia.Din66025
         }
         // In check mode Save only sets myLineOk and writes nothing.
         myIsCheck = true;
+        myLineOk = false;
         CreateLine(aLine,true);
       }
       catch
@@ -233,7 +234,6 @@ namespace RaldaVia.Din66025
         return false;
       }
 
-      // myLineOk is never reset here, so once a line has passed, later checks also report true.
       return myLineOk;
     }
 

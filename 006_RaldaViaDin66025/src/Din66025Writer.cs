@@ -332,8 +332,8 @@ namespace RaldaVia.Din66025
 
         private bool IsSpindleOn(Polygon aPolygon)
         {
-            // Spindle state is bit 4 of Commands, pump state is bit 2.
-            return BitNr.IsOne(4u, aPolygon.Commands);
+            // Spindle state is bit 1 of Commands (M03), pump state is bit 2.
+            return BitNr.IsOne(1u, aPolygon.Commands);
         }
 
         private bool IsPumpOn(Polygon aPolygon)

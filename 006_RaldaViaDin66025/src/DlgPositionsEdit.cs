@@ -53,7 +53,7 @@ namespace RaldaVia.Din66025
 				p.A = (decimal)root.GetValue("A");
 				p.B = (decimal)root.GetValue("B");
 				//
-				if (myDinProperties.Positions.Positions.Count > p.Number)
+				if (myDinProperties.Positions.Positions.Count >= p.Number)
 				{
 					myDinProperties.Positions.Positions[p.Number-1] = p;
 				}

@@ -41,8 +41,8 @@ namespace RaldaVia.Din66025
 		//---------------------------------------------------------------
 		private void UpdateToDlgFiles(DlgImportDIN66025 aDlgImportDIN66025)
 		{
-			// Relay numbering is offset by two: Relay3 maps to R1Free, and so on up to Relay8 to
-			// R6Free.
+			// Relay numbering is offset by two: Relay3 maps to R1Free, and so on up to Relay10 to
+			// R8Free.
 			aDlgImportDIN66025.DIN66025.UseDinR3 = myDinProperties.Relay3.On;
 			aDlgImportDIN66025.DIN66025.DinR3On = myDinProperties.Relay3.RComOn;
 			aDlgImportDIN66025.DIN66025.DinR3Off = myDinProperties.Relay3.RComOff;
@@ -72,6 +72,14 @@ namespace RaldaVia.Din66025
 			aDlgImportDIN66025.DIN66025.DinR8On = myDinProperties.Relay8.RComOn;
 			aDlgImportDIN66025.DIN66025.DinR8Off = myDinProperties.Relay8.RComOff;
 			aDlgImportDIN66025.DIN66025.R6Free = myDinProperties.Relay8.RelayNumber;
+			aDlgImportDIN66025.DIN66025.UseDinR9 = myDinProperties.Relay9.On;
+			aDlgImportDIN66025.DIN66025.DinR9On = myDinProperties.Relay9.RComOn;
+			aDlgImportDIN66025.DIN66025.DinR9Off = myDinProperties.Relay9.RComOff;
+			aDlgImportDIN66025.DIN66025.R7Free = myDinProperties.Relay9.RelayNumber;
+			aDlgImportDIN66025.DIN66025.UseDinR10 = myDinProperties.Relay10.On;
+			aDlgImportDIN66025.DIN66025.DinR10On = myDinProperties.Relay10.RComOn;
+			aDlgImportDIN66025.DIN66025.DinR10Off = myDinProperties.Relay10.RComOff;
+			aDlgImportDIN66025.DIN66025.R8Free = myDinProperties.Relay10.RelayNumber;
 
 			// The enum and the dialog's byte value must share the same numeric order, because they
 			// are converted by a plain cast in both directions.

@@ -160,6 +160,51 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void IsLineCorrectlyJudgesEachLineOnItsOwn() {
+			Din66025Reader reader = new Din66025Reader(new DinProperties(), TempFile(".tmp"), false);
+			Assert.True(reader.IsLineCorrectly("G01 X5 Y5"));
+			Assert.False(reader.IsLineCorrectly("N10 Q5"));
+			Assert.True(reader.IsLineCorrectly("G00 X1"));
+		}
+
+		[Fact]
+		public void SpindleAndCoolantOfTheReadProgramAreWrittenBack() {
+			DinProperties properties = new DinProperties();
+			string nc = Write(".nc", "G00 X0 Y0 Z0\nM03 M08\nG01 X10 Y0 F100\nM00\nG01 X10 Y10\nM05 M09\nG00 X0 Y0\nM30\n");
+			Din66025Reader reader = new Din66025Reader(properties, TempFile(".tmp"), false);
+			Read(reader, nc);
+			string saved = TempFile(".nc");
+			new Din66025Writer(reader.GetVectors(), new Position(), properties, saved, 1, new PointD4D(1, 1, 1, 1)).Save();
+			string[] lines = File.ReadAllLines(saved);
+			Assert.Single(lines, l => l.Contains("M03"));
+			Assert.Contains("N40 G00 X 0 Y 0 M03 M08", lines);          // not at the halt (M00)
+			Assert.Contains("N90 G01 X 10 Y 10 M05 M09", lines);
+		}
+
+		[Fact]
+		public void RelativeAndInchCoordinatesAreMadeAbsoluteMillimetres() {
+			string nc = Write(".nc", "G00 X0 Y0 Z0\nG91\nG01 X10 Y5\nG01 X10 Y5\nG90\nG70\nG01 X1 Y2\nG71\nG01 X3 Y4\nM30\n");
+			List<Polygon> list = Read(new Din66025Reader(new DinProperties(), TempFile(".tmp"), false), nc);
+			Assert.Equal("10,5 20,10 25.4,50.8 3,4", Path2D(list));
+		}
+
+		[Fact]
+		public void FormatsAreToldApartByTheirFirstCharacters() {
+			Din66025Reader din = new Din66025Reader(new DinProperties(), TempFile(".tmp"), false);
+			HpglReader hpgl = new HpglReader(new HpglProperties(), TempFile(".tmp"));
+			string gcode = Write(".nc", "N10 G01 X10 Y20\nN20 X5 Y5\n");
+			string noMove = Write(".nc", "X10 Y20 Z0\n");
+			string paOnly = Write(".plt", "IN;PA10,10;PA20,20;\n");
+			string puFar = Write(".plt", "IN;PU0,0;" + new string(' ', 200) + "PD10,10;\n");
+			Assert.True(din.IsThis(gcode));
+			Assert.False(din.IsThis(noMove));
+			Assert.False(din.IsThis(paOnly));
+			Assert.False(hpgl.IsThis(gcode));
+			Assert.True(hpgl.IsThis(paOnly));
+			Assert.False(hpgl.IsThis(puFar));
+		}
+
+		[Fact]
 		public void ImportSettingsDialogsShowThePropertiesAndReturnThemChanged() {
 			DinProperties din = new DinProperties();
 			din.M04Input = 9;
@@ -191,6 +236,28 @@ namespace RaldaVia.Tests {
 			Assert.Equal(new object[] { (byte)ArcDetail.VeryHigh, true, 0.5m }, shown);
 			Assert.False(hpgl.UseVectorLength);
 			Assert.Equal(ArcDetail.Low, hpgl.ArcSolution);
+		}
+
+		[Fact]
+		public void DinSettingsDialogsKeepRelays9And10AndSaveEveryPosition() {
+			DinProperties din = new DinProperties();
+			din.Relay9.On = true;
+			din.Relay9.RComOn = "90";
+			din.Relay10.RelayNumber = 7;
+			OnDialog<DlgImportDIN66025>(() => new Din66025Reader(din, TempFile(".tmp"), false).ShowProperties(null, null), dialog => { });
+			Assert.True(din.Relay9.On);
+			Assert.Equal("90", din.Relay9.RComOn);
+			Assert.Equal(7, din.Relay10.RelayNumber);
+
+			using (DlgPositionsEdit dialog = new DlgPositionsEdit(din)) {
+				dialog.Show();
+				DevExpress.XtraTreeList.TreeList grid = ((ControlPositions)dialog.Controls.Find("controlPositions", true)[0]).Positions;
+				grid.Nodes[0].SetValue("X", 1.5m);
+				grid.Nodes[grid.Nodes.Count - 1].SetValue("X", 2.5m);
+				dialog.Close();
+			}
+			Assert.Equal(1.5m, din.Positions.Positions[0].X);
+			Assert.Equal(2.5m, din.Positions.Positions.Last().X);
 		}
 	}
 }
