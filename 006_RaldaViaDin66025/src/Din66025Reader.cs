@@ -603,6 +603,7 @@ namespace RaldaVia.Din66025
                 InsertM03M05(aP);
                 Save(aP, false);
               }
+              aIndex+=2;
             }
             break;
           //====================================================

@@ -205,6 +205,27 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void CyclesPeckDrillMillAPocketAndTap() {
+			DinProperties properties = new DinProperties();
+			properties.Tools = new ToolList(250);
+			properties.Tools.GetTool(0).Diameter = 2;
+			string nc = Write(".nc", "G00 X0 Y0 Z0\nG83 X5 Y5 Z-6 Q2 R1 F50\nG80\nG00 X0 Y0 Z0\nG87 X20 Y20 Z-2 R5 K1 D1 F100\nG80\n"
+				+ "G00 X0 Y0 Z0\nG84 X30 Y30 Z-4 R1 F1 M03\nG80\nM30\n");
+			List<Polygon> list = Read(new Din66025Reader(properties, TempFile(".tmp"), false), nc);
+
+			// G83: pecks of Q down to Z, each lifted to R.
+			Assert.Equal(new float[] { -2, -4, -6 }, list.Where(p => p.X == 5 && p.Y == 5 && p.IsDown()).Select(p => p.Z));
+			Assert.Equal(3, list.Count(p => p.X == 5 && p.Y == 5 && !p.IsDown() && p.Z == 1));
+			// G87: layers of D down to Z, each spiralling out to the pocket radius less the tool's.
+			List<Polygon> pocket = list.Where(p => p.IsDown() && Math.Abs(p.X - 20) <= 5 && Math.Abs(p.Y - 20) <= 5).ToList();
+			Assert.Equal(new float[] { -1, -2 }, pocket.Select(p => p.Z).Distinct());
+			Assert.Equal(4, pocket.Max(p => Math.Sqrt((p.X - 20) * (p.X - 20) + (p.Y - 20) * (p.Y - 20))), 2);
+			// G84: in with the spindle on, out again reversed; the line ends.
+			Assert.Contains(list, p => p.X == 30 && p.Y == 30 && p.Z == -4 && BitNr.IsOne(1u, p.Commands));
+			Assert.Contains(list, p => p.X == 30 && p.Y == 30 && p.Z == 0 && p.IsDown() && !BitNr.IsOne(1u, p.Commands));
+		}
+
+		[Fact]
 		public void ImportSettingsDialogsShowThePropertiesAndReturnThemChanged() {
 			DinProperties din = new DinProperties();
 			din.M04Input = 9;
