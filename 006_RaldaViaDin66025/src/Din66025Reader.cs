@@ -190,7 +190,7 @@ namespace RaldaVia.Din66025
           if (myLoopList.Count>0) {
             // Remembers the line after the current one so a G26 can jump back to the start of the
             // innermost loop.
-            myLoopList[myLoopList.Count-1].SetPosition(myDin66025Parser.Position+1);
+            myLoopList[myLoopList.Count-1].SetPosition(myDin66025Parser.Position);
           }
           InsertSubProgramm();
         }

@@ -189,6 +189,15 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void LoopRepeatsItsLinesWithEitherLineEnd() {
+			foreach (string end in new[] { "\r\n", "\n" }) {
+				string nc = Write(".nc", string.Join(end, "G00 X0 Y0 Z0", "G01 Z-1 F100", "G91", "G25 Q3", "G01 X10 Y0", "G01 Y5", "G26", "M30", ""));
+				List<Polygon> list = Read(new Din66025Reader(new DinProperties(), TempFile(".tmp"), false), nc);
+				Assert.Equal("0,0 10,0 10,5 20,5 20,10 30,10 30,15", Path2D(list));
+			}
+		}
+
+		[Fact]
 		public void FormatsAreToldApartByTheirFirstCharacters() {
 			Din66025Reader din = new Din66025Reader(new DinProperties(), TempFile(".tmp"), false);
 			HpglReader hpgl = new HpglReader(new HpglProperties(), TempFile(".tmp"));
