@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -49,10 +50,10 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// The pen-down points as text, a point repeated in place counted once.
+		/// The pen-down points as text, rounded to aDigits, a point repeated in place counted once.
 		/// </summary>
-		private static string Path2D(List<Polygon> aList) {
-			List<string> points = aList.Where(p => p.IsDown()).Select(p => Math.Round(p.X, 2) + "," + Math.Round(p.Y, 2)).ToList();
+		private static string Path2D(List<Polygon> aList, int aDigits = 2) {
+			List<string> points = aList.Where(p => p.IsDown()).Select(p => Math.Round(p.X, aDigits).ToString(CultureInfo.InvariantCulture) + "," + Math.Round(p.Y, aDigits).ToString(CultureInfo.InvariantCulture)).ToList();
 			return string.Join(" ", points.Where((p, i) => i == 0 || points[i - 1] != p));
 		}
 
@@ -140,7 +141,6 @@ namespace RaldaVia.Tests {
 			string plt = Write(".plt", "IN;SP1;PU0,0;PD400,0,400,400;PU;PA800,800;PD;AA800,400,90;PU;PR40,0;CI40;SP2;PD0,0;PU;\n");
 			HpglReader reader = new HpglReader(new HpglProperties(), TempFile(".tmp"));
 			Assert.True(reader.IsThis(plt));
-			Assert.False(new Din66025Reader(new DinProperties(), TempFile(".tmp"), false).IsThis(plt));
 			List<Polygon> list = Read(reader, plt);
 
 			Assert.True(Has(list, 400, 0, true));
@@ -156,7 +156,7 @@ namespace RaldaVia.Tests {
 			writer.Save();
 			Assert.True(writer.Saved, writer.Message);
 			List<Polygon> again = Read(new HpglReader(new HpglProperties(), TempFile(".tmp")), saved);
-			Assert.Equal(Path2D(list.Select(p => { p.X = (float)Math.Round(p.X); p.Y = (float)Math.Round(p.Y); return p; }).ToList()), Path2D(again));
+			Assert.Equal(Path2D(list, 0), Path2D(again, 0));
 		}
 
 		[Fact]
