@@ -246,6 +246,10 @@ namespace RaldaVia.Din66025
       myId=0;
       myMxx.Reset();
       myProperties.TxxListWithD.Clear();
+      // G90/G71 again: a previous file's G91 or G70 does not carry over.
+      myIsG91=false;
+      myIsG70=false;
+      myRelativX=myRelativY=myRelativZ=myRelativA=myRelativB=0;
       //====================================================
     }
 

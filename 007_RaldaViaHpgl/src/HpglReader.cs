@@ -40,6 +40,7 @@ namespace RaldaVia.Hpgl
         private long myMaxCount;
         private long myCurrentCount;
         private bool myNewSp = false;
+        private string myTempFile;
 
         /** @if english
          *  @param aProperties Properties for imports
@@ -59,6 +60,7 @@ namespace RaldaVia.Hpgl
             myPolygonList = new PolygonList(aTempFile, Dimension.Level3D, false);
             myPolygonList.LoadExactly = aProperties.LoadExactly;
             myWriter = new PolygonWriter(aTempFile);
+            myTempFile = aTempFile;
         }
 
         /** @if english
@@ -165,6 +167,12 @@ namespace RaldaVia.Hpgl
             myPDSaved = false;
             myPUSaved = false;
             myPolygonList.List.Clear();
+            // Absolute, at the origin, with a new writer: nothing of a previous file carries over.
+            myRelative = false;
+            myPolygon = new Polygon(0, 0, 0, 0);
+            myLastPolygon = null;
+            myCurrentCount = 0;
+            myWriter = new PolygonWriter(myTempFile);
         }
 
         /** @if english

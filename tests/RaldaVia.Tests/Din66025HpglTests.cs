@@ -198,6 +198,19 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void ReaderTakesASecondFileAsANewOne() {
+			Din66025Reader din = new Din66025Reader(new DinProperties(), TempFile(".tmp"), false);
+			Read(din, Write(".nc", "G00 X0 Y0 Z0\nG91\nG70\nG01 X1 Y1\nM30\n"));
+			Assert.Equal("10,5", Path2D(Read(din, Write(".nc", "G00 X0 Y0 Z0\nG01 X10 Y5\nM30\n"))));
+
+			HpglReader hpgl = new HpglReader(new HpglProperties(), TempFile(".tmp"));
+			Read(hpgl, Write(".plt", "IN;SP2;PU0,0;PD100,0;PR;PD10,10;\n"));
+			List<Polygon> second = Read(hpgl, Write(".plt", "IN;SP1;PD100,0;PU;\n"));
+			Assert.Equal("0,0 100,0", Path2D(second));
+			Assert.Equal(hpgl.MaxCount, hpgl.CurrentCount);
+		}
+
+		[Fact]
 		public void FormatsAreToldApartByTheirFirstCharacters() {
 			Din66025Reader din = new Din66025Reader(new DinProperties(), TempFile(".tmp"), false);
 			HpglReader hpgl = new HpglReader(new HpglProperties(), TempFile(".tmp"));
