@@ -5,7 +5,6 @@ using System.IO;
 
 using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.File;
-using RaldaVia.Utility.File.Bin;
 using RaldaVia.Utility.File.Txt;
 using RaldaVia.Utility.Parser;
 using RaldaVia.Utility.Formulary;
@@ -41,6 +40,7 @@ namespace RaldaVia.Hpgl
         private long myMaxCount;
         private long myCurrentCount;
         private bool myNewSp = false;
+        private string myTempFile;
 
         /** @if english
          *  @param aProperties Properties for imports
@@ -57,9 +57,10 @@ namespace RaldaVia.Hpgl
             myProperties = aProperties;
             // The polygon list and the writer share the temporary file: parsed points are written
             // there and the list reads them from it.
-            myPolygonList = new PolygonList(aTempFile, Dimension.xyz, false);
+            myPolygonList = new PolygonList(aTempFile, Dimension.Level3D, false);
             myPolygonList.LoadExactly = aProperties.LoadExactly;
             myWriter = new PolygonWriter(aTempFile);
+            myTempFile = aTempFile;
         }
 
         /** @if english
@@ -166,6 +167,12 @@ namespace RaldaVia.Hpgl
             myPDSaved = false;
             myPUSaved = false;
             myPolygonList.List.Clear();
+            // Absolute, at the origin, with a new writer: nothing of a previous file carries over.
+            myRelative = false;
+            myPolygon = new Polygon(0, 0, 0, 0);
+            myLastPolygon = null;
+            myCurrentCount = 0;
+            myWriter = new PolygonWriter(myTempFile);
         }
 
         /** @if english

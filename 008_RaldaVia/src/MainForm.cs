@@ -59,6 +59,7 @@ namespace RaldaVia {
 			InitBackup();
 			InitAdjustToolStrip();
 			InitGamePad();
+			InitDin66025();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();
