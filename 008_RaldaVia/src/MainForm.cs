@@ -53,6 +53,7 @@ namespace RaldaVia {
 			InitAutoload();
 			InitSMC5D();
 			InitGrf();
+			InitDxf();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();

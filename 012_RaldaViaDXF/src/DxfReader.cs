@@ -484,7 +484,7 @@ namespace RaldaVia.DXF {
             myDefaultLayer = defaultLayer;
             myAutocadColorTable = new Color[256];
             myWriter = new PolygonWriter(aTempFile);
-            myPolygonList = new PolygonList(aTempFile, Dimension.U_DIM, false);
+            myPolygonList = new PolygonList(aTempFile, Dimension.Unknown, false);
             myDxfProperties = aDxfProperties;
 
             // Entries 1–9 are the basic colours, and every multiple of 10 up to 240 is a base hue.

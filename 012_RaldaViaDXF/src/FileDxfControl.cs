@@ -1,11 +1,7 @@
 using System.ComponentModel;
-using RaldaVia.Formulary.Converter;
-using RaldaVia.Types;
-using RaldaVia.Types.dbConvert;
 using DevExpress.XtraEditors;
 using RaldaVia.Utility.Controls;
 // interfaces
-using RaldaVia.Events;
 
 namespace RaldaVia.DXF {
 	public partial class FileDxfControl : DevExpress.XtraEditors.XtraUserControl {

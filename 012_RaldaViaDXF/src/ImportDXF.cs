@@ -1,6 +1,5 @@
 using RaldaVia.Utility.CNC;
 using RaldaVia.Help; 
-using RaldaVia.Formulary.Converter;
 
 namespace RaldaVia.DXF {
 	public class ImportDXF {

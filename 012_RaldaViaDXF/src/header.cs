@@ -2,14 +2,8 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Drawing.Drawing2D;
 
-using RaldaVia.Formulary.Converter;
-using RaldaVia.Types;
-using RaldaVia.Types.dbConvert;
 // additional interfaces
-using RaldaVia.Events;
 using RaldaVia.GlView.Standard;
-using RaldaVia.Files;
-using RaldaVia.GlView.CutEntity;
 
 using RaldaVia.Help; 
 namespace RaldaVia.DXF {

@@ -18,7 +18,7 @@ namespace RaldaVia.GlView.Standard
 	    public RichArc(float xCenter, float yCenter, float radius, // calls Arc constructor
 	                   float startAngle, float endAngle,
 	                   float weight, ushort pattern, Color color) : base(xCenter, yCenter, 0.0f, radius,
-	                                                                     startAngle, endAngle, null, color)
+	                                                                     startAngle, endAngle, (Geometry.Transformation)null, color)
 	    {
 	        this.weight = weight;
 	        this.pattern = pattern;
@@ -26,7 +26,7 @@ namespace RaldaVia.GlView.Standard
 
 	    public RichArc(float xCenter, float yCenter, float radius, // calls Arc constructor
 	                   float startAngle, float endAngle, float weight, Color color) : base(xCenter, yCenter, 0.0f, radius,
-	                                                                                       startAngle, endAngle, null, color)
+	                                                                                       startAngle, endAngle, (Geometry.Transformation)null, color)
 	    {
 	        this.weight = weight;
 	        this.pattern = 0xFFFF;

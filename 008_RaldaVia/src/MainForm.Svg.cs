@@ -1,0 +1,6 @@
+namespace RaldaVia {
+	public partial class MainForm {
+		private void InitSvg() {
+		}
+	}
+}
