@@ -257,7 +257,10 @@ namespace SvgForCncLib
                             // The string concatenation is parsed as one list, so the group
                             // transform is applied before the inherited one.
                             Matrix m = getTransformMatrix(_transform + transform);
-                            g.addPath(AproximizeFunctions.aproximizePolygon(path, m, resolution, deltaL));
+                            // The approximated copy is a new path, so it takes the colour here.
+                            path = AproximizeFunctions.aproximizePolygon(path, m, resolution, deltaL);
+                            path.setColor(color);
+                            g.addPath(path);
 
                         }
                         if (tag == "line") {

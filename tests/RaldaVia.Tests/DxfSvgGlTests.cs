@@ -4,13 +4,16 @@ using System.IO;
 using System.Linq;
 
 using RaldaVia.DXF;
+using SvgForCncLib;
+using Path = SvgForCncLib.Path;
+using SVGLib;
 using RaldaVia.Utility.CNC;
 using Xunit;
 
 namespace RaldaVia.Tests {
 	public class DxfSvgGlTests {
 		private static string TempFile(string aExtension, string aText) {
-			string file = Path.Combine(Path.GetTempPath(), "dxf-" + Guid.NewGuid().ToString("N") + aExtension);
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dxf-" + Guid.NewGuid().ToString("N") + aExtension);
 			File.WriteAllText(file, aText);
 			return file;
 		}
@@ -31,7 +34,7 @@ namespace RaldaVia.Tests {
 		}
 
 		private static PolygonList ReadDxf(DxfProperties aProperties, string aFile) {
-			DxfReader reader = new DxfReader(aProperties, "0", Path.GetTempFileName());
+			DxfReader reader = new DxfReader(aProperties, "0", System.IO.Path.GetTempFileName());
 			Assert.True(reader.IsThis(aFile));
 			reader.Create(aFile);
 			PolygonList vectors = reader.GetVectors();
@@ -79,6 +82,40 @@ namespace RaldaVia.Tests {
 			Assert.Equal(65, spline.Max(m => m.Y), 1);
 			// the inserted block's line at 200,200
 			Assert.Contains(moves, m => m.T == 0 && Math.Abs(m.X - 201) < 1e-3 && Math.Abs(m.Y - 200) < 1e-3);
+		}
+
+		[Fact]
+		public void SvgFileIsReadIntoPathsOneGroupPerStrokeColour() {
+			string file = TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"200\" height=\"200\">"
+				+ "<rect x=\"10\" y=\"10\" width=\"20\" height=\"10\" stroke=\"#ff0000\"/>"
+				+ "<line x1=\"0\" y1=\"0\" x2=\"50\" y2=\"0\" stroke=\"#0000ff\"/>"
+				+ "<circle cx=\"100\" cy=\"100\" r=\"10\" stroke=\"#ff0000\"/>"
+				+ "<ellipse cx=\"50\" cy=\"50\" rx=\"20\" ry=\"5\" stroke=\"#00ff00\"/>"
+				+ "<polygon points=\"0,100 10,100 10,110\" stroke=\"#0000ff\"/>"
+				+ "<path d=\"M 0 150 L 30 150 Q 40 150 40 160 Z\" stroke=\"#00ff00\"/>"
+				+ "<g transform=\"translate(1000,0)\"><line x1=\"0\" y1=\"0\" x2=\"0\" y2=\"10\" stroke=\"#000000\"/></g>"
+				+ "</svg>");
+			SvgDoc document = new SvgDoc();
+			Assert.True(document.LoadFromFile(file));
+			PathGroups groups = SvgHelper.convertSVGDocument(document.GetSvgRoot(), 50, 0.1, 1);
+
+			// red (rect, circle), blue (line, polygon), green (ellipse, path), black (g line)
+			Assert.Equal(4, groups.getPathGroupsCount());
+			Assert.Equal(new[] { 2, 2, 2, 1 }, Enumerable.Range(0, 4).Select(k => groups[k].getPathsCount()).ToArray());
+			System.Drawing.Color red = groups[0].getColor();
+			Assert.Equal(255, red.R);
+			List<PathPoint> rect = Enumerable.Range(0, groups[0][0].getPointsCount()).Select(i => groups[0][0][i]).ToList();
+			Assert.Equal(10, rect.Min(p => p.X), 6);
+			Assert.Equal(30, rect.Max(p => p.X), 6);
+			Assert.Equal(20, rect.Max(p => p.Y), 6);
+			Path circle = groups[0][1];
+			Assert.All(Enumerable.Range(0, circle.getPointsCount()), i => Assert.Equal(10, Math.Sqrt(Math.Pow(circle[i].X - 100, 2) + Math.Pow(circle[i].Y - 100, 2)), 6));
+			Path ellipse = groups[2][0];
+			Assert.Equal(70, Enumerable.Range(0, ellipse.getPointsCount()).Max(i => ellipse[i].X), 6);
+			Path path = groups[2][1];
+			Assert.Equal(160, Enumerable.Range(0, path.getPointsCount()).Max(i => path[i].Y), 6);
+			// the group's translation moves its line
+			Assert.Equal(1000, groups[3][0][0].X, 6);
 		}
 	}
 }
