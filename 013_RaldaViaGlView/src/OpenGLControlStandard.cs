@@ -785,16 +785,15 @@ namespace RaldaVia.GlView
 							for (int curhit = 0;curhit < hits; curhit++)
 							{
 								// The name of hit k sits at k*4 + 3 because every record is four
-								// ints long.
+								// ints long; the names are the tool path's segment numbers.
 								int objectFound = selectBuffer[curhit*4 +3];
-								EntityStandard entity = (EntityStandard)entities[objectFound];
-								if (ctrlDown == true)
+								if (ctrlDown == true && selectedPolyIDs.Contains(objectFound))
 								{
-									entity.Selected = !entity.Selected;
+									selectedPolyIDs.Remove(objectFound);
 								}
-								else
+								else if (!selectedPolyIDs.Contains(objectFound))
 								{
-									entity.Selected = true;
+									selectedPolyIDs.Add(objectFound);
 								}
 							}
 						}
@@ -1061,7 +1060,7 @@ namespace RaldaVia.GlView
             gl.Disable(OpenGL.GL_BLEND);
             
             // selection Box: dotted white(or black)
-            if (backgroundMode == backgroundModeType.Black)
+            if (backgroundMode == backgroundType.None)
                 gl.Color3ub(0,0,0);
             else
                 gl.Color3ub(255, 255, 255);
@@ -1103,7 +1102,7 @@ namespace RaldaVia.GlView
             gl.Disable(OpenGL.GL_BLEND);
 
             // Labels
-            if (backgroundMode == backgroundModeType.Black)
+            if (backgroundMode == backgroundType.None)
                 gl.Color3ub(0,0,0);
             else
                 gl.Color3ub(255, 255, 255);

@@ -3,7 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
+using System.Drawing;
+using System.Windows.Forms;
+
 using RaldaVia.DXF;
+using RaldaVia.GlView;
+using RaldaVia.Grf5;
 using SvgForCncLib;
 using Path = SvgForCncLib.Path;
 using SVGLib;
@@ -116,6 +121,51 @@ namespace RaldaVia.Tests {
 			Assert.Equal(160, Enumerable.Range(0, path.getPointsCount()).Max(i => path[i].Y), 6);
 			// the group's translation moves its line
 			Assert.Equal(1000, groups[3][0][0].X, 6);
+		}
+
+		/// <summary>The Professional view with its mouse handlers reachable.</summary>
+		private class View : OpenGLControlProfessional {
+			public void Drag(int aX1, int aY1, int aX2, int aY2) {
+				OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, aX1, aY1, 0));
+				OnMouseMove(new MouseEventArgs(MouseButtons.Left, 1, aX2, aY2, 0));
+				OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, aX2, aY2, 0));
+			}
+		}
+
+		/// <summary>A job whose pen goes down at 0,0 and draws to 100,100, 100,0 and back.</summary>
+		private static Grf5Data Job() {
+			PolygonList vectors = new PolygonList(Dimension.Unknown);
+			Polygon start = new Polygon(0, 0, 0, 1);
+			start.SetUp();
+			foreach (Polygon p in new[] { start, new Polygon(100, 100, 0, 1), new Polygon(100, 0, 0, 1), new Polygon(0, 0, 0, 1) })
+				vectors.List.Add(p.ToByteArray());
+			return new Grf5Data() { Vectors = vectors, Drills = new PolygonList(Dimension.Unknown) };
+		}
+
+		[Fact]
+		public void ToolPathsAreShownFittedInThe3DViewAndSelectedByPickAndBox() {
+			using (Form form = new Form() { ClientSize = new Size(400, 300) }) {
+				View view = new View() { Dock = DockStyle.Fill };
+				form.Controls.Add(view);
+				form.Show();
+				MainForm.ShowInGlView(view, Job());
+				view.TopView();
+				view.ZoomFit();
+				view.Refresh();
+
+				// the diagonal runs through the middle of the fitted top view, the corner is empty
+				view.SelectByPickButtonDown = true;
+				view.Drag(200, 150, 200, 150);
+				Assert.NotEmpty(view.selectedPolyIDs);
+				view.Drag(3, 3, 3, 3);
+				Assert.Empty(view.selectedPolyIDs);
+
+				// a box dragged round the whole view takes all three drawn segments
+				view.SelectByPickButtonDown = false;
+				view.SelectByBoxButtonDown = true;
+				view.Drag(-20, -20, 420, 320);
+				Assert.Equal(new object[] { 0, 1, 2 }, view.selectedPolyIDs.ToArray());
+			}
 		}
 	}
 }
