@@ -352,11 +352,12 @@ namespace RaldaVia.GlView
 				// The order matters here: switch back to the screen context first, then rebuild
 				// fonts and display lists at scale 1 for it, then delete the off-screen context.
 				renderingContext.MakeCurrent();
-                FontMapping(1.0f, this.CreateGraphics().GetHdc());      // zurückstellen
+                using (Graphics screen = this.CreateGraphics()) { FontMapping(1.0f, screen.GetHdc()); screen.ReleaseHdc(); }      // zurückstellen
                 UpdateDisplayLists();
 
 				wgl.DeleteContext(offScreenContext);
 
+				graphics.ReleaseHdc(hDC);
 				graphics.Dispose();
                 // Rotate180FlipX amounts to a vertical flip. It turns OpenGL's bottom-up rows into
                 // the top-down order a Bitmap uses.
@@ -461,11 +462,12 @@ namespace RaldaVia.GlView
                 this.showProgress = origShowProgress;
 
 				renderingContext.MakeCurrent();
-                FontMapping(1.0f, this.CreateGraphics().GetHdc());      // zurückstellen
+                using (Graphics screen = this.CreateGraphics()) { FontMapping(1.0f, screen.GetHdc()); screen.ReleaseHdc(); }      // zurückstellen
                 UpdateDisplayLists();
 
 				wgl.DeleteContext(offScreenContext);
 
+				graphics.ReleaseHdc(hDC);
 				graphics.Dispose();
                 bitmap.RotateFlip(RotateFlipType.Rotate180FlipX);		// Die Bitmaps müssen anscheinend vertikal gespiegelt werden...
 

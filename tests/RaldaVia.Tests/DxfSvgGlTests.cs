@@ -8,6 +8,8 @@ using System.Windows.Forms;
 
 using RaldaVia.DXF;
 using RaldaVia.GlView;
+using RaldaVia.GlView.Geometry;
+using RaldaVia.GlView.Nurbs;
 using RaldaVia.Grf5;
 using SvgForCncLib;
 using Path = SvgForCncLib.Path;
@@ -166,6 +168,88 @@ namespace RaldaVia.Tests {
 				view.Drag(-20, -20, 420, 320);
 				Assert.Equal(new object[] { 0, 1, 2 }, view.selectedPolyIDs.ToArray());
 			}
+		}
+
+		[Fact]
+		public void ProfessionalViewRendersOffScreenWithShadowAndBackgroundAndKeepsItsSettings() {
+			using (Form form = new Form() { ClientSize = new Size(200, 100) }) {
+				View view = new View() { Dock = DockStyle.Fill };
+				form.Controls.Add(view);
+				form.Show();
+				MainForm.ShowInGlView(view, Job());
+				view.ShadowMode = OpenGLControl.shadowType.None;
+				view.BackgroundMode = OpenGLControl.backgroundType.Gradient;
+				Bitmap bitmap;
+				view.OffScreenRendering(out bitmap, 2, OpenGLControl.backgroundType.Bitmap, OpenGLControl.shadowType.Transparent, true, true, true, true, false, false);
+				Assert.Equal(new Size(400, 200), bitmap.Size);
+				Assert.Equal(OpenGLControl.shadowType.None, view.ShadowMode);
+				Assert.Equal(OpenGLControl.backgroundType.Gradient, view.BackgroundMode);
+			}
+		}
+
+		/// <summary>The triangles of a binary STL body (50 bytes each): their corners.</summary>
+		private static List<float[][]> StlTriangles(Action<BinaryWriter> aWrite) {
+			MemoryStream stream = new MemoryStream();
+			aWrite(new BinaryWriter(stream));
+			stream.Position = 0;
+			BinaryReader reader = new BinaryReader(stream);
+			List<float[][]> triangles = new List<float[][]>();
+			while (stream.Position < stream.Length) {
+				reader.ReadBytes(12);
+				triangles.Add(Enumerable.Range(0, 3).Select(v => new[] { reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle() }).ToArray());
+				reader.ReadUInt16();
+			}
+			return triangles;
+		}
+
+		[Fact]
+		public void PlaneNurbsSurfaceIsTriangulatedOverItsWholeArea() {
+			PlaneSurface plane = new PlaneSurface(0, 0, 0, 100, 50, 0, Color.Gray);
+			plane.UpdateRefinement(1);
+			List<float[][]> triangles = StlTriangles(plane.WriteBinarySTL);
+			Assert.Equal(plane.NumberOfTriangles(), triangles.Count);
+			// the 3 x 3 grid of the 2 x 2 subdivisions gives 8 triangles covering 100 x 50
+			Assert.Equal(8, triangles.Count);
+			double area = triangles.Sum(t => Math.Abs((t[1][0] - t[0][0]) * (t[2][1] - t[0][1]) - (t[2][0] - t[0][0]) * (t[1][1] - t[0][1])) / 2);
+			Assert.Equal(5000, area, 2);
+			float xMin = float.MaxValue, yMin = float.MaxValue, zMin = float.MaxValue, xMax = float.MinValue, yMax = float.MinValue, zMax = float.MinValue;
+			plane.BoundingBox(ref xMin, ref yMin, ref zMin, ref xMax, ref yMax, ref zMax);
+			Assert.Equal(new[] { 0f, 0f, 0f, 100f, 50f, 0f }, new[] { xMin, yMin, zMin, xMax, yMax, zMax });
+		}
+
+		[Fact]
+		public void NurbsCircleIsTessellatedWithinTheChordalError() {
+			RaldaVia.GlView.Nurbs.Circle circle = new RaldaVia.GlView.Nurbs.Circle(20, Color.Black);
+			circle.UpdateRefinement(0.01f);
+			float[,] v = circle.Vertices;
+			Assert.True(v.GetLength(0) > 8);
+			for (int i = 0; i < v.GetLength(0); i++)
+				Assert.Equal(20, Math.Sqrt(v[i, 0] * v[i, 0] + v[i, 1] * v[i, 1]), 3);
+			Assert.Equal(v[0, 0], v[v.GetLength(0) - 1, 0], 3);
+		}
+
+		[Fact]
+		public void TransformationsRotateInDegreesThenTranslateAndAddInOrder() {
+			float x = 1, y = 0, z = 0;
+			new Transformation(0, 0, 90, 10, 0, 0).Apply(ref x, ref y, ref z);
+			Assert.Equal(new[] { 10f, 1f, 0f }, new[] { x, y, z }.Select(c => (float)Math.Round(c, 5)).ToArray());
+			Transformation t = new Transformation(0, 0, 90, 10, 0, 0);
+			t.Add(new Transformation(90, 0, 0, 0, 0, 5));
+			x = 1; y = 0; z = 0;
+			t.Apply(ref x, ref y, ref z);
+			// (10, 1, 0) turned round x by 90 degrees is (10, 0, 1), then moved up 5
+			Assert.Equal(new[] { 10f, 0f, 6f }, new[] { x, y, z }.Select(c => (float)Math.Round(c, 5)).ToArray());
+		}
+
+		[Fact]
+		public void DxfArcWithDownwardExtrusionIsMirrored() {
+			string file = TempFile(".dxf", Dxf(Header.Concat(new object[] {
+				0, "SECTION", 2, "ENTITIES",
+				0, "ARC", 8, "A", 10, 10, 20, 0, 30, 0, 40, 5, 50, 0, 51, 90, 210, 0, 220, 0, 230, -1,
+				0, "ENDSEC", 0, "EOF" }).ToArray()));
+			List<Polygon> moves = Moves(ReadDxf(new DxfProperties(), file));
+			// the arc round 10,0 in the extrusion's system lies round -10,0 seen from above
+			Assert.All(moves, m => Assert.Equal(5, Math.Sqrt((m.X + 10) * (m.X + 10) + m.Y * m.Y), 3));
 		}
 	}
 }

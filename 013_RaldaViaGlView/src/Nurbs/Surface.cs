@@ -446,19 +446,18 @@ namespace RaldaVia.GlView.Nurbs
                 if (!del.Triangle[i].toBeRemoved)
                 {
                     float[] v1 = new float[4];
-                    // The degree is fixed at 3 in both directions here, whatever uOrder or vOrder
-                    // the surface has.
-                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, 3, 3, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv0].x, del.Vertex[del.Triangle[i].vv0].y, ref v1);
+                    // The degrees follow the surface's orders.
+                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, this.uOrder - 1, this.vOrder - 1, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv0].x, del.Vertex[del.Triangle[i].vv0].y, ref v1);
                     gl.Normal3f(del.Vertex[del.Triangle[i].vv0].nx, del.Vertex[del.Triangle[i].vv0].ny, del.Vertex[del.Triangle[i].vv0].nz);
                     gl.Vertex3fv(v1);
 
                     float[] v2 = new float[4];
-                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, 3, 3, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv1].x, del.Vertex[del.Triangle[i].vv1].y, ref v2);
+                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, this.uOrder - 1, this.vOrder - 1, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv1].x, del.Vertex[del.Triangle[i].vv1].y, ref v2);
                     gl.Normal3f(del.Vertex[del.Triangle[i].vv1].nx, del.Vertex[del.Triangle[i].vv1].ny, del.Vertex[del.Triangle[i].vv1].nz);
                     gl.Vertex3fv(v2);
 
                     float[] v3 = new float[4];
-                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, 3, 3, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv2].x, del.Vertex[del.Triangle[i].vv2].y, ref v3);
+                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, this.uOrder - 1, this.vOrder - 1, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv2].x, del.Vertex[del.Triangle[i].vv2].y, ref v3);
                     gl.Normal3f(del.Vertex[del.Triangle[i].vv2].nx, del.Vertex[del.Triangle[i].vv2].ny, del.Vertex[del.Triangle[i].vv2].nz);
                     gl.Vertex3fv(v3);
 
@@ -481,8 +480,8 @@ namespace RaldaVia.GlView.Nurbs
                 {
                     float[] point1 = new float[4];
                     float[,] der = new float[3, 3];
-                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, 3, 3, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv0].x, del.Vertex[del.Triangle[i].vv0].y, ref point1);
-                    this.ComputeFirstDerSurf4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, 3, 3, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv0].x, del.Vertex[del.Triangle[i].vv0].y, ref der);
+                    this.SurfacePoint4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, this.uOrder - 1, this.vOrder - 1, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv0].x, del.Vertex[del.Triangle[i].vv0].y, ref point1);
+                    this.ComputeFirstDerSurf4D(this.ctrlPoints.GetLength(0) - 1, this.ctrlPoints.GetLength(1) - 1, this.uOrder - 1, this.vOrder - 1, this.uKnots, this.vKnots, this.ctrlPoints, del.Vertex[del.Triangle[i].vv0].x, del.Vertex[del.Triangle[i].vv0].y, ref der);
 
                     gl.Vertex3fv(point1);
                     gl.Vertex3f(point1[0] + der[1, 0] / 100.0f, point1[1] + der[1, 1] / 100.0f, point1[2] + der[1, 2] / 100.0f);

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using RaldaVia.GlView.Standard;
-using RaldaVia.Utility;
+using Formulary = RaldaVia.Utility.Formulary;
 
 
 namespace RaldaVia.GlView.Nurbs

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using RaldaVia.GlView.Geometry;
 using RaldaVia.GlView.Standard;
-using RaldaVia.Utility;
+using Formulary = RaldaVia.Utility.Formulary;
 
 namespace RaldaVia.GlView.Nurbs
 {
