@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using RaldaVia.GlView.Geometry;
+using RaldaVia.GlView.Labels;
 using RaldaVia.GlView.Standard;
 using RaldaVia.Utility.CNC;
 
@@ -74,6 +75,7 @@ namespace RaldaVia.GlView
 		private bool myRotateButtonDown = true;
 		private float myChordalErr = 0.1f;
 		private float myFieldOfView = 45;
+		private float myEdgeWeight = 1;
 		private Color myBackgroundTopColor = Color.FromArgb(200, 210, 230), myBackgroundBottomColor = Color.White;
 		private float[] myModelCenter = new float[3];
 		private uint myFontBase, myBoldFontBase;
@@ -134,6 +136,45 @@ namespace RaldaVia.GlView
 		{
 			get { return showBoundingBox; }
 			set { showBoundingBox = value; Invalidate(); }
+		}
+
+		public bool ShowLegend
+		{
+			get { return showLegend; }
+			set { showLegend = value; Invalidate(); }
+		}
+
+		public bool ShowProgress
+		{
+			get { return showProgress; }
+			set { showProgress = value; Invalidate(); }
+		}
+
+		public bool ShowOrigin
+		{
+			get { return showOrigin; }
+			set { showOrigin = value; Invalidate(); }
+		}
+
+		/// <summary>Faces seen from behind are not drawn.</summary>
+		public bool BackFaceCulling
+		{
+			get { return backFaceCulling; }
+			set { backFaceCulling = value; Invalidate(); }
+		}
+
+		/// <summary>Vertical field of view of the perspective projection in degrees.</summary>
+		public float FieldOfView
+		{
+			get { return myFieldOfView; }
+			set { myFieldOfView = value; Invalidate(); }
+		}
+
+		/// <summary>Width of the drawn lines in pixels.</summary>
+		public float EdgeWeight
+		{
+			get { return myEdgeWeight; }
+			set { myEdgeWeight = value; Invalidate(); }
 		}
 
 		#endregion
@@ -457,6 +498,11 @@ namespace RaldaVia.GlView
 
 			if (shadowMode != shadowType.None)
 				DrawShadow();
+			if (backFaceCulling)
+				gl.Enable(gl.GL_CULL_FACE);
+			else
+				gl.Disable(gl.GL_CULL_FACE);
+			gl.LineWidth(myEdgeWeight);
 			foreach (EntityStandard entity in entities)
 				entity.Draw();
 			DrawPolyList();
@@ -466,7 +512,13 @@ namespace RaldaVia.GlView
 			if (showOrigin)
 				DrawAxes(10 / scaleTo100);
 
+			ArrayList leaders = new ArrayList();
+			if (showLabels)
+				foreach (LeaderAndText label in labels)
+					leaders.Add(Project(label.x, label.y, label.z));
 			PixelProjection();
+			for (int i = 0; i < leaders.Count; i++)
+				DrawLabel((double[])leaders[i], (LeaderAndText)labels[i]);
 			if (action == actionType.SelectByBox || action == actionType.SelectVisibleByBox)
 				DrawSelectionBox(0, 0, 255);
 			if (showLegend)
@@ -474,6 +526,30 @@ namespace RaldaVia.GlView
 			if (showProgress)
 				DrawProgressBar();
 			gl.Flush();
+		}
+
+		/// <summary>A model point in window pixels under the current matrices.</summary>
+		private double[] Project(float x, float y, float z)
+		{
+			double[] model = new double[16], proj = new double[16], w = new double[3];
+			int[] viewport = new int[4];
+			gl.GetDoublev(gl.GL_MODELVIEW_MATRIX, model);
+			gl.GetDoublev(gl.GL_PROJECTION_MATRIX, proj);
+			gl.GetIntegerv(gl.GL_VIEWPORT, viewport);
+			glu.Project(x, y, z, model, proj, viewport, ref w[0], ref w[1], ref w[2]);
+			return w;
+		}
+
+		/// <summary>A label's leader from its point up and to the right, and its text there.</summary>
+		private void DrawLabel(double[] point, LeaderAndText label)
+		{
+			float x = (float)point[0], y = (float)point[1];
+			gl.Color3ub(0, 0, 0);
+			gl.Begin(gl.GL_LINES);
+			gl.Vertex3f(x, y, zLabels);
+			gl.Vertex3f(x + label.length, y + label.length, zLabels);
+			gl.End();
+			DrawText((int)x + label.length + 2, (int)y + label.length, label.text);
 		}
 
 		/// <summary>Projection and modelview for drawing in window pixels (origin lower left).</summary>
