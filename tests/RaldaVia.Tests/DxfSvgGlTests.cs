@@ -251,5 +251,34 @@ namespace RaldaVia.Tests {
 			// the arc round 10,0 in the extrusion's system lies round -10,0 seen from above
 			Assert.All(moves, m => Assert.Equal(5, Math.Sqrt((m.X + 10) * (m.X + 10) + m.Y * m.Y), 3));
 		}
+
+		[Fact]
+		public void LayerDialogMapsLayersToToolsAndDropsLayersNotImported() {
+			string file = TempFile(".dxf", Dxf(Header.Concat(new object[] {
+				0, "SECTION", 2, "ENTITIES",
+				0, "LINE", 8, "A", 10, 0, 20, 0, 30, 0, 11, 10, 21, 0, 31, 0,
+				0, "LINE", 8, "B", 10, 0, 20, 5, 30, 0, 11, 10, 21, 5, 31, 0,
+				0, "ENDSEC", 0, "EOF" }).ToArray()));
+			DxfProperties properties = new DxfProperties();
+			properties.ToolList = new ToolList(10);
+			DxfReader reader = new DxfReader(properties, "0", System.IO.Path.GetTempFileName());
+			reader.Create(file);
+			using (LayerDlg dialog = new LayerDlg(properties)) {
+				dialog.LayerToolList = reader.LayerToolList;
+				dialog.CreateList();
+				dialog.Show();
+				DevExpress.XtraTreeList.TreeList layers = (DevExpress.XtraTreeList.TreeList)dialog.Controls.Find("treeListLayers", true)[0];
+				layers.Nodes[1].SetValue("Import", false);
+				((Button)dialog.Controls.Find("buttonOK", true)[0]).PerformClick();
+			}
+			PolygonList vectors = reader.GetVectors();
+			vectors.Init();
+			vectors.ChangeToolNumber(properties.ToolSet);
+			// layer A (index 0) takes the first free tool 1, layer B is left out
+			List<Polygon> moves = Moves(vectors);
+			Assert.NotEmpty(moves);
+			Assert.All(moves, m => Assert.Equal(1, m.T));
+			Assert.All(moves, m => Assert.Equal(0, m.Y));
+		}
 	}
 }
