@@ -21,8 +21,7 @@ namespace RaldaVia {
 
 		private void InitAdjustToolStrip() {
 			myAdjustToolStripSettings = LoadSettings<AdjustToolStripSettings>(AdjustToolStripSettingsFile);
-			BarSubItem view = new BarSubItem(myBarManager, "View");
-			myMainMenu.AddItem(view);
+			BarSubItem view = myViewMenu;
 			BarButtonItem customize = new BarButtonItem(myBarManager, "Customize tool bar...");
 			customize.ItemClick += (s, e) => ShowAdjustToolStrip();
 			view.AddItem(customize);

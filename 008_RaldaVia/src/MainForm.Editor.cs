@@ -81,8 +81,7 @@ namespace RaldaVia {
 			};
 			myCncEditor.OnEditorEventHandler += (s, e) => Status = "Editor: " + e.Status;
 
-			BarSubItem view = new BarSubItem(myBarManager, "View");
-			myMainMenu.AddItem(view);
+			BarSubItem view = myViewMenu;
 			AddEditorItem(view, "Zoom all", () => myCncEditor.View.Draw(Drawing.ZoomAll));
 			AddEditorItem(view, "Zoom machine", () => myCncEditor.View.Draw(Drawing.ZoomMachine));
 			AddEditorItem(view, "Zoom material", () => myCncEditor.View.Draw(Drawing.ZoomMaterial));

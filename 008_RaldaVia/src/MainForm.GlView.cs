@@ -19,8 +19,7 @@ namespace RaldaVia {
 	/// </summary>
 	public partial class MainForm {
 		private void InitGlView() {
-			BarSubItem view = new BarSubItem(myBarManager, "View");
-			myMainMenu.AddItem(view);
+			BarSubItem view = myViewMenu;
 			BarButtonItem glView = new BarButtonItem(myBarManager, "3D view...");
 			glView.ItemClick += (s, e) => {
 				if (myGrfData == null) {

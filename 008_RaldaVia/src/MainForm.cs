@@ -20,6 +20,7 @@ namespace RaldaVia {
 		private Bar myMainMenu;
 		private Bar myToolBar;
 		private BarSubItem myFileMenu;
+		private BarSubItem myViewMenu;
 		private StatusStrip myStatusStrip;
 		private ToolStripStatusLabel myStatusLabel;
 		private Timer myTimer;
@@ -45,6 +46,8 @@ namespace RaldaVia {
 			myToolBar = new Bar(myBarManager, "Tools");
 			myFileMenu = new BarSubItem(myBarManager, "File");
 			myMainMenu.AddItem(myFileMenu);
+			myViewMenu = new BarSubItem(myBarManager, "View");
+			myMainMenu.AddItem(myViewMenu);
 
 			myTimer = new Timer();
 			myTimer.Interval = 250;
