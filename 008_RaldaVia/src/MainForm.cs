@@ -53,6 +53,7 @@ namespace RaldaVia {
 			InitAutoload();
 			InitSMC5D();
 			InitGrf();
+			InitCad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();
@@ -80,6 +81,7 @@ namespace RaldaVia {
 			myTimer.Stop();
 			SaveAutoload();
 			SaveSMC5D();
+			StopCad();
 			base.OnFormClosing(e);
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using System.Drawing;
-using CadControll;
 using DevExpress.XtraEditors;
 
 namespace RaldaVia.Cad

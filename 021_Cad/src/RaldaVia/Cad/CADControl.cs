@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using Selmerex.Litecad;
 
 namespace RaldaVia.Cad
 {

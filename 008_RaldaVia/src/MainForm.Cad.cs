@@ -1,0 +1,107 @@
+#region using
+
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Pipes;
+using System.Threading;
+using System.Windows.Forms;
+
+using DevExpress.XtraBars;
+
+#endregion // using
+
+namespace RaldaVia {
+	/// <summary>
+	/// 019/021: the CAD program. File &gt; CAD starts it; its Mill hands the drawing over the
+	/// named pipe its PipeClient opens, as a line "1,&lt;path&gt;", and the window opens that file.
+	/// </summary>
+	public partial class MainForm {
+		/// <summary>
+		/// The pipe name of the CAD program's PipeClient.
+		/// </summary>
+		private const string C_CadPipe = "cncGraF PRO";
+		private const string C_CadProgram = "RaldaViaCad.exe";
+
+		private NamedPipeServerStream myCadPipe;
+		private bool myCadPipeClosed;
+		private readonly object myCadPipeLock = new object();
+
+		/// <summary>
+		/// The File menu's CAD item and the pipe server, on a thread of its own; then the plug-ins.
+		/// </summary>
+		private void InitCad() {
+			BarButtonItem cad = new BarButtonItem(myBarManager, "CAD...");
+			cad.ItemClick += (s, e) => StartCad();
+			myFileMenu.AddItem(cad);
+			Thread server = new Thread(ServeCadPipe);
+			server.IsBackground = true;
+			server.Start();
+			InitPlugins();
+		}
+
+		/// <summary>
+		/// Starts the CAD program, which lies beside the program.
+		/// </summary>
+		private void StartCad() {
+			try {
+				Process.Start(new ProcessStartInfo(Path.Combine(Application.StartupPath, C_CadProgram)) { UseShellExecute = false });
+			}
+			catch (Win32Exception exception) {
+				Status = C_CadProgram + ": " + exception.Message;
+			}
+		}
+
+		/// <summary>
+		/// Serves one CAD program after the other, each until it closes its end, and opens the
+		/// file of each line "1,&lt;path&gt;" on the UI thread. Ends when the window closes.
+		/// </summary>
+		private void ServeCadPipe() {
+			try {
+				while (true) {
+					lock (myCadPipeLock) {
+						if (myCadPipeClosed) {
+							return;
+						}
+						myCadPipe = new NamedPipeServerStream(C_CadPipe, PipeDirection.InOut);
+					}
+					myCadPipe.WaitForConnection();
+					using (StreamReader reader = new StreamReader(myCadPipe)) {
+						string line;
+						while ((line = reader.ReadLine()) != null) {
+							if (line.StartsWith("1,")) {
+								string file = line.Substring(2);
+								BeginInvoke(new Action(() => OpenFile(file)));
+							}
+						}
+					}
+				}
+			}
+			catch (InvalidOperationException) {
+				// The window closed the pipe, or is gone.
+			}
+			catch (IOException exception) {
+				// Another program serves the pipe.
+				string text = "CAD pipe: " + exception.Message;
+				if (IsHandleCreated) {
+					BeginInvoke(new Action(() => Status = text));
+				} else {
+					Status = text;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Closes the pipe, which ends its server.
+		/// </summary>
+		private void StopCad() {
+			lock (myCadPipeLock) {
+				myCadPipeClosed = true;
+				if (myCadPipe != null) {
+					myCadPipe.Dispose();
+				}
+			}
+		}
+	} // class MainForm
+} // namespace RaldaVia
