@@ -1,6 +1,7 @@
 #region using
 
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
@@ -24,7 +25,10 @@ namespace RaldaVia {
 		private const string C_CadPipe = "cncGraF PRO";
 		private const string C_CadProgram = "RaldaViaCad.exe";
 
-		private NamedPipeServerStream myCadPipe;
+		/// <summary>
+		/// The pipe's instances: the one being read and the one the next CAD program connects to.
+		/// </summary>
+		private readonly List<NamedPipeServerStream> myCadPipes = new List<NamedPipeServerStream>();
 		private bool myCadPipeClosed;
 		private readonly object myCadPipeLock = new object();
 
@@ -59,15 +63,13 @@ namespace RaldaVia {
 		/// </summary>
 		private void ServeCadPipe() {
 			try {
+				NamedPipeServerStream pipe = NewCadPipe();
 				while (true) {
-					lock (myCadPipeLock) {
-						if (myCadPipeClosed) {
-							return;
-						}
-						myCadPipe = new NamedPipeServerStream(C_CadPipe, PipeDirection.InOut);
-					}
-					myCadPipe.WaitForConnection();
-					using (StreamReader reader = new StreamReader(myCadPipe)) {
+					pipe.WaitForConnection();
+					// The next instance is made before this one is let go, so that the pipe takes
+					// the next CAD program all the while.
+					NamedPipeServerStream next = NewCadPipe();
+					using (StreamReader reader = new StreamReader(pipe)) {
 						string line;
 						while ((line = reader.ReadLine()) != null) {
 							if (line.StartsWith("1,")) {
@@ -76,6 +78,10 @@ namespace RaldaVia {
 							}
 						}
 					}
+					lock (myCadPipeLock) {
+						myCadPipes.Remove(pipe);
+					}
+					pipe = next;
 				}
 			}
 			catch (InvalidOperationException) {
@@ -93,14 +99,26 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
+		/// A new instance of the pipe (two at most); none once the window closed the pipe.
+		/// </summary>
+		private NamedPipeServerStream NewCadPipe() {
+			lock (myCadPipeLock) {
+				if (myCadPipeClosed) {
+					throw new ObjectDisposedException(C_CadPipe);
+				}
+				NamedPipeServerStream pipe = new NamedPipeServerStream(C_CadPipe, PipeDirection.InOut, 2);
+				myCadPipes.Add(pipe);
+				return pipe;
+			}
+		}
+
+		/// <summary>
 		/// Closes the pipe, which ends its server.
 		/// </summary>
 		private void StopCad() {
 			lock (myCadPipeLock) {
 				myCadPipeClosed = true;
-				if (myCadPipe != null) {
-					myCadPipe.Dispose();
-				}
+				myCadPipes.ForEach(p => p.Dispose());
 			}
 		}
 	} // class MainForm

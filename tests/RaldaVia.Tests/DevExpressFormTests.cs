@@ -8,6 +8,7 @@ using RaldaVia.SendProblem;
 using Xunit;
 
 namespace RaldaVia.Tests {
+	[Collection("Windows Forms")]
 	public class DevExpressFormTests {
 		[Fact]
 		public void ProblemFormOpensFromItsResxWithPlacedControlsAndReadsTheirValuesBack() {
