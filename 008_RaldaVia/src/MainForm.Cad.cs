@@ -30,7 +30,6 @@ namespace RaldaVia {
 		/// </summary>
 		private readonly List<NamedPipeServerStream> myCadPipes = new List<NamedPipeServerStream>();
 		private bool myCadPipeClosed;
-		private readonly object myCadPipeLock = new object();
 
 		/// <summary>
 		/// The File menu's CAD item and the pipe server, on a thread of its own; then the plug-ins.
@@ -78,7 +77,7 @@ namespace RaldaVia {
 							}
 						}
 					}
-					lock (myCadPipeLock) {
+					lock (myCadPipes) {
 						myCadPipes.Remove(pipe);
 					}
 					pipe = next;
@@ -102,7 +101,7 @@ namespace RaldaVia {
 		/// A new instance of the pipe (two at most); none once the window closed the pipe.
 		/// </summary>
 		private NamedPipeServerStream NewCadPipe() {
-			lock (myCadPipeLock) {
+			lock (myCadPipes) {
 				if (myCadPipeClosed) {
 					throw new ObjectDisposedException(C_CadPipe);
 				}
@@ -116,7 +115,7 @@ namespace RaldaVia {
 		/// Closes the pipe, which ends its server.
 		/// </summary>
 		private void StopCad() {
-			lock (myCadPipeLock) {
+			lock (myCadPipes) {
 				myCadPipeClosed = true;
 				myCadPipes.ForEach(p => p.Dispose());
 			}

@@ -59,7 +59,7 @@ namespace RaldaVia {
 						}
 					}
 				}
-				catch (Exception exception) when (exception is BadImageFormatException || exception is FileLoadException || exception is TypeLoadException) {
+				catch (Exception exception) when (exception is BadImageFormatException || exception is IOException || exception is TypeLoadException) {
 				}
 			}
 			return plugins;
