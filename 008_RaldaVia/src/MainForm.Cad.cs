@@ -32,7 +32,8 @@ namespace RaldaVia {
 		private bool myCadPipeClosed;
 
 		/// <summary>
-		/// The File menu's CAD item and the pipe server, on a thread of its own; then the plug-ins.
+		/// The File menu's CAD item and the pipe server, on a thread of its own until the window
+		/// is gone; then the plug-ins.
 		/// </summary>
 		private void InitCad() {
 			BarButtonItem cad = new BarButtonItem(myBarManager, "CAD...");
@@ -41,6 +42,7 @@ namespace RaldaVia {
 			Thread server = new Thread(ServeCadPipe);
 			server.IsBackground = true;
 			server.Start();
+			Disposed += (s, e) => StopCad();
 			InitPlugins();
 		}
 

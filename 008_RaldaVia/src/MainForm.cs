@@ -53,6 +53,7 @@ namespace RaldaVia {
 			InitAutoload();
 			InitSMC5D();
 			InitGrf();
+			InitRoute(); InitBackup(); InitAdjustToolStrip(); InitGamePad();
 			InitCad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
@@ -81,7 +82,6 @@ namespace RaldaVia {
 			myTimer.Stop();
 			SaveAutoload();
 			SaveSMC5D();
-			StopCad();
 			base.OnFormClosing(e);
 		}
 

@@ -22,10 +22,8 @@ namespace RaldaVia.Tests {
 	/// <summary>
 	/// The CAD program (019/021), its pipe to the main window and the plug-ins (020). Each test
 	/// that shows the CAD program keeps a main window serving the pipe until it is closed, as the
-	/// CAD program connects on its own. Mono's X11 forms take one thread at a time, so the tests
-	/// that show forms share one collection.
+	/// CAD program connects on its own.
 	/// </summary>
-	[Collection("Windows Forms")]
 	public class CadPluginTests {
 		private const string C_Dxf = "0\nSECTION\n2\nTABLES\n0\nTABLE\n2\nLAYER\n0\nLAYER\n2\n0\n70\n0\n62\n7\n0\nLAYER\n2\nContour\n70\n4\n62\n-1\n"
 			+ "0\nENDTAB\n0\nENDSEC\n0\nSECTION\n2\nENTITIES\n0\nLINE\n8\nContour\n10\n0\n20\n0\n11\n100\n21\n0\n0\nLINE\n8\nContour\n10\n100\n20\n0\n11\n100\n21\n50\n"
@@ -58,17 +56,12 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// Runs aTest with a main window shown, which is closed again (closing ends its pipe).
+		/// Runs aTest with a main window shown; letting it go ends its pipe.
 		/// </summary>
 		private static void WithMain(Action<MainForm> aTest) {
 			using (MainForm main = new MainForm()) {
 				main.Show();
-				try {
-					aTest(main);
-				}
-				finally {
-					main.Close();
-				}
+				aTest(main);
 			}
 		}
 
