@@ -32,7 +32,7 @@ namespace Selmerex.Litecad {
 		private const int C_ObjBlock = 5;
 		private const int C_CmdSave = 4;
 		private const int C_CmdSaveAs = 5;
-		private const string C_EmptyDxf = "0\nSECTION\n2\nENTITIES\n0\nENDSEC\n0\nEOF\n";
+		private const string C_EmptyDxf = "0\nSECTION\n2\nHEADER\n9\n$ACADVER\n1\nAC1009\n0\nENDSEC\n0\nSECTION\n2\nENTITIES\n0\nENDSEC\n0\nEOF\n";
 
 		/// <summary>
 		/// Records of the ENTITIES and BLOCKS sections that are parts of an entity or end a block.

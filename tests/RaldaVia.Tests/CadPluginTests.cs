@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -25,12 +26,17 @@ namespace RaldaVia.Tests {
 	/// CAD program connects on its own.
 	/// </summary>
 	public class CadPluginTests {
-		private const string C_Dxf = "0\nSECTION\n2\nTABLES\n0\nTABLE\n2\nLAYER\n0\nLAYER\n2\n0\n70\n0\n62\n7\n0\nLAYER\n2\nContour\n70\n4\n62\n-1\n"
+		private const string C_Dxf = "0\nSECTION\n2\nHEADER\n9\n$ACADVER\n1\nAC1009\n0\nENDSEC\n0\nSECTION\n2\nTABLES\n0\nTABLE\n2\nLAYER\n0\nLAYER\n2\n0\n70\n0\n62\n7\n0\nLAYER\n2\nContour\n70\n4\n62\n-1\n"
 			+ "0\nENDTAB\n0\nENDSEC\n0\nSECTION\n2\nENTITIES\n0\nLINE\n8\nContour\n10\n0\n20\n0\n11\n100\n21\n0\n0\nLINE\n8\nContour\n10\n100\n20\n0\n11\n100\n21\n50\n"
 			+ "0\nCIRCLE\n8\nDrill\n10\n50\n20\n25\n40\n5\n0\nENDSEC\n0\nEOF\n";
 
 		static CadPluginTests() {
 			MainForm.SettingsDirectory = Path.Combine(Path.GetTempPath(), "raldavia-cad-tests");
+			Directory.CreateDirectory(MainForm.SettingsDirectory);
+			// A DXF the pipe hands on is read without the import dialogs.
+			using (StreamWriter writer = new StreamWriter(Path.Combine(MainForm.SettingsDirectory, "DxfProperties.xml"))) {
+				new XmlSerializer(typeof(DxfProperties)).Serialize(writer, new DxfProperties { ViewPropertiesDialog = false });
+			}
 			Directory.CreateDirectory(new C_Cad().ConfigDirectory);
 		}
 
