@@ -10,6 +10,7 @@ using cncGraF.iPlugin;
 using DevExpress.XtraBars;
 
 using RaldaVia.SMC5D.Basics;
+using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.CNC.Info;
 
 #endregion // using
@@ -66,8 +67,9 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Runs aPlugin on the loaded job with the machine's Connector, then applies its result:
-		/// changed tool paths or a refresh show the job again, a file is opened, a job started.
+		/// Runs aPlugin on the editor's tool paths of the loaded job with the machine's Connector,
+		/// then applies its result: changed tool paths or a refresh redraw the editor, a file is
+		/// opened, a job started.
 		/// </summary>
 		private void RunPlugin(IPlugin aPlugin) {
 			if (myGrfData == null) {
@@ -76,11 +78,13 @@ namespace RaldaVia {
 			}
 			string configDirectory = Path.Combine(SettingsDirectory, "Plugins");
 			Directory.CreateDirectory(configDirectory);
-			int tool = myGrfData.Vectors.ActiveTools.Count > 0 ? myGrfData.Vectors.ActiveTools[0].T : 0;
-			PluginResult result = aPlugin.Execute(new PluginArgs(myConnector, PluginDirectory, configDirectory, myGrfData.Vectors, myGrfData.RadiusCorrection,
+			PolygonList vectors = myCncEditor.GetVectors();
+			int tool = vectors.ActiveTools.Count > 0 ? vectors.ActiveTools[0].T : 0;
+			PluginResult result = aPlugin.Execute(new PluginArgs(myConnector, PluginDirectory, configDirectory, vectors, myCncEditor.GetRadius(),
 				tool, myGrfData.Unit, myGrfData.Factor, false, "", myMachInfo, new List<Connector>()));
 			if (result.IsPolygonListChanged || result.RefreshView) {
-				SetGrfData(myGrfData, aPlugin.Name);
+				myCncEditor.View.Draw(Editor.View.Drawing.Redraw);
+				Status = aPlugin.Name + ": " + vectors.GetCount() + " vectors";
 			}
 			if (!string.IsNullOrEmpty(result.LoadFile)) {
 				OpenFile(result.LoadFile);

@@ -52,8 +52,13 @@ namespace RaldaVia {
 
 			InitAutoload();
 			InitSMC5D();
+			InitSMC5DDialogs();
 			InitGrf();
-			InitRoute(); InitBackup(); InitAdjustToolStrip(); InitGamePad();
+			InitEditor();
+			InitRoute();
+			InitBackup();
+			InitAdjustToolStrip();
+			InitGamePad();
 			InitCad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
@@ -81,7 +86,9 @@ namespace RaldaVia {
 		protected override void OnFormClosing(FormClosingEventArgs e) {
 			myTimer.Stop();
 			SaveAutoload();
+			SaveSMC5DDialogs();
 			SaveSMC5D();
+			SaveEditor();
 			base.OnFormClosing(e);
 		}
 

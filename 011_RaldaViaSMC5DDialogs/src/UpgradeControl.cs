@@ -33,17 +33,18 @@ namespace RaldaVia.SMC5D.Dialogs
             {
                 if (System.IO.File.Exists(this.myFirmwareFile))
                 {
-                    // The upgrade starts only when the connector status is Enabled or Disenabled.
+                    // The upgrade starts only when the connector status is Ready or Disabled.
                     // Any other status leaves the click without effect.
-                    if ((this.myConnector.Status == Connector.EConStatus.Enabled) || (this.myConnector.Status == Connector.EConStatus.Disenabled))
+                    if ((this.myConnector.Status == SMCStatus.Ready) || (this.myConnector.Status == SMCStatus.Disabled))
                     {
                         // Record the version before upgrading so the timer can tell afterwards
                         // whether it changed.
                         this.myStartVersion = this.myConnector.Version;
                         BinaryReader reader = new BinaryReader(new FileStream(this.textEditFile.Text, FileMode.Open));
                         // Only the first 16 bytes of the file go with the upgrade-mode command. A
-                        // shorter file yields fewer bytes rather than an error.
+                        // shorter file yields fewer bytes rather than an error. They go in a 64-byte packet.
                         byte[] buffer = reader.ReadBytes(16);
+                        Array.Resize(ref buffer, 64);
                         reader.Close();
                         this.myConnector.Get().SET_UPGRADE_MODE(buffer);
                         this.myUpdateControl.Init(this.myConnector, this.myFirmwareFile);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -62,9 +63,11 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// Runs aTest with a main window shown; letting it go ends its pipe.
+		/// Runs aTest with a main window shown; letting it go ends its pipe. The pointer is kept
+		/// off the window, whose editor shows the pointer's place in the status line.
 		/// </summary>
 		private static void WithMain(Action<MainForm> aTest) {
+			Cursor.Position = new Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
 			using (MainForm main = new MainForm()) {
 				main.Show();
 				aTest(main);
@@ -195,7 +198,7 @@ namespace RaldaVia.Tests {
 				pipe.Close();
 
 				plugin.PerformClick();
-				Assert.StartsWith("Move X: 2 vectors", main.Status);
+				Assert.Equal("Move X: 2 vectors", main.Status);
 				Grf5Data data = (Grf5Data)typeof(MainForm).GetField("myGrfData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
 				Assert.Equal(new[] { 10f, 20f }, data.Vectors.List.Select(p => new Polygon(p).X));
 			});
