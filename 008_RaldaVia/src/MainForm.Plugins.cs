@@ -68,7 +68,7 @@ namespace RaldaVia {
 
 		/// <summary>
 		/// Runs aPlugin on the editor's tool paths of the loaded job with the machine's Connector,
-		/// then applies its result: changed tool paths or a refresh redraw the editor, a file is
+		/// then applies its result: changed tool paths are shown whole, a refresh redraws the editor, a file is
 		/// opened, a job started.
 		/// </summary>
 		private void RunPlugin(IPlugin aPlugin) {
@@ -83,7 +83,7 @@ namespace RaldaVia {
 			PluginResult result = aPlugin.Execute(new PluginArgs(myConnector, PluginDirectory, configDirectory, vectors, myCncEditor.GetRadius(),
 				tool, myGrfData.Unit, myGrfData.Factor, false, "", myMachInfo, new List<Connector>()));
 			if (result.IsPolygonListChanged || result.RefreshView) {
-				myCncEditor.View.Draw(Editor.View.Drawing.Redraw);
+				myCncEditor.View.Draw(result.IsPolygonListChanged ? Editor.View.Drawing.ZoomAll : Editor.View.Drawing.Redraw);
 				Status = aPlugin.Name + ": " + vectors.GetCount() + " vectors";
 			}
 			if (!string.IsNullOrEmpty(result.LoadFile)) {
