@@ -134,6 +134,7 @@ def form(cs, write=True):
     code = open(designer if os.path.exists(designer) else cs, encoding='utf-8-sig', errors='replace').read()
     # Casts before the controls, as in decompiled designers: (object) this.x, (Control) this.x.
     code = re.sub(r'\((?:object|Control)\)\s*(?=this\.)', '', code)
+    own = open(cs, encoding='utf-8-sig', errors='replace').read()
     m = re.search(r'ComponentResourceManager\s+(\w+)\s*=', code)
     if not m:
         if write:
@@ -164,6 +165,9 @@ def form(cs, write=True):
             number = int(prop[5:] or 0) if prop.startswith('Items') else -1
             if number >= 0 and res + '.GetObject("' + key.rsplit('.', 1)[0] + '.Items' in code.replace(' ', ''):
                 number //= 2   # a radio group's keys alternate value, description
+            if number >= 0 and re.search(r'Parse\(\(string\)\s*' + key.split('.')[0] + r'\.Properties\.Items\[', own):
+                add(key, str(number))   # the code reads the items as numbers
+                continue
             add(key, words(key.split('.')[0]) + (' %d' % (number + 1) if number >= 0 else ''))
     applied = re.findall(res + r'\.ApplyResources\(\s*this(?:\.(\w+))?\s*,\s*"([^"]+)"\s*\)', code)
     # Sizes: leaves by type, containers from their children, laid out in columns per parent.

@@ -156,7 +156,7 @@ namespace RaldaVia.Din66025
         myArc = new Arc(myProperties.ArcSolution, myProperties.GetVectorLength(), myProperties.DecimalPlaces);
       }
 
-      myPolygonList = new PolygonList(myTempFile, Dimension.D2, myProperties.Axis4InGrad, true);
+      myPolygonList = new PolygonList(myTempFile, Dimension.Level2D, myProperties.Axis4InGrad, true);
       myPolygonList.DataFrom = DataFrom.Din66025;
       myG87=new G87(myProperties);
       InitG84v();
@@ -190,13 +190,13 @@ namespace RaldaVia.Din66025
           if (myLoopList.Count>0) {
             // Remembers the line after the current one so a G26 can jump back to the start of the
             // innermost loop.
-            myLoopList[myLoopList.Count-1].SetPosition(myDin66025Parser.Position+1);
+            myLoopList[myLoopList.Count-1].SetPosition(myDin66025Parser.Position);
           }
           InsertSubProgramm();
         }
         // In 3D output, an axis that never got a nonzero value is chosen as the deviation axis; Y
         // wins if both are unused.
-        if (myPolygonList.GetDimension() == Dimension.D3) {
+        if (myPolygonList.GetDimension() == Dimension.Level3D) {
           if (!myXAxis) {
             myPolygonList.DeviationAxis = DeviationAxis.AToX;
           }
@@ -226,6 +226,7 @@ namespace RaldaVia.Din66025
         }
         // In check mode Save only sets myLineOk and writes nothing.
         myIsCheck = true;
+        myLineOk = false;
         CreateLine(aLine,true);
       }
       catch
@@ -233,7 +234,6 @@ namespace RaldaVia.Din66025
         return false;
       }
 
-      // myLineOk is never reset here, so once a line has passed, later checks also report true.
       return myLineOk;
     }
 
@@ -246,6 +246,10 @@ namespace RaldaVia.Din66025
       myId=0;
       myMxx.Reset();
       myProperties.TxxListWithD.Clear();
+      // G90/G71 again: a previous file's G91 or G70 does not carry over.
+      myIsG91=false;
+      myIsG70=false;
+      myRelativX=myRelativY=myRelativZ=myRelativA=myRelativB=0;
       //====================================================
     }
 
@@ -603,6 +607,7 @@ namespace RaldaVia.Din66025
                 InsertM03M05(aP);
                 Save(aP, false);
               }
+              aIndex+=2;
             }
             break;
           //====================================================

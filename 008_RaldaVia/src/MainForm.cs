@@ -59,6 +59,7 @@ namespace RaldaVia {
 			InitBackup();
 			InitAdjustToolStrip();
 			InitGamePad();
+			InitDin66025();
 			InitCad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
