@@ -54,6 +54,7 @@ namespace RaldaVia {
 			InitSMC5D();
 			InitSMC5DDialogs();
 			InitGrf();
+			InitDxf();
 			InitEditor();
 			InitRoute();
 			InitBackup();

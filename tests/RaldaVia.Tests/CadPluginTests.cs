@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using RaldaVia.Cad;
+using RaldaVia.DXF;
 using RaldaVia.Grf5;
 using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.Formulary;
@@ -34,7 +35,7 @@ namespace RaldaVia.Tests {
 		static CadPluginTests() {
 			MainForm.SettingsDirectory = Path.Combine(Path.GetTempPath(), "raldavia-cad-tests");
 			Directory.CreateDirectory(MainForm.SettingsDirectory);
-			// A DXF the pipe hands on is read without the import dialogs.
+			// A DXF the pipe hands on is read without the layer dialog after its import dialog.
 			using (StreamWriter writer = new StreamWriter(Path.Combine(MainForm.SettingsDirectory, "DxfProperties.xml"))) {
 				new XmlSerializer(typeof(DxfProperties)).Serialize(writer, new DxfProperties { ViewPropertiesDialog = false });
 			}
@@ -164,13 +165,19 @@ namespace RaldaVia.Tests {
 				string file = TempFile(".dxf", C_Dxf);
 				Load(cad, file);
 				BarItem mill = Item(cad, i => i.Name == "barButtonItemMill");
+				// The DXF import dialog that opening the file shows is taken as it is.
+				System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+				answer.Tick += (s, e) => Application.OpenForms.OfType<DlgImportDxf>().ToList().ForEach(d => d.DialogResult = DialogResult.OK);
+				answer.Start();
 				// The CAD program connects on a thread of its own and drops what it sends before.
 				bool shown = false;
-				for (int i = 0; i < 40 && !shown; i++) {
+				for (int i = 0; i < 5 && !shown; i++) {
 					mill.PerformClick();
-					shown = WaitFor(() => main.Status.Contains(drawing), 250);
+					shown = WaitFor(() => main.Status.StartsWith(drawing + ": "), 2000);
 				}
+				answer.Stop();
 				Assert.True(shown, main.Status);
+				Assert.Contains(" vectors", main.Status);
 				Assert.Equal(C_Dxf, File.ReadAllText(drawing));
 				cad.Close();
 			});
