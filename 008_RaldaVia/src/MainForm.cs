@@ -64,6 +64,7 @@ namespace RaldaVia {
 			InitAdjustToolStrip();
 			InitGamePad();
 			InitDin66025();
+			InitCad();
 
 			BarButtonItem exit = new BarButtonItem(myBarManager, "Exit");
 			exit.ItemClick += (s, e) => Close();
