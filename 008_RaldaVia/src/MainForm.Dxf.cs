@@ -35,7 +35,7 @@ namespace RaldaVia {
 
 			BarButtonItem settings = new BarButtonItem(myBarManager, "DXF import settings...");
 			settings.ItemClick += (s, e) => {
-				new ImportDXF(myDxfProperties, null).Show(this);
+				new ImportDXF(myDxfProperties, myHelpSettings).Show(this);
 				SaveSettings(DxfSettingsFile, myDxfProperties);
 			};
 			myFileMenu.AddItem(settings);
@@ -45,8 +45,9 @@ namespace RaldaVia {
 
 		/// <summary>
 		/// One DXF file read: a new DxfReader on a temp file each time; with the settings'
-		/// ViewPropertiesDialog its import dialog before and the layer dialog after reading (on
-		/// the window's thread); the layers' tools and import flags applied, the unit kept.
+		/// ViewPropertiesDialog its import dialog before (ShowProperties) and the layer dialog
+		/// after reading (on the window's thread); the layers' tools and import flags applied,
+		/// the unit kept.
 		/// </summary>
 		private class DxfFile : I_FileReader, I_GrfData {
 			private MainForm myForm;
@@ -86,13 +87,12 @@ namespace RaldaVia {
 			}
 
 			public void ShowProperties(object aFormObject, HelpSettings aHelpSettings) {
-				new ImportDXF(myForm.myDxfProperties, aHelpSettings).Show(aFormObject);
+				new DxfReader(myForm.myDxfProperties, "0", null).ShowProperties(aFormObject, aHelpSettings);
 			}
 
 			public void Create(string aFile) {
 				DxfProperties properties = myForm.myDxfProperties;
 				DxfReader reader = new DxfReader(properties, "0", Path.GetTempFileName());
-				myForm.Invoke((MethodInvoker)(() => reader.ShowProperties(myForm, null)));
 				myReader = reader;
 				reader.Create(aFile);
 				PolygonList vectors = reader.GetVectors();
