@@ -123,6 +123,13 @@ namespace SMC5DBoard {
 		public byte[] UpgradeKey { get; private set; }
 		private bool myUpdateMode;
 
+		/// <summary>
+		/// The port the board listens on (the one the system chose when it was made with 0).
+		/// </summary>
+		public int Port {
+			get { return ((IPEndPoint)myListener.LocalEndpoint).Port; }
+		}
+
 		public void Start() {
 			myListener.Start();
 			myAcceptThread = new Thread(Accept) { IsBackground = true, Name = "SMC5D board" };

@@ -21,19 +21,18 @@ namespace RaldaVia.Tests {
 	/// on 127.0.0.1, on a port of their own.
 	/// </summary>
 	public class SMC5DDialogsTests : IDisposable {
-		private static readonly int ourPort = new LanSettings().Port + 11;
 		private readonly Board myBoard;
 		private readonly Connector myConnector;
 		private readonly string myDir = Path.Combine(Path.GetTempPath(), "smc5dd-" + Guid.NewGuid().ToString("N"));
 
 		public SMC5DDialogsTests() {
 			Directory.CreateDirectory(myDir);
-			myBoard = new Board(ourPort);
+			myBoard = new Board(0);
 			myBoard.Start();
 			myConnector = new Connector(myDir + Path.DirectorySeparatorChar);
 			myConnector.SMCSettings.ConnectionByUSB = false;
 			myConnector.SMCSettings.Lan.IP = "127.0.0.1";
-			myConnector.SMCSettings.Lan.Port = ourPort;
+			myConnector.SMCSettings.Lan.Port = myBoard.Port;
 			myConnector.Enable();
 			Assert.True(WaitFor(() => myConnector.Status == SMCStatus.Ready && myConnector.Enabled), "status " + myConnector.Status);
 		}

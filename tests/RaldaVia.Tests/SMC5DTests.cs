@@ -22,7 +22,7 @@ namespace RaldaVia.Tests {
 
 		public SMC5DTests() {
 			Directory.CreateDirectory(myDir);
-			myBoard = new Board(new LanSettings().Port);
+			myBoard = new Board(0);
 			myBoard.Start();
 		}
 
@@ -37,10 +37,11 @@ namespace RaldaVia.Tests {
 		/// <summary>
 		/// Settings of a machine on the LAN board at 127.0.0.1.
 		/// </summary>
-		private static SMCSettings NewSettings() {
+		private SMCSettings NewSettings() {
 			SMCSettings settings = new SMCSettings();
 			settings.ConnectionByUSB = false;
 			settings.Lan.IP = "127.0.0.1";
+			settings.Lan.Port = myBoard.Port;
 			return settings;
 		}
 
