@@ -122,30 +122,21 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Corrects the tool paths of each tool that has the correction on, into the job's
-		/// RadiusCorrection, with the user's name and key.
+		/// Corrects the tool paths of each tool that has the correction on, through the editor's
+		/// Radius into its radius list, with the user's name and key.
 		/// </summary>
 		private void CreateRadiusCorrection() {
-			PolygonList vectors = myCncEditor.GetVectors();
 			string keyFile = Path.Combine(SettingsDirectory, RadiusKeyFile);
-			Radius radius;
+			int count;
 			try {
-				radius = new Radius(Environment.UserName, File.Exists(keyFile) ? File.ReadAllBytes(keyFile) : new byte[0], myRouteSettings);
+				count = myCncEditor.Edit.Radius.Create(Environment.UserName, File.Exists(keyFile) ? File.ReadAllBytes(keyFile) : new byte[0], myRouteSettings);
 			}
 			catch (CryptographicException) {
 				Status = "Radius correction: no valid key";
 				return;
 			}
-			List<byte[]> corrected = new List<byte[]>();
-			foreach (ToolProperty tool in vectors.Tools.List) {
-				if (tool.RadiusCorrection && vectors.Tools.IsToolUsed(vectors.ActiveTools, tool.T)) {
-					radius.Create(vectors.List.FindAll(p => new Polygon(p).T == tool.T), tool, true);
-					corrected.AddRange(radius.OutPolygons.List);
-				}
-			}
-			myCncEditor.GetRadius().List = corrected;
 			myCncEditor.View.Draw(Editor.View.Drawing.Redraw);
-			Status = "Radius correction: " + corrected.Count + " points";
+			Status = "Radius correction: " + count + " points";
 		}
 	} // class MainForm
 } // namespace RaldaVia

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 using RaldaVia.PolygonRoute.Dialogs;
 using RaldaVia.Utility.CNC;
 
@@ -16,21 +18,26 @@ namespace RaldaVia.Editor.Edit
 		}
 
 		/// <summary>
-		/// Corrects the vectors by the tool's radius with 017's Correction.Radius, whose user key
-		/// check decides whether anything is made, and hands the result to the editor as its
-		/// radius list. Returns false when nothing came out.
+		/// Corrects the vectors of each used tool that has the correction on by the tool's radius
+		/// with 017's Correction.Radius, whose user key check decides whether anything is made (a
+		/// key that doesn't decrypt throws), into the editor's radius list. Returns the number of
+		/// corrected points.
 		/// </summary>
-		public bool Create(string aUser, byte[] aKey, RouteSettings aSettings, ToolProperty aToolProperty)
+		public int Create(string aUser, byte[] aKey, RouteSettings aSettings)
 		{
 			PolygonRoute.Correction.Radius radius = new PolygonRoute.Correction.Radius(aUser, aKey, aSettings);
-			radius.Create(myCncEditor.GetVectors().List, aToolProperty, true);
-			if (radius.OutPolygons == null || radius.OutPolygons.List.Count == 0)
+			PolygonList vectors = myCncEditor.GetVectors();
+			List<byte[]> corrected = new List<byte[]>();
+			foreach (ToolProperty tool in vectors.Tools.List)
 			{
-				return false;
+				if (tool.RadiusCorrection && vectors.Tools.IsToolUsed(vectors.ActiveTools, tool.T))
+				{
+					radius.Create(vectors.List.FindAll(p => new Polygon(p).T == tool.T), tool, true);
+					corrected.AddRange(radius.OutPolygons.List);
+				}
 			}
-			myCncEditor.Edit.Undo.Save();
-			myCncEditor.SetLists(myCncEditor.GetVectors(), myCncEditor.GetDrills(), radius.OutPolygons);
-			return true;
+			myCncEditor.GetRadius().List = corrected;
+			return corrected.Count;
 		}
 	}
 }
