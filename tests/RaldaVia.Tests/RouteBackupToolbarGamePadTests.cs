@@ -58,14 +58,17 @@ namespace RaldaVia.Tests {
 		/// <summary>
 		/// Answers the dialogs the code under test opens, one after the other, while it waits in
 		/// them: each answer gets the topmost modal form and returns true once it has handled it.
+		/// A form answered once is not answered again while it closes.
 		/// </summary>
 		private static Timer Answer(params Func<Form, bool>[] aAnswers) {
 			Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>(aAnswers);
+			HashSet<Form> answered = new HashSet<Form>();
 			Timer timer = new Timer();
 			timer.Interval = 100;
 			timer.Tick += (s, e) => {
 				Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-				if (form != null && answers.Count > 0 && answers.Peek()(form)) {
+				if (form != null && !answered.Contains(form) && answers.Count > 0 && answers.Peek()(form)) {
+					answered.Add(form);
 					answers.Dequeue();
 				}
 			};
