@@ -90,7 +90,7 @@ namespace RaldaVia {
 				OpenFile(result.LoadFile);
 			}
 			if (result.StartJob) {
-				RunSMC5DStepFile();
+				RunSMC5DStepFile(RunSMC5DJob);
 			}
 		}
 	} // class MainForm

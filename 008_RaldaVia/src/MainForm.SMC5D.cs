@@ -2,11 +2,13 @@
 
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 
 using DevExpress.XtraBars;
 using RaldaVia.SMC5D.Basics;
+using RaldaVia.SMC5D.Dialogs;
 using RaldaVia.SMC5D.Move;
 
 #endregion // using
@@ -26,6 +28,7 @@ namespace RaldaVia {
 		private Job myJob;
 		private Reference myReference;
 		private ManualMove myManualMove;
+		private TimeCalculation myTimeCalculation;
 
 		/// <summary>
 		/// Creates the Connector from the saved machine settings (a new machine talks to the board
@@ -39,12 +42,16 @@ namespace RaldaVia {
 			}
 			myConnector.ConnectorStatus += (s, c) => ShowSMC5DStatus("Controller " + myConnector.Status + " SN " + myConnector.SN);
 			myConnector.JobStatusChanged += (run) => ShowSMC5DStatus(run ? "Job running" : "Job stopped");
+			myReference = new Reference(myConnector);
+			myReference.OnSMCStatusEventHandler += (s, e) => ShowSMC5DStatus("Homing " + e.Status);
 
 			BarSubItem machine = new BarSubItem(myBarManager, "Machine");
 			myMainMenu.AddItem(machine);
 			AddSMC5DItem(machine, "Connect", (s, e) => ShowSMC5DStatus("Controller " + myConnector.Enable()));
 			AddSMC5DItem(machine, "Disconnect", (s, e) => { myConnector.Disable(); ShowSMC5DStatus("Controller " + myConnector.Status); });
-			AddSMC5DItem(machine, "Run step file...", (s, e) => RunSMC5DStepFile());
+			AddSMC5DItem(machine, "Run step file...", (s, e) => RunSMC5DStepFile(RunSMC5DJob));
+			AddSMC5DItem(machine, "Simulate step file...", (s, e) => RunSMC5DStepFile(SimulateSMC5DJob));
+			AddSMC5DItem(machine, "Job time of step file...", (s, e) => RunSMC5DStepFile(CalculateSMC5DJobTime));
 			AddSMC5DItem(machine, "Pause job", (s, e) => myJob?.Pause());
 			AddSMC5DItem(machine, "Continue job", (s, e) => myJob?.Continue(100));
 			AddSMC5DItem(machine, "Abort job", (s, e) => myJob?.Abort());
@@ -64,28 +71,30 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Shows a controller message with the position in the status line; the Connector, Job
-		/// and Reference report from their own threads, so it goes onto the UI thread.
+		/// Shows a controller message with the position in the status line and the coordinate
+		/// panels; the Connector, Job and Reference report from their own threads, so it goes onto
+		/// the UI thread.
 		/// </summary>
 		private void ShowSMC5DStatus(string aText) {
 			GlobPosition position = myConnector.GlobPosition;
 			string text = aText + "  X " + position.X + " Y " + position.Y + " Z " + position.Z;
 			if (IsHandleCreated && InvokeRequired) {
-				BeginInvoke(new Action(() => Status = text));
+				BeginInvoke(new Action(() => { Status = text; ShowSMC5DPosition(); }));
 			} else {
 				Status = text;
+				ShowSMC5DPosition();
 			}
 		}
 
 		/// <summary>
-		/// Runs the current drawing's steps on the machine. There is no editor yet, so the steps
-		/// come from a step file chosen by the user.
+		/// Hands a step file chosen by the user to aRun (run, simulate or time it): the steps
+		/// come from a step file.
 		/// </summary>
-		private void RunSMC5DStepFile() {
+		private void RunSMC5DStepFile(Action<string> aRun) {
 			using (OpenFileDialog dialog = new OpenFileDialog()) {
 				dialog.Filter = "Step files (*.*)|*.*";
 				if (dialog.ShowDialog(this) == DialogResult.OK) {
-					RunSMC5DJob(dialog.FileName);
+					aRun(dialog.FileName);
 				}
 			}
 		}
@@ -101,10 +110,42 @@ namespace RaldaVia {
 			ShowSMC5DStatus("Job " + myJob.Status);
 		}
 
+		/// <summary>
+		/// Runs the step file on the simulation: the position follows it, the board stays where it
+		/// is. At its end the simulation shows where it ended and leaves the Connector (Abort), so
+		/// that the Connector reads the board again.
+		/// </summary>
+		private void SimulateSMC5DJob(string aStepFile) {
+			JobSim sim = new JobSim(myConnector, aStepFile);
+			sim.OnSMCStatusEventHandler += (s, e) => { ShowSMC5DStatus("Simulation " + e.Status); sim.Abort(); };
+			sim.Start(100);
+			ShowSMC5DStatus("Simulation " + sim.Status);
+		}
+
+		/// <summary>
+		/// Calculates the time the step file takes on its own thread; PollSMC5DJobTime shows it.
+		/// </summary>
+		private void CalculateSMC5DJobTime(string aStepFile) {
+			myTimeCalculation = new TimeCalculation(myConnector, aStepFile);
+			myTimeCalculation.Start();
+		}
+
+		/// <summary>
+		/// Polled by the window's timer: shows the job time in seconds once it is calculated.
+		/// </summary>
+		private void PollSMC5DJobTime() {
+			if (myTimeCalculation != null && !myTimeCalculation.IsRun()) {
+				ShowSMC5DStatus("Job time " + myTimeCalculation.Time + " s");
+				myTimeCalculation = null;
+			}
+		}
+
+		/// <summary>
+		/// Homing runs through the Reference panel, which shows the run; its Reference reports to
+		/// the status line.
+		/// </summary>
 		private void StartSMC5DHoming() {
-			myReference = new Reference(myConnector);
-			myReference.OnSMCStatusEventHandler += (s, e) => ShowSMC5DStatus("Homing " + e.Status);
-			myReference.Start();
+			myMotionPanel.Controls.OfType<ReferenceControl>().Single().StartReference();
 		}
 
 		private void JogSMC5D(MoveAxis anAxis, bool aPlus) {

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraBars;
@@ -22,7 +23,7 @@ namespace RaldaVia {
 	/// jogging, coordinates, axes, laser switches) docked beside the editor.
 	/// </summary>
 	public partial class MainForm {
-		private const string SMC5dSettingsFile = "SMC5dSettings.xml";
+		private const string SMC5dSettingsFile = "SMC5DDialogSettings.xml";
 		internal const string SteppingDriversFile = "SteppingDrivers.xml";
 		internal const string LaserMaterialsFile = "LaserMaterials.xml";
 
@@ -55,19 +56,25 @@ namespace RaldaVia {
 			AddSMC5DItem(menu, "Motion panels", (s, e) => myMotionPanel.Visible = !myMotionPanel.Visible);
 
 			myMotionPanel = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 360, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
-			foreach (Control panel in CreateSMC5DMotionPanels(myConnector, Path.Combine(SettingsDirectory, LaserMaterialsFile))) {
+			foreach (Control panel in CreateSMC5DMotionPanels(myConnector, myReference, Path.Combine(SettingsDirectory, LaserMaterialsFile))) {
 				myMotionPanel.Controls.Add(panel);
 			}
 			Controls.Add(myMotionPanel);
 		}
 
 		/// <summary>
-		/// The motion panels on one Connector: homing, jogging (one and three axes), the three
-		/// coordinate displays, machine position and axis selection, laser switches.
+		/// The motion panels on one Connector: homing (on aReference, with its axes ticked),
+		/// jogging (one and three axes), the three coordinate displays, machine position and axis
+		/// selection, laser switches.
 		/// </summary>
-		public static List<Control> CreateSMC5DMotionPanels(Connector aConnector, string aLaserMaterialFile) {
+		public static List<Control> CreateSMC5DMotionPanels(Connector aConnector, Reference aReference, string aLaserMaterialFile) {
 			ReferenceControl reference = new ReferenceControl();
-			reference.Init(new Reference(aConnector), true);
+			reference.Init(aReference, true);
+			reference.ReferenceX = aReference.RX;
+			reference.ReferenceY = aReference.RY;
+			reference.ReferenceZ = aReference.RZ;
+			reference.ReferenceA = aReference.RA;
+			reference.ReferenceB = aReference.RB;
 			ManualMoveControl manualMove = new ManualMoveControl();
 			manualMove.Init(aConnector);
 			ManualMove3Control manualMove3 = new ManualMove3Control();
@@ -164,6 +171,28 @@ namespace RaldaVia {
 			}
 			aList.List.Add(material);
 			aList.Save(aFile);
+		}
+
+		/// <summary>
+		/// Shows the connector's position in mm in the coordinate panels; on the UI thread.
+		/// </summary>
+		private void ShowSMC5DPosition() {
+			double x = StepCalc.GetMMX(myConnector), y = StepCalc.GetMMY(myConnector), z = StepCalc.GetMMZ(myConnector);
+			foreach (CoordinatesControl coordinates in myMotionPanel.Controls.OfType<CoordinatesControl>()) {
+				coordinates.X = x.ToString("f3");
+				coordinates.Y = y.ToString("f3");
+				coordinates.Z = z.ToString("f3");
+			}
+			foreach (RCoordinatesControl coordinates in myMotionPanel.Controls.OfType<RCoordinatesControl>()) {
+				coordinates.X = x;
+				coordinates.Y = y;
+				coordinates.Z = z;
+			}
+			foreach (MaterialCoordinatesControl coordinates in myMotionPanel.Controls.OfType<MaterialCoordinatesControl>()) {
+				coordinates.X = x;
+				coordinates.Y = y;
+				coordinates.Z = z;
+			}
 		}
 
 		private void SaveSMC5DDialogs() {

@@ -86,6 +86,7 @@ namespace RaldaVia {
 		/// </summary>
 		private void TimerTick(object sender, EventArgs e) {
 			PollAutoload();
+			PollSMC5DJobTime();
 		}
 
 		protected override void OnFormClosing(FormClosingEventArgs e) {

@@ -43,7 +43,7 @@ namespace RaldaVia.Tests {
 			Directory.Delete(myDir, true);
 		}
 
-		private static bool WaitFor(Func<bool> aCondition, int aMilliseconds = 10000) {
+		internal static bool WaitFor(Func<bool> aCondition, int aMilliseconds = 10000) {
 			for (int i = 0; i < aMilliseconds / 50 && !aCondition(); i++) {
 				Application.DoEvents();
 				Thread.Sleep(50);
@@ -147,7 +147,7 @@ namespace RaldaVia.Tests {
 
 		[Fact]
 		public void MotionPanelsOfTheMainWindowJogAndHomeTheBoard() {
-			List<Control> panels = MainForm.CreateSMC5DMotionPanels(myConnector, Path.Combine(myDir, "laser.xml"));
+			List<Control> panels = MainForm.CreateSMC5DMotionPanels(myConnector, new SMC5D.Move.Reference(myConnector), Path.Combine(myDir, "laser.xml"));
 			Control jogXPlus = Find<Control>(panels.OfType<ManualMoveControl>().Single(), "buttonXP");
 			MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
 			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(jogXPlus, new object[] { left });
@@ -305,6 +305,104 @@ namespace RaldaVia.Tests {
 			Assert.Equal(10, loaded.OutputsCon3.Text.Length);
 			Assert.Equal(Input.Con3Pin12, loaded.SwivelArmSettings.SwivelArmInput);
 			Assert.Equal(new List<string> { "SN1" }, loaded.SlaveConnectorSettings.GetSlaveConnectorNames());
+		}
+
+		private static object Field(object aTarget, string aName) {
+			return aTarget.GetType().GetField(aName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aTarget);
+		}
+
+		private static IEnumerable<Control> All(Control aControl) {
+			return aControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+		}
+
+		/// <summary>
+		/// Runs aTest on a main window with its settings in aDir and its Connector on the board
+		/// stand-in, connected through Machine &gt; Connect. The pointer is kept off the editor,
+		/// which shows its place in the status line; closing the window ends the editor's redraw.
+		/// </summary>
+		internal static void WithMain(int aPort, string aDir, Action<MainForm, Connector> aTest) {
+			string settingsDirectory = MainForm.SettingsDirectory;
+			MainForm.SettingsDirectory = aDir;
+			if (!File.Exists(Path.Combine(aDir, "SMC5DSettings.xml"))) {
+				SMCSettings settings = new SMCSettings { ConnectionByUSB = false };
+				settings.Lan.IP = "127.0.0.1";
+				settings.Lan.Port = aPort;
+				settings.Save(Path.Combine(aDir, "SMC5DSettings.xml"));
+			}
+			Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
+			MainForm main = new MainForm();
+			try {
+				main.Show();
+				ClickItem(main, "Connect");
+				Assert.True(WaitFor(() => main.Status.StartsWith("Controller Ready")), main.Status);
+				aTest(main, (Connector)Field(main, "myConnector"));
+			}
+			finally {
+				main.Close();
+				MainForm.SettingsDirectory = settingsDirectory;
+			}
+		}
+
+		internal static void ClickItem(MainForm aMain, string aCaption) {
+			((DevExpress.XtraBars.BarManager)Field(aMain, "myBarManager")).Items.First(i => i.Caption == aCaption).PerformClick();
+		}
+
+		/// <summary>
+		/// Clicks the item, whose file dialog gets aFile and Open.
+		/// </summary>
+		internal static void ClickItem(MainForm aMain, string aCaption, string aFile) {
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 }) {
+				timer.Tick += (s, e) => {
+					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					if (dialog != null) {
+						timer.Stop();
+						All(dialog).OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = aFile;
+						All(dialog).OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+					}
+				};
+				timer.Start();
+				ClickItem(aMain, aCaption);
+			}
+		}
+
+		[Fact]
+		public void MachineHomingRunsThroughTheReferencePanel() {
+			WithMain(myBoard.Port, myDir, (main, connector) => {
+				ReferenceControl reference = All(main).OfType<ReferenceControl>().Single();
+				ClickItem(main, "Homing");
+				Assert.Equal(SMCStatus.Run, reference.Status);
+				Assert.True(WaitFor(() => reference.Status == SMCStatus.Ready && main.Status.StartsWith("Homing Ready"), 30000), main.Status);
+				Assert.Equal(StepCalc.GetAxisLength(connector.SMCSettings.AxisZ) - connector.SMCSettings.AxisZ.MoveFromReferenceSwitch, connector.GlobPosition.Z);
+			});
+		}
+
+		[Fact]
+		public void CoordinatePanelsShowThePositionAfterAJog() {
+			WithMain(myBoard.Port, myDir, (main, connector) => {
+				ClickItem(main, "Jog X+");
+				Thread.Sleep(500);
+				ClickItem(main, "Stop jog");
+				Control coordinates = Find<Control>(All(main).OfType<CoordinatesControl>().Single(), "labelControlXCoord");
+				SpinEdit r = All(main).OfType<RCoordinatesControl>().Single().XEdit, material = All(main).OfType<MaterialCoordinatesControl>().Single().XEdit;
+				Func<string> x = () => StepCalc.GetMMX(connector).ToString("f3");
+				Assert.True(WaitFor(() => connector.GlobPosition.X > 0 && !connector.IsRun() && coordinates.Text == x()
+					&& Convert.ToDouble(r.EditValue).ToString("f3") == x() && Convert.ToDouble(material.EditValue).ToString("f3") == x()), coordinates.Text + " " + x());
+			});
+		}
+
+		[Fact]
+		public void BothControllerSettingsFilesComeBackAfterARestart() {
+			WithMain(myBoard.Port, myDir, (main, connector) => {
+				connector.SMCSettings.AxisX.StepsTurn = 1600;
+				((SMC5dSettings)Field(main, "mySMC5dSettings")).OutputsCon3.Text[9] = "Light";
+			});
+			// Where names differ only in case (Windows, MONO_IOMAP) two files would be one.
+			string[] files = Directory.GetFiles(myDir).Select(f => f.ToUpperInvariant()).ToArray();
+			Assert.Equal(files.Length, files.Distinct().Count());
+			WithMain(myBoard.Port, myDir, (main, connector) => {
+				Assert.Equal(1600, connector.SMCSettings.AxisX.StepsTurn);
+				Assert.Equal("Light", ((SMC5dSettings)Field(main, "mySMC5dSettings")).OutputsCon3.Text[9]);
+			});
 		}
 	}
 }

@@ -309,5 +309,41 @@ namespace RaldaVia.Tests {
 			Assert.False(connector.IsRun());
 			Assert.False(connector.ReferenceCreated);
 		}
+
+		/// <summary>
+		/// A step file from 0: X 100, then Y 50, at 10 mm/s.
+		/// </summary>
+		private string StepFile() {
+			StepList steps = new StepList(new GlobPosition(), new SMCSettings());
+			steps.AddXYZ(100, 0, 0, 10);
+			steps.AddXYZ(100, 50, 0, 10);
+			string file = Path.Combine(myDir, "job.stp");
+			StepWriter writer = new StepWriter(file);
+			writer.Write(steps.List);
+			writer.Close();
+			return file;
+		}
+
+		[Fact]
+		public void MachineSimulatesAStepFileAndThenReadsTheBoardAgain() {
+			SMC5DDialogsTests.WithMain(myBoard.Port, myDir, (main, connector) => {
+				SMC5DDialogsTests.ClickItem(main, "Simulate step file...", StepFile());
+				Assert.True(SMC5DDialogsTests.WaitFor(() => main.Status.StartsWith("Simulation Ready"), 20000), main.Status);
+				Assert.EndsWith("X " + 100 * connector.SMCSettings.GetXStepsMM() + " Y " + 50 * connector.SMCSettings.GetYStepsMM() + " Z 0", main.Status);
+				Assert.Equal(0, myBoard.RecordsReceived);
+				// The board did not move, and the Connector reads it again.
+				Assert.True(SMC5DDialogsTests.WaitFor(() => connector.GlobPosition.X == 0), "x " + connector.GlobPosition.X);
+			});
+		}
+
+		[Fact]
+		public void MachineShowsTheJobTimeOfAStepFile() {
+			SMC5DDialogsTests.WithMain(myBoard.Port, myDir, (main, connector) => {
+				SMC5DDialogsTests.ClickItem(main, "Job time of step file...", StepFile());
+				Assert.True(SMC5DDialogsTests.WaitFor(() => main.Status.StartsWith("Job time")), main.Status);
+				// 150 mm at 10 mm/s, plus what ramping up and down adds.
+				Assert.InRange(int.Parse(main.Status.Split(' ')[2]), 15, 16);
+			});
+		}
 	}
 }
