@@ -18,6 +18,10 @@ namespace RaldaVia {
 	/// </summary>
 	public partial class MainForm {
 		private Backup myBackup = new Backup();
+		/// <summary>
+		/// Set once a backup is restored: the close then leaves the restored files to the next start.
+		/// </summary>
+		private bool myBackupRestored;
 
 		private void InitBackup() {
 			BarSubItem system = new BarSubItem(myBarManager, "System");
@@ -31,8 +35,14 @@ namespace RaldaVia {
 			system.AddItem(save);
 			BarButtonItem restore = new BarButtonItem(myBarManager, "Restore backup...");
 			restore.ItemClick += (s, e) => {
-				if (myBackup.RestoreSystem(SettingsDirectory)) {
-					Status = "Backup restored into " + SettingsDirectory + "; it takes effect at the next start";
+				try {
+					if (myBackup.RestoreSystem(SettingsDirectory)) {
+						myBackupRestored = true;
+						Status = "Backup restored into " + SettingsDirectory + "; it takes effect at the next start";
+					}
+				}
+				catch (ZipException exception) {
+					Status = "Backup not restored: " + exception.Message;
 				}
 			};
 			system.AddItem(restore);

@@ -367,11 +367,13 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Ends a running redraw and keeps the editor's settings.
+		/// Ends a running redraw and keeps the editor's settings, except after a restore.
 		/// </summary>
 		private void SaveEditor() {
 			myCncEditor.View.KillThreadRedraw();
-			SaveSettings(EditorSettingsFile, myEditorSettings);
+			if (!myBackupRestored) {
+				SaveSettings(EditorSettingsFile, myEditorSettings);
+			}
 		}
 	} // class MainForm
 } // namespace RaldaVia

@@ -117,11 +117,13 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Switches the board off and keeps the machine settings.
+		/// Switches the board off and keeps the machine settings, except after a restore.
 		/// </summary>
 		private void SaveSMC5D() {
 			myConnector.Disable();
-			myConnector.SMCSettings.Save(Path.Combine(SettingsDirectory, SMC5DSettingsFile));
+			if (!myBackupRestored) {
+				myConnector.SMCSettings.Save(Path.Combine(SettingsDirectory, SMC5DSettingsFile));
+			}
 		}
 	} // class MainForm
 } // namespace RaldaVia

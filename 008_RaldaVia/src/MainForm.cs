@@ -90,8 +90,11 @@ namespace RaldaVia {
 
 		protected override void OnFormClosing(FormClosingEventArgs e) {
 			myTimer.Stop();
-			SaveAutoload();
-			SaveSMC5DDialogs();
+			// After a restore the settings folder holds the backup's files, which stay as they are.
+			if (!myBackupRestored) {
+				SaveAutoload();
+				SaveSMC5DDialogs();
+			}
 			SaveSMC5D();
 			SaveEditor();
 			base.OnFormClosing(e);

@@ -15,6 +15,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using RaldaVia.Cad;
 using RaldaVia.DXF;
+using RaldaVia.Editor;
 using RaldaVia.Grf5;
 using RaldaVia.Utility.CNC;
 using RaldaVia.Utility.Formulary;
@@ -246,6 +247,25 @@ namespace RaldaVia.Tests {
 				((SimpleButton)dialog.Controls.Find("simpleButtonSet", true)[0]).PerformClick();
 				Assert.Equal((int)added.GetValue("Handle"), Lcad.PropGetHandle(hDrw, 511));
 			}
+		}
+
+		[Fact]
+		public void CopyIsHandedOnAfterItsSaveAlsoWhenAnEarlierCopyHadNoHandler() {
+			string drawing = new C_Cad().ConfigDirectory + C_Cad.CadDrawing;
+			WithMain(main => {
+				DlgCad cad = new DlgCad(new CADControlConfig());
+				cad.Show();
+				// As the Mill does: a copy with no handler, then one with the handler.
+				CADControl control = Load(cad, TempFile(".dxf", C_Dxf));
+				control.SaveAsCopy(drawing);
+				Load(cad, TempFile(".dxf", C_Dxf.Replace("Drill", "Holes")));
+				string handedOn = null;
+				control.OnFileSavedAsCopy += s => handedOn = File.ReadAllText(drawing);
+				control.SaveAsCopy(drawing);
+				Assert.Contains("Holes", handedOn);
+				cad.Close();
+				main.Controls.OfType<CncEditor>().Single().View.KillThreadRedraw();
+			});
 		}
 	}
 }

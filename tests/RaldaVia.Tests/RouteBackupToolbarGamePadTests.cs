@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
 using Ionic.Zip;
 using RaldaVia.AdjustToolStrip;
 using RaldaVia.Autoload;
@@ -354,6 +356,88 @@ namespace RaldaVia.Tests {
 
 			path[1] = Point(5, 0.01f, false).ToByteArray();
 			Assert.Equal(path, new Smooth().Create(path, 0.015, 1));
+		}
+
+		/// <summary>
+		/// Runs aTest with a main window shown that keeps its settings in aDir; the editor's redraw
+		/// is ended before the window is let go, as the window's close does.
+		/// </summary>
+		private static void WithMain(string aDir, Action<MainForm> aTest) {
+			string settingsDirectory = MainForm.SettingsDirectory;
+			MainForm.SettingsDirectory = aDir;
+			try {
+				using (MainForm main = new MainForm()) {
+					main.Show();
+					RaldaVia.Editor.CncEditor editor = main.Controls.OfType<RaldaVia.Editor.CncEditor>().Single();
+					try {
+						aTest(main);
+					}
+					finally {
+						editor.View.KillThreadRedraw();
+					}
+				}
+			}
+			finally {
+				MainForm.SettingsDirectory = settingsDirectory;
+			}
+		}
+
+		/// <summary>
+		/// Clicks the main window's bar item aCaption while aAnswers answer the dialogs it opens.
+		/// </summary>
+		private static void Click(MainForm aMain, string aCaption, params Func<Form, bool>[] aAnswers) {
+			Timer timer = Answer(aAnswers);
+			BarManager manager = (BarManager)typeof(MainForm).GetField("myBarManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aMain);
+			manager.Items.First(i => i.Caption == aCaption).PerformClick();
+			timer.Stop();
+		}
+
+		[Fact]
+		public void BackupRestoredInTheMainWindowIsLeftForTheNextStartByItsClose() {
+			string dir = TempDir();
+			string archive = Path.Combine(dir, "backup.sbf");
+			using (ZipFile zip = new ZipFile()) {
+				zip.AddEntry("AutoFileLoadSettings.xml", "<AutoFileLoadSettings />");
+				zip.Save(archive);
+			}
+			WithMain(dir, main => {
+				Click(main, "Restore backup...", FileDialog(archive));
+				Assert.StartsWith("Backup restored", main.Status);
+				main.Close();
+			});
+			Assert.Equal("<AutoFileLoadSettings />", File.ReadAllText(Path.Combine(dir, "AutoFileLoadSettings.xml")));
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void FileThatIsNoBackupIsReportedByTheMainWindow() {
+			string dir = TempDir();
+			string archive = Path.Combine(dir, "notes.sbf");
+			File.WriteAllText(archive, "no backup");
+			WithMain(dir, main => {
+				Click(main, "Restore backup...", FileDialog(archive));
+				Assert.StartsWith("Backup not restored: ", main.Status);
+			});
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void RadiusDialogsAndTheStatusLineShowTheirTextsInWords() {
+			PolygonList vectors = new PolygonList();
+			vectors.List.AddRange(Path2D(0, 0, 10, 0));
+			vectors.ActiveTools.Add(new Txx(3));
+			vectors.Tools.List[2] = Tool(4);
+			((ToolProperty)vectors.Tools.List[2]).RadiusPType = RadiusType.Left;
+			using (DlgRadius radius = new DlgRadius("", vectors, new HelpSettings(), true, "c", true)) {
+				TreeList list = (TreeList)radius.Controls.Find("treeList", true)[0];
+				Assert.Equal(new object[] { "Left", "Yes", "None" }, new[] { "Align", "Add", "Direction" }.Select(c => list.Nodes[0].GetValue(c)));
+			}
+			using (DlgRadiusGCode gcode = new DlgRadiusGCode("", "job.nc", vectors, new HelpSettings(), true, "c", true)) {
+				Assert.EndsWith(" (File job.nc)", gcode.Text);
+			}
+			string dir = TempDir();
+			WithMain(dir, main => Assert.Equal("No game controller found, or it cannot be read", main.Status));
+			Directory.Delete(dir, true);
 		}
 	}
 }

@@ -249,19 +249,24 @@ namespace RaldaVia.Cad
       }
 
       /// <summary>
-      /// Mode 1 with IntVal 1 raises OnFileSavedAsCopy, but only for a save started by SaveAsCopy.
-      /// Mode 0 with IntVal 1 reapplies the limits to the view of the drawing just handled.
+      /// Mode 1 with IntVal 1 raises OnFileSavedAsCopy, but only for the copy's save started by
+      /// SaveAsCopy. Mode 0 with IntVal 1 reapplies the limits to the view of the drawing just
+      /// handled.
       /// </summary>
       private void OnEventFioProgress(int hDrw, int Mode, int IntVal, string szFileName)
       {
          if (Mode == 1 && IntVal == 1)
          {
-            if (OnFileSavedAsCopy != null && myFileSaveAsCopy)
+            if (myFileSaveAsCopy)
             {
-               // The flag is cleared before the event is raised, so each SaveAsCopy call raises
-               // OnFileSavedAsCopy at most once, even if a handler saves again.
+               // The flag is cleared on each copy's save, with or without a handler, and before
+               // the event is raised, so each SaveAsCopy call raises OnFileSavedAsCopy at most
+               // once, after its copy, even if a handler saves again.
                myFileSaveAsCopy = false;
-               OnFileSavedAsCopy(this);
+               if (OnFileSavedAsCopy != null)
+               {
+                  OnFileSavedAsCopy(this);
+               }
             }
          }
          if (Mode == 0 && IntVal == 1)
