@@ -260,7 +260,7 @@ namespace RaldaVia.Tests {
 				control.SaveAsCopy(drawing);
 				Load(cad, TempFile(".dxf", C_Dxf.Replace("Drill", "Holes")));
 				string handedOn = null;
-				control.OnFileSavedAsCopy += s => handedOn = File.ReadAllText(drawing);
+				control.OnFileSavedAsCopy += s => handedOn ??= File.ReadAllText(drawing);
 				control.SaveAsCopy(drawing);
 				Assert.Contains("Holes", handedOn);
 				cad.Close();
