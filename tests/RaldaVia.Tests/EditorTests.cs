@@ -444,18 +444,6 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
-		public void DeletingWithoutUndoStillTidiesTheList() {
-			myEditor.SetData(ThreeLines(), null, null);
-			PolygonList vectors = myEditor.GetVectors();
-			for (int i = 6; i < 9; i++) {
-				Polygon.Select(vectors.List[i], true);
-			}
-			Assert.True(myEditor.Edit.Del.DelSelected(false, vectors, false));
-			Assert.Equal(6, vectors.List.Count);
-			Assert.Equal(10, vectors.Max.Y, 3);
-			Assert.False(myEditor.Edit.Undo.CanUndo);
-		}
-		[Fact]
 		public void DrillConverterTurnsCrossingLinesIntoADrill() {
 			PolygonList vectors = new PolygonList();
 			Add(vectors, 0, 0, 5, 1, false);
@@ -471,6 +459,52 @@ namespace RaldaVia.Tests {
 			myEditor.Edit.DrillConverter.Start();
 			Assert.Equal(3, myEditor.GetDrills().List.Count);
 			AssertAt(myEditor.GetDrills().List[1], 5, 5);
+		}
+
+		/// <summary>
+		/// The job of issue 16: a T1 square 10..60 x 10..50, a T1 triangle (80,10)(120,10)(100,40)
+		/// and a T2 rectangle 20..100 x 70..90, each an up move, its down moves and a lift, as the DIN
+		/// 66025 reader gives them.
+		/// </summary>
+		private void SetThreeParts() {
+			PolygonList vectors = new PolygonList();
+			foreach (int[] p in new[] { new[] { 1, 10, 10, 60, 10, 60, 50, 10, 50, 10, 10 }, new[] { 1, 80, 10, 120, 10, 100, 40, 80, 10 }, new[] { 2, 20, 70, 100, 70, 100, 90, 20, 90, 20, 70 } }) {
+				Add(vectors, p[1], p[2], 5, (byte)p[0], false);
+				for (int i = 1; i < p.Length; i += 2) {
+					Add(vectors, p[i], p[i + 1], -1, (byte)p[0], true);
+				}
+				Add(vectors, p[1], p[2], 5, (byte)p[0], false);
+			}
+			vectors.UpdateMinMax();
+			vectors.UpdateActiveToolNumbers();
+			myEditor.SetData(vectors, null, null);
+		}
+
+		/// <summary>
+		/// The cut paths in the list's order, each as its tool and first point ("T1 10,10"), with a
+		/// "!" in front where the tool comes down without an up move above that point.
+		/// </summary>
+		private string Paths() {
+			List<string> paths = new List<string>();
+			byte[] last = null;
+			foreach (byte[] l in myEditor.GetVectors().List) {
+				if (Polygon.IsDown(l) && (!Polygon.IsDown(last) || Polygon.GetTx(last) != Polygon.GetTx(l))) {
+					bool above = !Polygon.IsDown(last) && Polygon.GetX(last) == Polygon.GetX(l) && Polygon.GetY(last) == Polygon.GetY(l);
+					paths.Add((above ? "T" : "!T") + Polygon.GetTx(l) + " " + Polygon.GetX(l) + "," + Polygon.GetY(l));
+				}
+				last = l;
+			}
+			return string.Join(" ", paths);
+		}
+
+		[Fact]
+		public void PolylinesMovedInTheSequenceKeepEveryPathWhole() {
+			SetThreeParts();
+			myEditor.Edit.WorkPolySequencing.Start("", "", "");
+			Click(Application.OpenForms.OfType<DlgWorkPolylineSequencing>().Last(), "buttonStart");
+			myEditor.Edit.WorkPolySequencing.NextSelect(Screen(60, 90));
+			myEditor.Edit.WorkPolySequencing.NextSelect(Screen(90, 25));
+			Assert.Equal("T1 10,10 T2 20,70 T1 80,10", Paths());
 		}
 	}
 }

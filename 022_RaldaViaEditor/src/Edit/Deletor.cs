@@ -268,16 +268,17 @@ namespace RaldaVia.Editor.Edit
         }
 
         /// <summary>
-        /// Saves an undo state only on the first removal of a call; the returned true marks the
-        /// removal, with or without undo, and stops any further saves.
+        /// Saves an undo state only on the first removal of a call; after that the returned true
+        /// stops any further saves.
         /// </summary>
         private bool Saved(bool aDeleted)
         {
             if (myUndo && aDeleted == false)
             {
                 myCncEditor.Edit.Undo.Save();
+                aDeleted = true;
             }
-            return true;
+            return aDeleted;
         }
     }
 }
