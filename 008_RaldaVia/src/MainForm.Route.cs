@@ -30,6 +30,12 @@ namespace RaldaVia {
 		/// </summary>
 		internal const string RadiusKeyFile = "RadiusCorrection.key";
 
+		/// <summary>
+		/// The correction each Direction of Radius of the selection stands for (right, left, inside
+		/// a closed path, outside it), as 017's Radius tells them apart.
+		/// </summary>
+		private static readonly RadiusType[] SelectedRadiusTypes = { RadiusType.LeftBufferRightDirection, RadiusType.RightBufferLeftDirection, RadiusType.InnerCorrectionLeftDirection, RadiusType.OutlineCorrectionRightDirection };
+
 		private RouteSettings myRouteSettings;
 		private HelpSettings myHelpSettings = new HelpSettings();
 
@@ -72,7 +78,7 @@ namespace RaldaVia {
 				if (dialog.ShowDialog(this) == DialogResult.OK) {
 					myRouteSettings.UpdateToSettings(dialog);
 					SaveSettings(RouteSettingsFile, myRouteSettings);
-					CreateRadiusCorrection();
+					CreateRadiusCorrection("Radius correction", (user, key) => myCncEditor.Edit.Radius.Create(user, key, myRouteSettings));
 				}
 			}
 		}
@@ -83,13 +89,13 @@ namespace RaldaVia {
 				if (dialog.ShowDialog(this) == DialogResult.OK) {
 					myRouteSettings.UpdateToSettings(dialog);
 					SaveSettings(RouteSettingsFile, myRouteSettings);
-					CreateRadiusCorrection();
+					CreateRadiusCorrection("Radius correction", (user, key) => myCncEditor.Edit.Radius.Create(user, key, myRouteSettings));
 				}
 			}
 		}
 
 		/// <summary>
-		/// Modeless: each Set takes the settings.
+		/// Modeless: each Set takes the settings and corrects the selected polylines by them.
 		/// </summary>
 		private void ShowRadiusSelected() {
 			DlgRadiusSelected dialog = new DlgRadiusSelected(CultureName);
@@ -97,6 +103,7 @@ namespace RaldaVia {
 			dialog.OnSetRadiusEventHandler += () => {
 				myRouteSettings.UpdateToSettings(dialog);
 				SaveSettings(RouteSettingsFile, myRouteSettings);
+				CreateRadiusCorrection("Radius of the selection", (user, key) => myCncEditor.Edit.Radius.CreateSelected(user, key, myRouteSettings, SelectedRadiusTypes[dialog.Direction], dialog.StartPoint));
 			};
 			dialog.Show(this);
 		}
@@ -107,6 +114,7 @@ namespace RaldaVia {
 			dialog.OnSetPocketEventHandler += () => {
 				myRouteSettings.UpdateToSettings(dialog);
 				SaveSettings(RouteSettingsFile, myRouteSettings);
+				CreateRadiusCorrection("Pocket of the selection", (user, key) => myCncEditor.Edit.Radius.CreateSelected(user, key, myRouteSettings, RadiusType.DynamicRoute, 0));
 			};
 			dialog.Show(this);
 		}
@@ -122,21 +130,21 @@ namespace RaldaVia {
 		}
 
 		/// <summary>
-		/// Corrects the tool paths of each tool that has the correction on, through the editor's
-		/// Radius into its radius list, with the user's name and key.
+		/// Corrects through the editor's Radius (aCreate: the tools' paths or the selection) into
+		/// its radius list, with the user's name and key; aJob names it in the status line.
 		/// </summary>
-		private void CreateRadiusCorrection() {
+		private void CreateRadiusCorrection(string aJob, Func<string, byte[], int> aCreate) {
 			string keyFile = Path.Combine(SettingsDirectory, RadiusKeyFile);
 			int count;
 			try {
-				count = myCncEditor.Edit.Radius.Create(Environment.UserName, File.Exists(keyFile) ? File.ReadAllBytes(keyFile) : new byte[0], myRouteSettings);
+				count = aCreate(Environment.UserName, File.Exists(keyFile) ? File.ReadAllBytes(keyFile) : new byte[0]);
 			}
 			catch (CryptographicException) {
-				Status = "Radius correction: no valid key";
+				Status = aJob + ": no valid key";
 				return;
 			}
 			myCncEditor.View.Draw(Editor.View.Drawing.Redraw);
-			Status = "Radius correction: " + count + " points";
+			Status = aJob + ": " + count + " points";
 		}
 	} // class MainForm
 } // namespace RaldaVia

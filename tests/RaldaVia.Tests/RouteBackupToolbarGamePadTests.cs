@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -354,6 +355,39 @@ namespace RaldaVia.Tests {
 
 			path[1] = Point(5, 0.01f, false).ToByteArray();
 			Assert.Equal(path, new Smooth().Create(path, 0.015, 1));
+		}
+
+		[Fact]
+		public void SetOfTheSelectionDialogsReachesTheKeyCheck() {
+			string dir = TempDir();
+			string settingsDirectory = MainForm.SettingsDirectory;
+			MainForm.SettingsDirectory = dir;
+			try {
+				using (MainForm form = new MainForm()) {
+					form.Show();
+					Editor.CncEditor editor = (Editor.CncEditor)typeof(MainForm).GetField("myCncEditor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+					PolygonList vectors = new PolygonList();
+					vectors.List.AddRange(Path2D(0, 0, 10, 0, 10, 10, 0, 0));
+					vectors.ActiveTools.Add(new Txx(3));
+					vectors.Tools.List[2] = Tool(4);
+					editor.SetData(vectors, null, null);
+					editor.GetVectors().SelectAll();
+					ToolStripMenuItem route = All(form).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Route");
+					foreach (string job in new[] { "Radius of the selection", "Pocket of the selection" }) {
+						route.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == job + "...").PerformClick();
+						Form dialog = Application.OpenForms.Cast<Form>().Last();
+						((Button)dialog.Controls.Find("buttonSet", true)[0]).PerformClick();
+						Assert.Equal(job + ": no valid key", form.Status);
+						dialog.Dispose();
+					}
+					Assert.Empty(editor.GetRadius().List);
+					editor.View.KillThreadRedraw();
+				}
+			}
+			finally {
+				MainForm.SettingsDirectory = settingsDirectory;
+			}
+			Directory.Delete(dir, true);
 		}
 	}
 }

@@ -39,5 +39,34 @@ namespace RaldaVia.Editor.Edit
 			myCncEditor.GetRadius().List = corrected;
 			return corrected.Count;
 		}
+
+		/// <summary>
+		/// Corrects the selected vectors of each tool as aType (a closed path first starting at
+		/// aStartPoint) with 017's Correction.Radius and its user key check, as Create does, after
+		/// what the radius list holds. Returns the number of corrected points.
+		/// </summary>
+		public int CreateSelected(string aUser, byte[] aKey, RouteSettings aSettings, RadiusType aType, int aStartPoint)
+		{
+			PolygonRoute.Correction.Radius radius = new PolygonRoute.Correction.Radius(aUser, aKey, aSettings);
+			PolygonList vectors = myCncEditor.GetVectors();
+			int count = 0;
+			foreach (ToolProperty tool in vectors.Tools.List)
+			{
+				List<byte[]> selected = vectors.List.FindAll(p => Polygon.IsSelected(p) && new Polygon(p).T == tool.T);
+				if (selected.Count > 0)
+				{
+					ToolProperty type = new ToolProperty(tool.ToByteArray(), 0);
+					type.RadiusPType = aType;
+					if (aStartPoint > 0)
+					{
+						new StartPoint().Set(selected, aStartPoint);
+					}
+					radius.Create(selected, type, true);
+					myCncEditor.GetRadius().List.AddRange(radius.OutPolygons.List);
+					count += radius.OutPolygons.List.Count;
+				}
+			}
+			return count;
+		}
 	}
 }
