@@ -65,14 +65,20 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// Runs aTest with a main window shown; letting it go ends its pipe. The pointer is kept
-		/// off the window, whose editor shows the pointer's place in the status line.
+		/// Runs aTest with a main window shown; letting it go ends its pipe, after the editor's
+		/// redraw is ended, as the window's close does. The pointer is kept off the window, whose
+		/// editor shows the pointer's place in the status line.
 		/// </summary>
 		private static void WithMain(Action<MainForm> aTest) {
 			Cursor.Position = new Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
 			using (MainForm main = new MainForm()) {
 				main.Show();
-				aTest(main);
+				try {
+					aTest(main);
+				}
+				finally {
+					main.Controls.OfType<CncEditor>().Single().View.KillThreadRedraw();
+				}
 			}
 		}
 
@@ -264,7 +270,6 @@ namespace RaldaVia.Tests {
 				control.SaveAsCopy(drawing);
 				Assert.Contains("Holes", handedOn);
 				cad.Close();
-				main.Controls.OfType<CncEditor>().Single().View.KillThreadRedraw();
 			});
 		}
 	}

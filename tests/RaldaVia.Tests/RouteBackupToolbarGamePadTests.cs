@@ -206,25 +206,17 @@ namespace RaldaVia.Tests {
 			grf5Writer.Save();
 			Assert.True(grf5Writer.Saved, grf5Writer.Message);
 
-			string settingsDirectory = MainForm.SettingsDirectory;
-			MainForm.SettingsDirectory = dir;
-			try {
-				using (StreamWriter writer = new StreamWriter(Path.Combine(dir, "AutoFileLoadSettings.xml"))) {
-					new XmlSerializer(typeof(AutoFileLoadSettings)).Serialize(writer, new AutoFileLoadSettings { On = true, AutoTextFile = trigger });
-				}
-				using (MainForm form = new MainForm()) {
-					form.Show();
-					File.WriteAllText(trigger, job + "\r\n");
-					for (int i = 0; i < 100 && !form.Status.StartsWith(job); i++) {
-						System.Threading.Thread.Sleep(50);
-						Application.DoEvents();
-					}
-					Assert.Equal(job + ": 3 vectors, 0 drills, tools T3", form.Status);
-				}
+			using (StreamWriter writer = new StreamWriter(Path.Combine(dir, "AutoFileLoadSettings.xml"))) {
+				new XmlSerializer(typeof(AutoFileLoadSettings)).Serialize(writer, new AutoFileLoadSettings { On = true, AutoTextFile = trigger });
 			}
-			finally {
-				MainForm.SettingsDirectory = settingsDirectory;
-			}
+			WithMain(dir, form => {
+				File.WriteAllText(trigger, job + "\r\n");
+				for (int i = 0; i < 100 && !form.Status.StartsWith(job); i++) {
+					System.Threading.Thread.Sleep(50);
+					Application.DoEvents();
+				}
+				Assert.Equal(job + ": 3 vectors, 0 drills, tools T3", form.Status);
+			});
 			Directory.Delete(dir, true);
 		}
 
@@ -437,6 +429,30 @@ namespace RaldaVia.Tests {
 			}
 			string dir = TempDir();
 			WithMain(dir, main => Assert.Equal("No game controller found, or it cannot be read", main.Status));
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void SetOfTheSelectionDialogsReachesTheKeyCheck() {
+			string dir = TempDir();
+			WithMain(dir, form => {
+				Editor.CncEditor editor = form.Controls.OfType<Editor.CncEditor>().Single();
+				PolygonList vectors = new PolygonList();
+				vectors.List.AddRange(Path2D(0, 0, 10, 0, 10, 10, 0, 0));
+				vectors.ActiveTools.Add(new Txx(3));
+				vectors.Tools.List[2] = Tool(4);
+				editor.SetData(vectors, null, null);
+				editor.GetVectors().SelectAll();
+				ToolStripMenuItem route = All(form).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Route");
+				foreach (string job in new[] { "Radius of the selection", "Pocket of the selection" }) {
+					route.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == job + "...").PerformClick();
+					Form dialog = Application.OpenForms.Cast<Form>().Last();
+					((Button)dialog.Controls.Find("buttonSet", true)[0]).PerformClick();
+					Assert.Equal(job + ": no valid key", form.Status);
+					dialog.Dispose();
+				}
+				Assert.Empty(editor.GetRadius().List);
+			});
 			Directory.Delete(dir, true);
 		}
 	}
