@@ -205,16 +205,14 @@ namespace SvgForCncLib
             return groups;
         }
         /// <summary>
-        /// transform holds the transforms of enclosing elements; _transform is the latest transform
-        /// found on a g child at this level.
+        /// transform holds the transforms of enclosing elements; _transform is the transform of
+        /// the g child itself, empty for any other child.
         /// </summary>
         private static void readDocumentRecursive(SvgElement e, PathGroup g, int resolution, double deltaL, double deltaFi, string transform) {
             
-            // _transform is declared outside the child loop, so a g transform also applies to
-            // every later sibling until another g replaces it.
-            string _transform = "";
             if (e != null && isValidElement(e.getElementName())) {
                 for (SvgElement child = e.getChild(); child != null; child = child.getNext()) {
+                    string _transform = "";
                     string tag = child.getElementName();
                     if (isValidElement(tag)) {
                         ArrayList names = new ArrayList();

@@ -1,5 +1,7 @@
 #region using
 
+using System.IO;
+
 using RaldaVia.Autoload;
 
 #endregion // using
@@ -26,7 +28,12 @@ namespace RaldaVia {
 		/// </summary>
 		private void PollAutoload() {
 			if (myAutoFileLoad.FileChanged) {
-				OpenFile(myAutoFileLoad.File);
+				if (File.Exists(myAutoFileLoad.File)) {
+					OpenFile(myAutoFileLoad.File);
+				}
+				else {
+					Status = "Auto-load: no file " + myAutoFileLoad.File;
+				}
 				myAutoFileLoad.Start();
 			}
 		}

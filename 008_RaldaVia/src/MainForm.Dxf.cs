@@ -10,6 +10,7 @@ using RaldaVia.DXF;
 using RaldaVia.Grf5;
 using RaldaVia.Help;
 using RaldaVia.Utility.CNC;
+using RaldaVia.Utility.Formulary;
 
 #endregion // using
 
@@ -101,7 +102,7 @@ namespace RaldaVia {
 					myForm.Invoke((MethodInvoker)(() => reader.startLayerDlg()));
 					vectors.ChangeToolNumber(properties.ToolSet);
 				}
-				myData = new Grf5Data() { Vectors = vectors, Drills = new PolygonList(Dimension.Unknown), Unit = properties.Unit };
+				myData = new Grf5Data() { Vectors = vectors, Drills = new PolygonList(Dimension.Unknown), Unit = properties.Unit, Factor = new PointD4D(1, 1, 1, 1) };
 			}
 		}
 	} // class MainForm

@@ -89,7 +89,7 @@ namespace RaldaVia {
 			if (data != null) {
 				data.GetVectors().Init();
 			}
-			SetGrfData(data == null ? ((I_GrfData)reader).Grf5Data : new Grf5Data() { Vectors = data.GetVectors(), Drills = data.GetDrills() ?? new PolygonList(), Factor = new PointD4D(1, 1, 1, 1) }, aFile);
+			SetGrfData(data == null ? ((I_GrfData)reader).Grf5Data : new Grf5Data() { Vectors = data.GetVectors(), Drills = data.GetDrills() ?? new PolygonList(), Factor = new PointD4D(1, 1, 1, 1), Unit = reader == myHpglReader ? myHpglProperties.Unit : 1 }, aFile);
 		}
 
 		/// <summary>
@@ -98,11 +98,17 @@ namespace RaldaVia {
 		private void SetGrfData(Grf5Data aGrfData, string aFile) {
 			myGrfData = aGrfData;
 			myEditorSettings.Unit = aGrfData.Unit;
-			// GRF5 files carry the material; GRF4 and the other readers don't.
+			// GRF5 files carry the material; GRF4 and the other readers don't, so their job takes
+			// the editor's.
 			if (aGrfData.MaterialSize != null) {
 				myEditorSettings.Material.Size = aGrfData.MaterialSize;
 				myEditorSettings.Material.Name = aGrfData.MaterialName;
 				myEditorSettings.Material.Color = aGrfData.MarterialColor;
+			}
+			else {
+				aGrfData.MaterialSize = myEditorSettings.Material.Size;
+				aGrfData.MaterialName = myEditorSettings.Material.Name;
+				aGrfData.MarterialColor = myEditorSettings.Material.Color;
 			}
 			myCncEditor.SetData(aGrfData.Vectors, aGrfData.Drills, aGrfData.RadiusCorrection);
 			List<Txx> tools = aGrfData.Vectors.ActiveTools;

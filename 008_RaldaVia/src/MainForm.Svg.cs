@@ -5,6 +5,7 @@ using System.IO;
 using RaldaVia.Grf5;
 using RaldaVia.Help;
 using RaldaVia.Utility.CNC;
+using RaldaVia.Utility.Formulary;
 using SvgForCncLib;
 using SVGLib;
 
@@ -87,7 +88,7 @@ namespace RaldaVia {
 				writer.Close();
 				PolygonList vectors = new PolygonList(temp, Dimension.Unknown, false);
 				vectors.Init();
-				myData = new Grf5Data() { Vectors = vectors, Drills = new PolygonList(Dimension.Unknown) };
+				myData = new Grf5Data() { Vectors = vectors, Drills = new PolygonList(Dimension.Unknown), Factor = new PointD4D(1, 1, 1, 1) };
 				myCount = 1;
 			}
 		}

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 
 using RaldaVia.Autoload;
 using Xunit;
@@ -26,6 +27,25 @@ namespace RaldaVia.Tests {
 			Assert.True(changed);
 			Assert.Equal("C:\\jobs\\part.plt", autoload.File);
 			Assert.False(autoload.FileChanged);
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void BadTriggerFileIsReportedAndTheMainWindowKeepsRunning() {
+			string dir = Path.Combine(Path.GetTempPath(), "autoload-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string trigger = Path.Combine(dir, "autofile.txt");
+			UtilityGrfTests.WithMain(main => {
+				// a trigger naming a file that does not exist, then an empty one
+				foreach (string job in new[] { "C:\\jobs\\none.plt", "" }) {
+					File.WriteAllText(trigger, job);
+					for (int i = 0; i < 100 && main.Status != "Auto-load: no file " + job; i++) {
+						Thread.Sleep(50);
+						Application.DoEvents();
+					}
+					Assert.Equal("Auto-load: no file " + job, main.Status);
+				}
+			}, new AutoFileLoadSettings { On = true, AutoTextFile = trigger });
 			Directory.Delete(dir, true);
 		}
 	}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 
 using System.Drawing;
 using System.Windows.Forms;
@@ -279,6 +280,37 @@ namespace RaldaVia.Tests {
 			Assert.NotEmpty(moves);
 			Assert.All(moves, m => Assert.Equal(1, m.T));
 			Assert.All(moves, m => Assert.Equal(0, m.Y));
+		}
+
+		[Fact]
+		public void DxfAndSvgJobsSaveAsDinWithTheirCoordinates() {
+			string dxf = TempFile(".dxf", Dxf(Header.Concat(new object[] {
+				0, "SECTION", 2, "ENTITIES", 0, "LINE", 8, "A", 10, 0, 20, 0, 30, 0, 11, 10, 21, 5, 31, 0, 0, "ENDSEC", 0, "EOF" }).ToArray()));
+			string svg = TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\"><line x1=\"0\" y1=\"0\" x2=\"10\" y2=\"-5\" stroke=\"#000000\"/></svg>");
+			UtilityGrfTests.WithMain(main => {
+				foreach (string file in new[] { dxf, svg }) {
+					string nc = System.IO.Path.ChangeExtension(file, ".nc");
+					main.OpenFile(file);
+					UtilityGrfTests.SaveAs(main, "Save as DIN 66025...", nc);
+					Assert.Contains(" X 10 Y 5", File.ReadAllText(nc));
+				}
+			}, new DxfProperties { ViewPropertiesDialog = false });
+		}
+
+		[Fact]
+		public void SvgGroupTransformMovesOnlyTheGroupsOwnShapes() {
+			string svg = TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\">"
+				+ "<g transform=\"translate(200,0)\"><rect x=\"0\" y=\"0\" width=\"30\" height=\"30\" stroke=\"#ff0000\"/></g>"
+				+ "<rect x=\"0\" y=\"0\" width=\"30\" height=\"30\" stroke=\"#0000ff\"/></svg>");
+			UtilityGrfTests.WithMain(main => {
+				main.OpenFile(svg);
+				Grf5Data data = (Grf5Data)typeof(MainForm).GetField("myGrfData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+				// the red rect in the group (tool 1) at 200..230, the blue one after it (tool 2) at 0..30
+				List<Polygon> moves = Moves(data.Vectors);
+				Assert.Equal(200, moves.Where(m => m.T == 1).Min(m => m.X), 3);
+				Assert.Equal(0, moves.Where(m => m.T == 2).Min(m => m.X), 3);
+				Assert.Equal(30, moves.Where(m => m.T == 2).Max(m => m.X), 3);
+			});
 		}
 	}
 }

@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 
+using DevExpress.XtraBars;
 using RaldaVia.Grf4;
 using RaldaVia.Grf5;
 using RaldaVia.Utility.CNC;
@@ -263,6 +266,90 @@ namespace RaldaVia.Tests {
 			Assert.Equal(new[] { "G00 Z50" }, dinBack.InsertTeachIn);
 			Assert.Equal(0.01, hpglBack.Unit);
 			Assert.Equal("IN;SP1;", hpglBack.HpglFirstLine);
+		}
+
+		/// <summary>
+		/// Runs aTest with a main window shown whose new settings folder holds aSettings (each
+		/// kept under its type's name), the pointer off the window; the window's close ends it.
+		/// </summary>
+		internal static void WithMain(Action<MainForm> aTest, params object[] aSettings) {
+			string settings = MainForm.SettingsDirectory;
+			MainForm.SettingsDirectory = TempFile("");
+			Directory.CreateDirectory(MainForm.SettingsDirectory);
+			foreach (object setting in aSettings) {
+				using (StreamWriter writer = new StreamWriter(Path.Combine(MainForm.SettingsDirectory, setting.GetType().Name + ".xml"))) {
+					new XmlSerializer(setting.GetType()).Serialize(writer, setting);
+				}
+			}
+			Cursor.Position = new Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
+			MainForm main = new MainForm();
+			try {
+				main.Show();
+				aTest(main);
+			}
+			finally {
+				main.Close();
+				MainForm.SettingsDirectory = settings;
+			}
+		}
+
+		/// <summary>
+		/// Clicks aMain's File menu item aCaption and names aFile in the save dialog it opens.
+		/// </summary>
+		internal static void SaveAs(MainForm aMain, string aCaption, string aFile) {
+			Timer answer = new Timer() { Interval = 100 };
+			answer.Tick += (s, e) => {
+				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+				List<Control> controls = dialog == null ? new List<Control>() : All(dialog).ToList();
+				ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown);
+				Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Save"));
+				if (name != null && save != null) {
+					answer.Stop();
+					name.Text = aFile;
+					save.PerformClick();
+				}
+			};
+			answer.Start();
+			BarSubItem menu = (BarSubItem)typeof(MainForm).GetField("myFileMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aMain);
+			menu.ItemLinks.Select(l => l.Item).First(i => i.Caption == aCaption).PerformClick();
+			answer.Dispose();
+		}
+
+		private static IEnumerable<Control> All(Control aControl) {
+			return aControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+		}
+
+		[Fact]
+		public void HpglJobOpensInItsUnitAndSavesAsDinInMillimetres() {
+			string plt = TempFile(".plt");
+			File.WriteAllText(plt, "IN;SP1;PU0,0;PD400,0,400,400,0,400,0,0;PU;");
+			string nc = TempFile(".nc");
+			WithMain(main => {
+				main.OpenFile(plt);
+				SaveAs(main, "Save as DIN 66025...", nc);
+			}, new HpglProperties { ViewPropertiesDialog = false });
+			// the 400 plotter units of 0.025 mm are 10 mm
+			Assert.Contains(" X 10 Y 10", File.ReadAllText(nc));
+			Assert.DoesNotContain("400", File.ReadAllText(nc));
+		}
+
+		[Fact]
+		public void Grf4JobSavesAsGrf5WithTheEditorsMaterial() {
+			Grf4Data grf4 = new Grf4Data();
+			grf4.Vectors = Vectors();
+			string file4 = TempFile(".grf4");
+			new Grf4Writer(file4, grf4).Save();
+			string file5 = TempFile(".grf5");
+			WithMain(main => {
+				main.OpenFile(file4);
+				SaveAs(main, "Save as GRF5...", file5);
+				Assert.Equal("Saved " + file5, main.Status);
+			});
+			Grf5Reader reader = new Grf5Reader(false);
+			reader.Create(file5);
+			Assert.Equal(3, reader.Grf5Data.Vectors.GetCount());
+			// the editor's material: a new editor's 100 x 70 x 40 block
+			Assert.Equal(new[] { 100.0, 70, 40 }, new[] { reader.Grf5Data.MaterialSize.X, reader.Grf5Data.MaterialSize.Y, reader.Grf5Data.MaterialSize.Z });
 		}
 	}
 }
