@@ -288,11 +288,6 @@ namespace RaldaVia.Tests {
 				aTest(main);
 			}
 			finally {
-				// the editor's redraws under way end before the window closes
-				for (int i = 0; i < 10; i++) {
-					Application.DoEvents();
-					System.Threading.Thread.Sleep(20);
-				}
 				main.Close();
 				MainForm.SettingsDirectory = settings;
 			}

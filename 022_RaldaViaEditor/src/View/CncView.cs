@@ -223,13 +223,14 @@ namespace RaldaVia.Editor.View
         }
 
         /// <summary>
-        /// Aborts a running redraw and waits for it to end.
+        /// Aborts a running redraw and waits for it to end; the redraw thread runs in the
+        /// background, so its state is Background, never Running, while it is alive.
         /// </summary>
         public void KillThreadRedraw()
         {
 
             if (myThread != null)
-                if (myThread.ThreadState == ThreadState.Running)
+                if (myThread.IsAlive)
                 {
                     myThread.Abort();
                     myThread.Join();
