@@ -206,17 +206,14 @@ namespace RaldaVia.Tests {
 			grf5Writer.Save();
 			Assert.True(grf5Writer.Saved, grf5Writer.Message);
 
-			using (StreamWriter writer = new StreamWriter(Path.Combine(dir, "AutoFileLoadSettings.xml"))) {
-				new XmlSerializer(typeof(AutoFileLoadSettings)).Serialize(writer, new AutoFileLoadSettings { On = true, AutoTextFile = trigger });
-			}
-			WithMain(dir, form => {
+			UtilityGrfTests.WithMain(form => {
 				File.WriteAllText(trigger, job + "\r\n");
 				for (int i = 0; i < 100 && !form.Status.StartsWith(job); i++) {
 					System.Threading.Thread.Sleep(50);
 					Application.DoEvents();
 				}
 				Assert.Equal(job + ": 3 vectors, 0 drills, tools T3", form.Status);
-			});
+			}, new AutoFileLoadSettings { On = true, AutoTextFile = trigger });
 			Directory.Delete(dir, true);
 		}
 
@@ -351,30 +348,6 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// Runs aTest with a main window shown that keeps its settings in aDir; the editor's redraw
-		/// is ended before the window is let go, as the window's close does.
-		/// </summary>
-		private static void WithMain(string aDir, Action<MainForm> aTest) {
-			string settingsDirectory = MainForm.SettingsDirectory;
-			MainForm.SettingsDirectory = aDir;
-			try {
-				using (MainForm main = new MainForm()) {
-					main.Show();
-					RaldaVia.Editor.CncEditor editor = main.Controls.OfType<RaldaVia.Editor.CncEditor>().Single();
-					try {
-						aTest(main);
-					}
-					finally {
-						editor.View.KillThreadRedraw();
-					}
-				}
-			}
-			finally {
-				MainForm.SettingsDirectory = settingsDirectory;
-			}
-		}
-
-		/// <summary>
 		/// Clicks the main window's bar item aCaption while aAnswers answer the dialogs it opens.
 		/// </summary>
 		private static void Click(MainForm aMain, string aCaption, params Func<Form, bool>[] aAnswers) {
@@ -392,12 +365,13 @@ namespace RaldaVia.Tests {
 				zip.AddEntry("AutoFileLoadSettings.xml", "<AutoFileLoadSettings />");
 				zip.Save(archive);
 			}
-			WithMain(dir, main => {
+			string settings = null;
+			UtilityGrfTests.WithMain(main => {
+				settings = MainForm.SettingsDirectory;
 				Click(main, "Restore backup...", FileDialog(archive));
 				Assert.StartsWith("Backup restored", main.Status);
-				main.Close();
 			});
-			Assert.Equal("<AutoFileLoadSettings />", File.ReadAllText(Path.Combine(dir, "AutoFileLoadSettings.xml")));
+			Assert.Equal("<AutoFileLoadSettings />", File.ReadAllText(Path.Combine(settings, "AutoFileLoadSettings.xml")));
 			Directory.Delete(dir, true);
 		}
 
@@ -406,7 +380,7 @@ namespace RaldaVia.Tests {
 			string dir = TempDir();
 			string archive = Path.Combine(dir, "notes.sbf");
 			File.WriteAllText(archive, "no backup");
-			WithMain(dir, main => {
+			UtilityGrfTests.WithMain(main => {
 				Click(main, "Restore backup...", FileDialog(archive));
 				Assert.StartsWith("Backup not restored: ", main.Status);
 			});
@@ -427,15 +401,12 @@ namespace RaldaVia.Tests {
 			using (DlgRadiusGCode gcode = new DlgRadiusGCode("", "job.nc", vectors, new HelpSettings(), true, "c", true)) {
 				Assert.EndsWith(" (File job.nc)", gcode.Text);
 			}
-			string dir = TempDir();
-			WithMain(dir, main => Assert.Equal("No game controller found, or it cannot be read", main.Status));
-			Directory.Delete(dir, true);
+			UtilityGrfTests.WithMain(main => Assert.Equal("No game controller found, or it cannot be read", main.Status));
 		}
 
 		[Fact]
 		public void SetOfTheSelectionDialogsReachesTheKeyCheck() {
-			string dir = TempDir();
-			WithMain(dir, form => {
+			UtilityGrfTests.WithMain(form => {
 				Editor.CncEditor editor = form.Controls.OfType<Editor.CncEditor>().Single();
 				PolygonList vectors = new PolygonList();
 				vectors.List.AddRange(Path2D(0, 0, 10, 0, 10, 10, 0, 0));
@@ -453,7 +424,6 @@ namespace RaldaVia.Tests {
 				}
 				Assert.Empty(editor.GetRadius().List);
 			});
-			Directory.Delete(dir, true);
 		}
 	}
 }
