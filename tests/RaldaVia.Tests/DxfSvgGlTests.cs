@@ -291,7 +291,7 @@ namespace RaldaVia.Tests {
 				foreach (string file in new[] { dxf, svg }) {
 					string nc = System.IO.Path.ChangeExtension(file, ".nc");
 					main.OpenFile(file);
-					UtilityGrfTests.SaveAs(main, "Save as DIN 66025...", nc);
+					RouteBackupToolbarGamePadTests.Click(main, "Save as DIN 66025...", RouteBackupToolbarGamePadTests.FileDialog(nc));
 					Assert.Contains(" X 10 Y 5", File.ReadAllText(nc));
 				}
 			}, new DxfProperties { ViewPropertiesDialog = false });

@@ -78,7 +78,7 @@ namespace RaldaVia.Tests {
 			return timer;
 		}
 
-		private static IEnumerable<Control> All(Control aControl) {
+		internal static IEnumerable<Control> All(Control aControl) {
 			foreach (Control child in aControl.Controls) {
 				yield return child;
 				foreach (Control grandChild in All(child)) {
@@ -90,7 +90,7 @@ namespace RaldaVia.Tests {
 		/// <summary>
 		/// A file dialog: its file name box gets aFile and its Open/Save button is pressed.
 		/// </summary>
-		private static Func<Form, bool> FileDialog(string aFile) {
+		internal static Func<Form, bool> FileDialog(string aFile) {
 			return form => {
 				ComboBox name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown);
 				Button accept = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Save") || b.Text.Contains("Open"));
@@ -350,7 +350,7 @@ namespace RaldaVia.Tests {
 		/// <summary>
 		/// Clicks the main window's bar item aCaption while aAnswers answer the dialogs it opens.
 		/// </summary>
-		private static void Click(MainForm aMain, string aCaption, params Func<Form, bool>[] aAnswers) {
+		internal static void Click(MainForm aMain, string aCaption, params Func<Form, bool>[] aAnswers) {
 			Timer timer = Answer(aAnswers);
 			BarManager manager = (BarManager)typeof(MainForm).GetField("myBarManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aMain);
 			manager.Items.First(i => i.Caption == aCaption).PerformClick();

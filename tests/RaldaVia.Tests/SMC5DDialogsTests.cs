@@ -311,10 +311,6 @@ namespace RaldaVia.Tests {
 			return aTarget.GetType().GetField(aName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aTarget);
 		}
 
-		private static IEnumerable<Control> All(Control aControl) {
-			return aControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-		}
-
 		/// <summary>
 		/// Runs aTest on a main window with its settings in aDir and its Connector on the board
 		/// stand-in, connected through Machine &gt; Connect. The pointer is kept off the editor,
@@ -347,28 +343,11 @@ namespace RaldaVia.Tests {
 			((DevExpress.XtraBars.BarManager)Field(aMain, "myBarManager")).Items.First(i => i.Caption == aCaption).PerformClick();
 		}
 
-		/// <summary>
-		/// Clicks the item, whose file dialog gets aFile and Open.
-		/// </summary>
-		internal static void ClickItem(MainForm aMain, string aCaption, string aFile) {
-			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 }) {
-				timer.Tick += (s, e) => {
-					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-					if (dialog != null) {
-						timer.Stop();
-						All(dialog).OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = aFile;
-						All(dialog).OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
-					}
-				};
-				timer.Start();
-				ClickItem(aMain, aCaption);
-			}
-		}
 
 		[Fact]
 		public void MachineHomingRunsThroughTheReferencePanel() {
 			WithMain(myBoard.Port, myDir, (main, connector) => {
-				ReferenceControl reference = All(main).OfType<ReferenceControl>().Single();
+				ReferenceControl reference = RouteBackupToolbarGamePadTests.All(main).OfType<ReferenceControl>().Single();
 				ClickItem(main, "Homing");
 				Assert.Equal(SMCStatus.Run, reference.Status);
 				Assert.True(WaitFor(() => reference.Status == SMCStatus.Ready && main.Status.StartsWith("Homing Ready"), 30000), main.Status);
@@ -382,8 +361,8 @@ namespace RaldaVia.Tests {
 				ClickItem(main, "Jog X+");
 				Thread.Sleep(500);
 				ClickItem(main, "Stop jog");
-				Control coordinates = Find<Control>(All(main).OfType<CoordinatesControl>().Single(), "labelControlXCoord");
-				SpinEdit r = All(main).OfType<RCoordinatesControl>().Single().XEdit, material = All(main).OfType<MaterialCoordinatesControl>().Single().XEdit;
+				Control coordinates = Find<Control>(RouteBackupToolbarGamePadTests.All(main).OfType<CoordinatesControl>().Single(), "labelControlXCoord");
+				SpinEdit r = RouteBackupToolbarGamePadTests.All(main).OfType<RCoordinatesControl>().Single().XEdit, material = RouteBackupToolbarGamePadTests.All(main).OfType<MaterialCoordinatesControl>().Single().XEdit;
 				Func<string> x = () => StepCalc.GetMMX(connector).ToString("f3");
 				Assert.True(WaitFor(() => connector.GlobPosition.X > 0 && !connector.IsRun() && coordinates.Text == x()
 					&& Convert.ToDouble(r.EditValue).ToString("f3") == x() && Convert.ToDouble(material.EditValue).ToString("f3") == x()), coordinates.Text + " " + x());

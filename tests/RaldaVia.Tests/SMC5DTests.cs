@@ -327,7 +327,7 @@ namespace RaldaVia.Tests {
 		[Fact]
 		public void MachineSimulatesAStepFileAndThenReadsTheBoardAgain() {
 			SMC5DDialogsTests.WithMain(myBoard.Port, myDir, (main, connector) => {
-				SMC5DDialogsTests.ClickItem(main, "Simulate step file...", StepFile());
+				RouteBackupToolbarGamePadTests.Click(main, "Simulate step file...", RouteBackupToolbarGamePadTests.FileDialog(StepFile()));
 				Assert.True(SMC5DDialogsTests.WaitFor(() => main.Status.StartsWith("Simulation Ready"), 20000), main.Status);
 				Assert.EndsWith("X " + 100 * connector.SMCSettings.GetXStepsMM() + " Y " + 50 * connector.SMCSettings.GetYStepsMM() + " Z 0", main.Status);
 				Assert.Equal(0, myBoard.RecordsReceived);
@@ -339,7 +339,7 @@ namespace RaldaVia.Tests {
 		[Fact]
 		public void MachineShowsTheJobTimeOfAStepFile() {
 			SMC5DDialogsTests.WithMain(myBoard.Port, myDir, (main, connector) => {
-				SMC5DDialogsTests.ClickItem(main, "Job time of step file...", StepFile());
+				RouteBackupToolbarGamePadTests.Click(main, "Job time of step file...", RouteBackupToolbarGamePadTests.FileDialog(StepFile()));
 				Assert.True(SMC5DDialogsTests.WaitFor(() => main.Status.StartsWith("Job time")), main.Status);
 				// 150 mm at 10 mm/s, plus what ramping up and down adds.
 				Assert.InRange(int.Parse(main.Status.Split(' ')[2]), 15, 16);

@@ -293,32 +293,6 @@ namespace RaldaVia.Tests {
 			}
 		}
 
-		/// <summary>
-		/// Clicks aMain's File menu item aCaption and names aFile in the save dialog it opens.
-		/// </summary>
-		internal static void SaveAs(MainForm aMain, string aCaption, string aFile) {
-			Timer answer = new Timer() { Interval = 100 };
-			answer.Tick += (s, e) => {
-				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-				List<Control> controls = dialog == null ? new List<Control>() : All(dialog).ToList();
-				ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown);
-				Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Save"));
-				if (name != null && save != null) {
-					answer.Stop();
-					name.Text = aFile;
-					save.PerformClick();
-				}
-			};
-			answer.Start();
-			BarSubItem menu = (BarSubItem)typeof(MainForm).GetField("myFileMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aMain);
-			menu.ItemLinks.Select(l => l.Item).First(i => i.Caption == aCaption).PerformClick();
-			answer.Dispose();
-		}
-
-		private static IEnumerable<Control> All(Control aControl) {
-			return aControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-		}
-
 		[Fact]
 		public void HpglJobOpensInItsUnitAndSavesAsDinInMillimetres() {
 			string plt = TempFile(".plt");
@@ -326,7 +300,7 @@ namespace RaldaVia.Tests {
 			string nc = TempFile(".nc");
 			WithMain(main => {
 				main.OpenFile(plt);
-				SaveAs(main, "Save as DIN 66025...", nc);
+				RouteBackupToolbarGamePadTests.Click(main, "Save as DIN 66025...", RouteBackupToolbarGamePadTests.FileDialog(nc));
 			}, new HpglProperties { ViewPropertiesDialog = false });
 			// the 400 plotter units of 0.025 mm are 10 mm
 			Assert.Contains(" X 10 Y 10", File.ReadAllText(nc));
@@ -342,7 +316,7 @@ namespace RaldaVia.Tests {
 			string file5 = TempFile(".grf5");
 			WithMain(main => {
 				main.OpenFile(file4);
-				SaveAs(main, "Save as GRF5...", file5);
+				RouteBackupToolbarGamePadTests.Click(main, "Save as GRF5...", RouteBackupToolbarGamePadTests.FileDialog(file5));
 				Assert.Equal("Saved " + file5, main.Status);
 			});
 			Grf5Reader reader = new Grf5Reader(false);
