@@ -196,12 +196,7 @@ namespace RaldaVia.Tests {
 		public void StepFileWrittenAndReadBackAndItsJobTimeCalculated() {
 			Connector connector = Connect();
 			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
-			steps.AddXYZ(100, 0, 0, 10);
-			steps.AddXYZ(100, 50, 0, 10);
-			string file = Path.Combine(myDir, "job.stp");
-			StepWriter writer = new StepWriter(file);
-			writer.Write(steps.List);
-			writer.Close();
+			string file = StepFile(steps);
 
 			StepReader reader = new StepReader(file);
 			reader.Open();
@@ -311,15 +306,14 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// A step file from 0: X 100, then Y 50, at 10 mm/s.
+		/// A step file of aSteps from 0: X 100, then Y 50, at 10 mm/s.
 		/// </summary>
-		private string StepFile() {
-			StepList steps = new StepList(new GlobPosition(), new SMCSettings());
-			steps.AddXYZ(100, 0, 0, 10);
-			steps.AddXYZ(100, 50, 0, 10);
+		private string StepFile(StepList aSteps) {
+			aSteps.AddXYZ(100, 0, 0, 10);
+			aSteps.AddXYZ(100, 50, 0, 10);
 			string file = Path.Combine(myDir, "job.stp");
 			StepWriter writer = new StepWriter(file);
-			writer.Write(steps.List);
+			writer.Write(aSteps.List);
 			writer.Close();
 			return file;
 		}
@@ -327,7 +321,7 @@ namespace RaldaVia.Tests {
 		[Fact]
 		public void MachineSimulatesAStepFileAndThenReadsTheBoardAgain() {
 			SMC5DDialogsTests.WithMain(myBoard.Port, myDir, (main, connector) => {
-				RouteBackupToolbarGamePadTests.Click(main, "Simulate step file...", RouteBackupToolbarGamePadTests.FileDialog(StepFile()));
+				RouteBackupToolbarGamePadTests.Click(main, "Simulate step file...", RouteBackupToolbarGamePadTests.FileDialog(StepFile(new StepList(new GlobPosition(), new SMCSettings()))));
 				Assert.True(SMC5DDialogsTests.WaitFor(() => main.Status.StartsWith("Simulation Ready"), 20000), main.Status);
 				Assert.EndsWith("X " + 100 * connector.SMCSettings.GetXStepsMM() + " Y " + 50 * connector.SMCSettings.GetYStepsMM() + " Z 0", main.Status);
 				Assert.Equal(0, myBoard.RecordsReceived);
@@ -339,7 +333,7 @@ namespace RaldaVia.Tests {
 		[Fact]
 		public void MachineShowsTheJobTimeOfAStepFile() {
 			SMC5DDialogsTests.WithMain(myBoard.Port, myDir, (main, connector) => {
-				RouteBackupToolbarGamePadTests.Click(main, "Job time of step file...", RouteBackupToolbarGamePadTests.FileDialog(StepFile()));
+				RouteBackupToolbarGamePadTests.Click(main, "Job time of step file...", RouteBackupToolbarGamePadTests.FileDialog(StepFile(new StepList(new GlobPosition(), new SMCSettings()))));
 				Assert.True(SMC5DDialogsTests.WaitFor(() => main.Status.StartsWith("Job time")), main.Status);
 				// 150 mm at 10 mm/s, plus what ramping up and down adds.
 				Assert.InRange(int.Parse(main.Status.Split(' ')[2]), 15, 16);
