@@ -38,8 +38,8 @@ namespace RaldaVia.Tool {
 
         public DlgDiameter(double aDepth, double aAngle) {
             InitializeComponent();
-            this.spinEditDepth.EditValue = aDepth;
-            this.spinEditAngle.EditValue = aAngle;
+            this.spinEditDepth.EditValue = (decimal)aDepth;
+            this.spinEditAngle.EditValue = (decimal)aAngle;
             spinEditAngle.Leave += new EventHandler(textBoxExAngle_Leave);
         }
 
