@@ -162,6 +162,8 @@ namespace RaldaVia.SMC5D.Basics {
 								myPic32 = myPic32Lan;
 							}
 						} else {
+							myEnabled = false;
+							myPic32.DIS_CONNECT();
 							myPic32Lan = new Pic32LAN(mySMCSettings.Lan.Hostname, mySMCSettings.Lan.Port, mySMCSettings.Lan.IP, mySMCSettings.SecurityTime);
 							myPic32 = myPic32Lan;
 						}
@@ -841,16 +843,18 @@ namespace RaldaVia.SMC5D.Basics {
 				}
 				myIsCheckingStatus = true;
 			}
-			if (myIgnoreAutoConnect == false) {
-				if (myStop == false) {
-					UpdateAllData();
-					myAutoLimitingMotorCurrent.Check(C_Interval);
+			try {
+				if (myIgnoreAutoConnect == false) {
+					if (myStop == false) {
+						UpdateAllData();
+						myAutoLimitingMotorCurrent.Check(C_Interval);
+					}
 				}
+			} finally {
+				// The flag is cleared even if UpdateAllData or Check throws, so later ticks keep
+				// polling.
+				myIsCheckingStatus = false;
 			}
-
-			// If UpdateAllData or Check throws, this line is skipped and every later tick returns
-			// early, so polling stops for good.
-			myIsCheckingStatus = false;
 		}
 
 		/// <summary>
