@@ -22,6 +22,7 @@ namespace RaldaVia.SMC5D.Basics
         readonly ExternStartCounter myHoodInputZRefCounter = new ExternStartCounter();
         SMCSettings mySettings;
         private bool myReduceSpeed = false;
+        private EmergencySettings myReduceSpeedSource;
         private byte mySpeed;
 
         #region methods
@@ -198,10 +199,11 @@ namespace RaldaVia.SMC5D.Basics
                 {
                     aExternStartCounter.Reset();
                     // ReduceJobSpeed swaps the stop for a lowered job speed; the flag is shared by
-                    // all nine inputs, so the first inactive one with ReduceJobSpeed clears it.
+                    // all nine inputs and is cleared only when the input that last set it turns inactive.
                     if (aEmergencySettings.ReduceJobSpeed)
                     {
                         ReduceJobSpeed = true; ;
+                        myReduceSpeedSource = aEmergencySettings;
                         JobSpeed = aEmergencySettings.JobSpeed;
                         return;
                     }
@@ -213,7 +215,7 @@ namespace RaldaVia.SMC5D.Basics
             }
             else
             {
-                if (aEmergencySettings.ReduceJobSpeed)
+                if (aEmergencySettings.ReduceJobSpeed && ReferenceEquals(myReduceSpeedSource, aEmergencySettings))
                 {
                     ReduceJobSpeed = false;
                 }
