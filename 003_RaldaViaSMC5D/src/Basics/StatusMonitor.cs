@@ -46,6 +46,11 @@ namespace RaldaVia.SMC5D.Basics
                 myConnector.InputChanged += new Connector.InputStatusDelegate(Connector_InputChanged);
                 myIsStarted = true;
             }
+            else
+            {
+                myConnector.InputChanged -= new Connector.InputStatusDelegate(Connector_InputChanged);
+                myConnector.InputChanged += new Connector.InputStatusDelegate(Connector_InputChanged);
+            }
         }
         
         public bool IsStarted()
