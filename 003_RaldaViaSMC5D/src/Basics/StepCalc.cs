@@ -9,7 +9,7 @@ namespace RaldaVia.SMC5D.Basics
     {
         public static int GetStepsX(Connector aConnector, double aMM)
         {
-            return (int)(aMM / aConnector.SMCSettings.GetXAxisResolution());
+            return (int)Math.Round(aMM / aConnector.SMCSettings.GetXAxisResolution(), 0);
         }
 
         public static int GetStepsY(Connector aConnector, double aMM)
@@ -32,7 +32,7 @@ namespace RaldaVia.SMC5D.Basics
 
         public static int GetRotateSteps(int aStepsTurn, double aDiameter, double aMM)
         {
-            return (int)Math.Round(aMM / GetRotateStepMM(aStepsTurn, aDiameter), 0);
+            return (int)Math.Round(aMM * GetRotateStepMM(aStepsTurn, aDiameter), 0);
         }
         public static double GetStepMM(int aStepsTurn, double aWayTurn)
         {
