@@ -93,6 +93,8 @@ namespace RaldaVia.SMC5D.Core.Mill.Vacuum
                         mySettings.Vacuum.VacuumArea[i].YEnd >= (decimal)aStep.Y)
                     {
                         myLastStep = new Step();
+                        myLastStep.X = aStep.X;
+                        myLastStep.Y = aStep.Y;
                         aStep.SetOut(mySettings.Vacuum.VacuumArea[i].Output, true);
 
                         if (myUsedAreas.IndexOf(mySettings.Vacuum.VacuumArea[i]) == -1)
