@@ -51,6 +51,9 @@ namespace RaldaVia.SMC5D.Core
         public void Clear()
         {
             myDeltaPic.Clear();
+            myPosition = 0;
+            myDelPosCounter = 0;
+            myStart = true;
         }
 
         public void SetDataEnd()
