@@ -252,9 +252,9 @@ namespace RaldaVia.SMC5D.Core
                         {
                             Pic32Command("Error: FLASH_UPDATE_DATA_LINE command not sented(" + e.Message + ")", aBytes[63], aBytes);
                         }
+                        return false;
                     }
-                    // Returns true even when the send threw. Only a missing or short array gives
-                    // false.
+                    // A failed send, or a missing or short array, gives false.
                     return true;
                 }
 
