@@ -368,9 +368,10 @@ namespace RaldaVia.SMC5D.Core
         /// <returns>If objects are equal returns 'true'.</returns>
         public static new bool Equals(object objA, object objB)
         {
-            // A null on either side fails the type test and yields false, so two nulls are also
-            // not equal.
-            return (objA is Set<T>)
+            // Two nulls (or the same reference) are equal; a null on one side only fails the type
+            // test and yields false.
+            return Object.ReferenceEquals(objA, objB)
+                || (objA is Set<T>)
                 && (objB is Set<T>)
                 && ((Set<T>)objA).ContainsExact(((Set<T>)objB).Enums);
         }
