@@ -59,6 +59,7 @@ namespace RaldaVia.SMC5D.Core
                 //Create new ConnectionThread if not given
                 myListenThread = new Thread(new ThreadStart(ListenForClient));
                 myListenThread.Name = "TCP Client";
+                myListenThread.IsBackground = true;
                 myListenThread.Start();
             }
         }
