@@ -63,14 +63,16 @@ namespace RaldaVia.SMC5D.Core
                     myClientStream.Close();
                     myClientStream = null;
                 }
-                if (myListener != null)
-                {
-                    myListener.Stop();
-                }
                 // Stopping the listener makes a pending AcceptTcpClient throw, so the thread can
-                // end and this busy wait finishes.
+                // end and this busy wait finishes. It is stopped on each pass, so a listener the
+                // thread creates late is stopped as well.
                 do
                 {
+                    TcpListener eListener = Volatile.Read(ref myListener);
+                    if (eListener != null)
+                    {
+                        eListener.Stop();
+                    }
                 } while (myListenThread.ThreadState != ThreadState.Stopped);
                 // myListenThread stays set, so a later Close waits again on the stopped thread and
                 // returns at once.
@@ -151,7 +153,7 @@ namespace RaldaVia.SMC5D.Core
             {
                 try
                 {
-                    // aLength is ignored; a full mySize buffer comes back whatever the count read.
+                    // aLength is ignored; only the bytes actually read come back.
                     byte[] eRecieved = new byte[mySize];
                     int eLength = myClientStream.Read(eRecieved, 0, eRecieved.Length);
                     if (eLength == 0)
@@ -159,6 +161,7 @@ namespace RaldaVia.SMC5D.Core
                         myTCPClient.Close();
                         return null;
                     }
+                    Array.Resize(ref eRecieved, eLength);
                     return eRecieved;
                 }
                 catch
