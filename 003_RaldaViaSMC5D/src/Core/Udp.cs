@@ -61,10 +61,13 @@ namespace RaldaVia.SMC5D.Core
                 // Closing the socket makes the blocked Receive throw, which lets the loop see the
                 // cleared flag and end. If the thread has not created the socket yet, this field
                 // is null.
-                myReceiveClient.Close();
+                if (myReceiveClient != null)
+                    myReceiveClient.Close();
                 do
                 {
                 }while (myReceiveThread.ThreadState != ThreadState.Stopped);
+                if (myReceiveClient != null)
+                    myReceiveClient.Close();
             }
         }
 
@@ -73,9 +76,17 @@ namespace RaldaVia.SMC5D.Core
         /// </summary>
         private void ReceiveThreadData()
         {
-            // Binding fails if the local port is already in use; the exception then ends the
-            // thread.
-            myReceiveClient = new UdpClient(mylocalPort);
+            // Binding fails if the local port is already in use; the error is then logged and
+            // the thread ends.
+            try
+            {
+                myReceiveClient = new UdpClient(mylocalPort);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.ToString());
+                return;
+            }
             while (myReceiveRun)
             {
                 try
