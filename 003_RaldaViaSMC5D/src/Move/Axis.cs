@@ -116,7 +116,7 @@ namespace RaldaVia.SMC5D.Move
             {                
                 // Change may not cancel a callback that is already queued. The flag keeps such a
                 // late tick from acting on a phase that has ended.
-                if (!myTimerState.Stopped) //Ist Timer noch nicht gestoppt?
+                if (myTimerState != null && !myTimerState.Stopped) //Ist Timer noch nicht gestoppt?
                 {
                     if (!myConnector.IsRun()) //Position erreicht und System nicht mehr aktiv?
                     {
@@ -342,10 +342,13 @@ namespace RaldaVia.SMC5D.Move
         /// </summary>
         public void Dispose()
         {
-            if (myTimerState != null)
+            lock (myThisLock)
             {
-                myTimerState.Timer.Dispose();
-                myTimerState = null;
+                if (myTimerState != null)
+                {
+                    myTimerState.Timer.Dispose();
+                    myTimerState = null;
+                }
             }
         }
         #endregion
