@@ -250,17 +250,20 @@ namespace RaldaVia.SMC5D.Move
                 {
                     myStatus = e.Status;
                     // If START was already sent the card is told to abort; before that only the
-                    // status changes. The thread returns without the cleanup after the loop.
+                    // status changes. The loop ends and the cleanup after it runs.
                     if (!my_Start) myConnector.Abort();    
-                    return;
+                    break;
                 }
 
 
-                // A lost connection also leaves without the cleanup below, so RESET_DATA and the
-                // status event are not sent on this path.
+                // A lost connection skips the card commands below, so RESET_DATA is not sent on
+                // this path; auto limiting is restarted and the status event is raised.
                 if (!myConnector.Enabled)
                 {
                     myStatus = SMCStatus.NotFound;
+                    myConnector.AutoLimitingMotorCurrent.Start();
+                    myConnector.Job = null;
+                    SendEvent();
                     return;
                 }
 
@@ -741,7 +744,10 @@ namespace RaldaVia.SMC5D.Move
                         ThreadUpdate();                       
                     }
                     else 
+                    {
                         myConnector.AutoLimitingMotorCurrent.Start();
+                        throw new SMCException(SMCStatus.Abort);
+                    }
                 }
             }
             catch (SMCException e)
