@@ -327,6 +327,7 @@ namespace RaldaVia.SMC5D.Move
         private void Move(Core.Axis aAxis, ManualMoveAxis aAxisDirection, float aSpeed)
         {
             lock (myStepThisLock)
+            lock (ThisLock)
             {
                 if (!myConnector.IsRun())
                 {
