@@ -156,6 +156,7 @@ namespace RaldaVia.SMC5D.Move
         public void Abort()
         {
             myAxis.Abort();
+            myConnector.JobStatusChanged -= ConnectorOnJobStatusChanged;
             myStatus = SMCStatus.Abort;
             SendMessage(new SMCException(SMCStatus.Abort));
         }
@@ -250,14 +251,13 @@ namespace RaldaVia.SMC5D.Move
 
         /// <summary>
         /// Sets every counter in the sequence without moving any axis. false leaves out the
-        /// back-off, so each axis is taken to be exactly at its switch. The loop walks all 14 slots
-        /// and relies on ResetLastCounter ignoring codes it does not handle, such as C_End and what
-        /// lies past it.
+        /// back-off, so each axis is taken to be exactly at its switch. The loop stops at C_End,
+        /// and ResetLastCounter ignores codes it does not handle.
         /// </summary>
         internal void ResetCounters()
         {
             SetSequence();
-            while (myCounter < mySequence.Length)
+            while (myCounter < mySequence.Length && mySequence[myCounter] != C_End)
             {
                 ResetLastCounter(false);
                 myCounter++;
@@ -590,7 +590,7 @@ namespace RaldaVia.SMC5D.Move
             positionXY.Steps = (ushort) Math.Abs(mySettings.DoubleX2Y2.Adjust);
             myConnector.Get().JustXY(positionXY);
             myConnector.RefreshGlobPos();
-            ConnectorOnJobStatusChanged(!myConnector.IsRun());
+            ConnectorOnJobStatusChanged(myConnector.IsRun());
         }
 
         /// <summary>
@@ -599,7 +599,7 @@ namespace RaldaVia.SMC5D.Move
         /// </summary>
         void ConnectorOnJobStatusChanged(bool aRun)
         {
-            if (!aRun)
+            if (!aRun && myStatus != SMCStatus.Abort)
             {
                 myConnector.JobStatusChanged -= ConnectorOnJobStatusChanged;
                 myCounter++;
