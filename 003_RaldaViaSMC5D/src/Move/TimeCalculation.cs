@@ -71,8 +71,9 @@ namespace RaldaVia.SMC5D.Move{
         /// Die Steps werden bis zum Ende durchgerechnet.
         /// </summary>
         private void Create(){
-            while(myPuffer.Charge()){
-                if(myPuffer.GetPufferData() == null){
+            Puffer aPuffer = myPuffer;
+            while(aPuffer != null && aPuffer.Charge()){
+                if(aPuffer.GetPufferData() == null){
                     return;
                 }
             }
