@@ -254,7 +254,7 @@ namespace RaldaVia.SMC5D.Settings
          {
             x = AutoToolOffset[aTxx];
          }
-         else if (AutoToolOffset.Count > (aTxx - 1) && aTxx > 0)
+         else if (!myUseT0 && AutoToolOffset.Count > (aTxx - 1) && aTxx > 0)
          {
             x = AutoToolOffset[aTxx - 1];
          }
@@ -829,7 +829,7 @@ namespace RaldaVia.SMC5D.Settings
                   return (UInt32)((GetXSteps(aConnector.SMCSettings) * 1000) / StepCalc.GetStepsX(aConnector, aConnector.SMCSettings.AxisX.StartStopSpeed));
                }
             }
-            else
+            else if (aAxisDirection != ManualMoveAxis.XPlusYPlus && aAxisDirection != ManualMoveAxis.XPlusYMinus && aAxisDirection != ManualMoveAxis.XMinusYMinus && aAxisDirection != ManualMoveAxis.XMinusYPlus)
             {
                if ((aConnector.GlobPosition.BacklashXPlus == true))
                {
