@@ -25,7 +25,7 @@ namespace RaldaVia.SMC5D.Settings
         public uint StepLong
         {
             get { return myStepLong; }
-            set { myStepLong = 1; }
+            set { myStepLong = value; }
         }
         public decimal SpeedXY
         {
