@@ -146,7 +146,7 @@ namespace SvgForCncLib
             PathCommand lastAprCommand = new PathCommand(PathCommandType.Number, new PathCommandParameters());
             Path cmdPath = null;
             // Holds the last control point, which the smooth curves reflect. It starts at the
-            // origin, so a smooth curve with no curve before it reflects (0,0).
+            // origin, so a smooth quadratic with no curve before it reflects (0,0).
             PathPoint lastAprPoint = new PathPoint(0, 0);
             double curX = 0;
             double curY = 0;
@@ -299,11 +299,10 @@ namespace SvgForCncLib
 
                     double tx = 0;
                     double ty = 0;
-                    // The mirror centre comes from the previous command's stored parameters: the
-                    // first pair after a smooth quadratic, otherwise the third pair. Commands with
-                    // fewer than four parameters before this would index past their list.
+                    // The mirror centre is the current point, which after a smooth quadratic is
+                    // also its stored first pair.
                     PathPoint temp = (lastAprCommand.getType() == PathCommandType.SmoothQuadraticCurveTo) ? new PathPoint(lastAprCommand.getParameters()[0].Value, lastAprCommand.getParameters()[1].Value) :
-                                                                                         new PathPoint(lastAprCommand.getParameters()[2].Value, lastAprCommand.getParameters()[3].Value);
+                                                                                         new PathPoint(curX, curY);
                     // Reflects lastAprPoint through temp along the line joining them. For example,
                     // a last point of (1,1) and a centre of (2,3) give tx=3 and ty=5.
                     if (lastAprPoint.X != temp.X)
@@ -317,7 +316,7 @@ namespace SvgForCncLib
                     else
                     {
                         // On a vertical line the slope form fails, so Y is mirrored directly. Both
-                        // branches give the same point, 2*temp.Y - last.Y, when temp lies above.
+                        // branches give the same point, 2*temp.Y - last.Y.
                         if (temp.Y > lastAprPoint.Y)
                         {
 
@@ -328,7 +327,7 @@ namespace SvgForCncLib
                         else
                         {
                             tx = lastAprPoint.X;
-                            ty = lastAprPoint.Y + (lastAprPoint.Y - temp.Y);
+                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
                         }
                    
                         lastAprPoint = new PathPoint(tx, ty);
@@ -349,9 +348,8 @@ namespace SvgForCncLib
 
                     double tx = 0;
                     double ty = 0;
-                    // For the relative form, the mirror centre is the current point, unless the
-                    // previous command was also a relative smooth quadratic.
-                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothQuadraticCurveTo) ? new PathPoint(curX + lastAprCommand.getParameters()[0].Value, curY + lastAprCommand.getParameters()[1].Value) :
+                    // For the relative form, the mirror centre is the current point.
+                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothQuadraticCurveTo) ? new PathPoint(curX, curY) :
                                                                                          new PathPoint(curX, curY);
                     if (lastAprPoint.X != temp.X)
                     {
@@ -373,7 +371,7 @@ namespace SvgForCncLib
                         else
                         {
                             tx = lastAprPoint.X;
-                            ty = lastAprPoint.Y + (lastAprPoint.Y - temp.Y);
+                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
                         }
                    
                         lastAprPoint = new PathPoint(tx, ty);
@@ -413,10 +411,15 @@ namespace SvgForCncLib
 
                     double tx = 0;
                     double ty = 0;
-                    // The reflection is the same as for the quadratic case, but its centre is the
-                    // current point unless the previous command was also SmoothCurveTo.
-                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.SmoothCurveTo) ? new PathPoint(lastAprCommand.getParameters()[0].Value, lastAprCommand.getParameters()[1].Value) :
+                    // The reflection is the same as for the quadratic case, and its centre is the
+                    // current point.
+                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.SmoothCurveTo) ? new PathPoint(curX, curY) :
                                                                                          new PathPoint(curX, curY);
+                    if (lastAprCommand.getType() != PathCommandType.CurveTo && lastAprCommand.getType() != PathCommandType.RelativeCurveTo &&
+                        lastAprCommand.getType() != PathCommandType.SmoothCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothCurveTo)
+                    {
+                        lastAprPoint = temp;
+                    }
                     if (lastAprPoint.X != temp.X)
                     {
                         double lineA = MathHelper.getCoefficientA(lastAprPoint, temp);
@@ -437,7 +440,7 @@ namespace SvgForCncLib
                         else
                         {
                             tx = lastAprPoint.X;
-                            ty = lastAprPoint.Y + (lastAprPoint.Y - temp.Y);
+                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
                         }
                    
                         lastAprPoint = new PathPoint(tx, ty);
@@ -449,9 +452,9 @@ namespace SvgForCncLib
                                                               new PathPoint(commands[i].getParameters()[0].Value, commands[i].getParameters()[1].Value),
                                                                new PathPoint(commands[i].getParameters()[2].Value, commands[i].getParameters()[3].Value), resolution, deltaL, ref cmdPath);
 
-                      // Only the endpoint advances here. lastAprPoint has already been set to the
-                      // reflected first control point, not to the second control point of this
-                      // curve.
+                      // The endpoint advances here, and lastAprPoint becomes the second control
+                      // point of this curve.
+                      lastAprPoint = new PathPoint(commands[i].getParameters()[0].Value, commands[i].getParameters()[1].Value);
                       curX = commands[i].getParameters()[2].Value;
                       curY = commands[i].getParameters()[3].Value;
 
@@ -465,8 +468,13 @@ namespace SvgForCncLib
 
                     double tx = 0;
                     double ty = 0;
-                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothCurveTo) ? new PathPoint(curX + lastAprCommand.getParameters()[0].Value, curY + lastAprCommand.getParameters()[1].Value) :
+                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothCurveTo) ? new PathPoint(curX, curY) :
                                                                                          new PathPoint(curX, curY);
+                    if (lastAprCommand.getType() != PathCommandType.CurveTo && lastAprCommand.getType() != PathCommandType.RelativeCurveTo &&
+                        lastAprCommand.getType() != PathCommandType.SmoothCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothCurveTo)
+                    {
+                        lastAprPoint = temp;
+                    }
                     if (lastAprPoint.X != temp.X)
                     {
                         double lineA = MathHelper.getCoefficientA(lastAprPoint, temp);
@@ -487,7 +495,7 @@ namespace SvgForCncLib
                         else
                         {
                             tx = lastAprPoint.X;
-                            ty = lastAprPoint.Y + (lastAprPoint.Y - temp.Y);
+                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
                         }
                    
                         lastAprPoint = new PathPoint(tx, ty);
@@ -497,6 +505,7 @@ namespace SvgForCncLib
                                                                new PathPoint(curX + commands[i].getParameters()[0].Value, curY + commands[i].getParameters()[1].Value),
                                                                 new PathPoint(curX + commands[i].getParameters()[2].Value, curY + commands[i].getParameters()[3].Value), resolution, deltaL, ref cmdPath);
 
+                    lastAprPoint = new PathPoint(curX + commands[i].getParameters()[0].Value, curY + commands[i].getParameters()[1].Value);
                     curX += commands[i].getParameters()[2].Value;
                     curY += commands[i].getParameters()[3].Value;
                 }
@@ -591,7 +600,7 @@ namespace SvgForCncLib
  
             }
             // Only a last subpath that is still open and has points is emitted here.
-            if (!closeFlag)
+            if (!closeFlag || cmdPath != null)
             {
                 if (cmdPath != null && cmdPath.getPointsCount() > 0)
                 {
