@@ -45,7 +45,10 @@ namespace SvgForCncLib {
                     return 0;
             }
             set {
-                list.Insert(ndx, value);
+                if (ndx >= 0 && ndx < list.Count)
+                    list[ndx] = value;
+                else
+                    list.Insert(ndx, value);
             }
         }
         public TransformType getType() {
@@ -79,7 +82,10 @@ namespace SvgForCncLib {
                     return new TransformFunction(TransformType.Translation);
             }
             set {
-                functions.Insert(ndx, value);
+                if (ndx >= 0 && ndx < functions.Count)
+                    functions[ndx] = value;
+                else
+                    functions.Insert(ndx, value);
             }
         }
     }
