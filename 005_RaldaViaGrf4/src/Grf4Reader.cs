@@ -354,6 +354,8 @@ namespace RaldaVia.Grf4
                 if (a >= 3)
                     break;
             }
+            if (a < 3)
+                throw new FormatException();
         }
         public long MaxCount
         {
