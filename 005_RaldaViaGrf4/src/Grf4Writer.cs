@@ -48,11 +48,12 @@ namespace RaldaVia.Grf4
         {
             if (this.myFullPath.Length > 0)
             {
-                this.myXmlTextWriter = new XmlTextWriter(this.myFullPath, Encoding.ASCII);
-                this.myXmlTextWriter.Formatting = Formatting.Indented;
+                this.myXmlTextWriter = null;
                 this.mySaved = false;
                 try
                 {
+                    this.myXmlTextWriter = new XmlTextWriter(this.myFullPath, Encoding.ASCII);
+                    this.myXmlTextWriter.Formatting = Formatting.Indented;
                     Write();
                     this.mySaved = true;
                 }
@@ -62,7 +63,10 @@ namespace RaldaVia.Grf4
                 }
                 finally
                 {
-                    this.myXmlTextWriter.Close();
+                    if (this.myXmlTextWriter != null)
+                    {
+                        this.myXmlTextWriter.Close();
+                    }
                 }
             }
         }
