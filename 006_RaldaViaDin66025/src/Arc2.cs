@@ -357,6 +357,8 @@ namespace RaldaVia.Din66025
 		{
 			myPolygon = aPolygon.Clone();
 			myPolygon.SetDown();
+			myPathFigure = new PathFigure();
+			myPathFigure.StartPoint = new Point(aPolygon.X, aPolygon.Y);
 			myGxx = aGxx;
 			myPolygons.Clear();
 			myI = 0.0;
