@@ -125,18 +125,20 @@ namespace RaldaVia.Din66025
         myP = (uint)DllString.StrToL(aLine.Substring(i + 1));
       };
 
-      // G98 and G99 are searched from the start of the line, not from aIndex. Once set, the flags
-      // are never cleared, because Reset only clears Z, R and F.
+      // G98 and G99 are searched from the start of the line, not from aIndex. Setting one flag
+      // clears the other; Reset does not touch them, because it only clears Z, R and F.
       i = aLine.IndexOf("G98",0);
       if( i != -1)
       {
         myG98 = true;
+        myG99 = false;
       }
 
       i = aLine.IndexOf("G99",0);
       if( i != -1)
       {
         myG99 = true;
+        myG98 = false;
       }
 
       // When neither G98 nor G99 has ever been seen, G98 is the default.
