@@ -33,20 +33,23 @@ namespace RaldaVia.Din66025
 
 					if (b != -1)
 					{
-						int c = myCurrent.LastIndexOf (')');
+						int c = myCurrent.IndexOf (')', b);
 
-						if (c != -1)
+						while (c != -1)
 						{
 							if (myCurrent.Length > (c + 1))
 							{
-								// Removes everything from the first '(' to the last ')', so "G01
-								// (A) X1 (B)" becomes "G01 ".
+								// Removes each parenthesised comment in turn, so "G01
+								// (A) X1 (B)" becomes "G01 X1".
 								myCurrent = myCurrent.Substring (0, b) + myCurrent.Substring (c + 1).Trim ();
 							}
 							else
 							{
 								myCurrent = myCurrent.Substring (0, b).Trim ();
 							}
+
+							b = myCurrent.IndexOf ('(');
+							c = (b != -1) ? myCurrent.IndexOf (')', b) : -1;
 						}
 					}
 					else
