@@ -259,8 +259,9 @@ namespace RaldaVia.Din66025
 
                     if (vPolygon.Z !=
                         C_NotUsedValue && myList.GetDimension() != Dimension.Level2D)
-                        vLine += " Z " +
-                            Math.Round(vPolygon.Z , C_Decimals);
+                        vLine += " Z " + Math.Round(
+                            (vPolygon.Z - myZero.Z) * myUnit * myFactor.Z,
+                            C_Decimals);
 
                     if (vPolygon.A != C_NotUsedValue)
                     {
