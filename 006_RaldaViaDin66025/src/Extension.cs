@@ -141,8 +141,12 @@ namespace RaldaVia.Din66025
 				string s = aLine.Substring(index + 1).Trim();
 				System.Collections.Generic.List<int> l = new System.Collections.Generic.List<int>();
 				s = s.Trim();
-				// A non-integer argument throws here rather than returning false.
-				int ii = System.Int32.Parse(s);
+				// A non-integer argument returns false.
+				int ii;
+				if (!System.Int32.TryParse(s, out ii))
+				{
+					return false;
+				}
 				l.Add(ii);
 				RaldaVia.Utility.CNC.DinExtension e =
 					new DinExtension(0, "#POSITION",l);
