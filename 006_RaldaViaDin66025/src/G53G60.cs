@@ -91,22 +91,26 @@ namespace RaldaVia.Din66025
 		{
 			// Each axis is searched from aIndex, and axes not in the line keep their previous
 			// value.
+			int end = aIndex;
 			int index = aLine.IndexOf('X', aIndex);
 			if (index != -1)
 			{
 				aG5459.X = (double)DllString.StrToF(aLine.Substring(index + 1));
+				end = Math.Max(end, index + 1);
 			}
 			index = aLine.IndexOf('Y', aIndex);
 			if (index != -1)
 			{
 				aG5459.Y = (double)DllString.StrToF(aLine.Substring(index + 1));
+				end = Math.Max(end, index + 1);
 			}
 			index = aLine.IndexOf('Z', aIndex);
 			if (index != -1)
 			{
 				aG5459.Z = (double)DllString.StrToF(aLine.Substring(index + 1));
+				end = Math.Max(end, index + 1);
 			}
-			return aIndex;
+			return end;
 		}
 
 		public PointD3D PointXYZ
