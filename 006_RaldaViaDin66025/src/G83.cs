@@ -86,7 +86,7 @@ namespace RaldaVia.Din66025
 			while(fZ > myZ)
 			{
 				fZ -= (float)myQ;
-				if(fZ < myZ)
+				if((fZ < myZ) || (myQ == 0))
 				{
 					fZ = (float)myZ;
 				}
