@@ -54,7 +54,7 @@ namespace RaldaVia.Din66025
             float vZValue = 0;
             // The loop relies on vZValue becoming exactly equal to aG87.Z through the clamp, so Z
             // must be below zero and D positive for it to end.
-            while (vZValue != aG87.Z)
+            while (vZValue != (float)aG87.Z)
             {
                 // Bögen zwischen den Ebenen
                 if (!vFirst)
@@ -146,7 +146,7 @@ namespace RaldaVia.Din66025
             {
                 // The radius grows by K per turn and is clamped to the final radius, so the last
                 // turn ends exactly on it.
-                if ((vIterRadiusVar + aG87.K) < vLastRadiusVar)
+                if (aG87.K > 0 && (vIterRadiusVar + aG87.K) < vLastRadiusVar)
                     vIterRadiusVar += aG87.K;
                 else vIterRadiusVar = vLastRadiusVar;
 
