@@ -22,8 +22,8 @@ namespace RaldaVia.Din66025
 
     public List<string> Get(int aNumber)
     {
-      // Each call reopens the file, so a reader from an earlier call stays open until Close is
-      // called.
+      // Each call reopens the file, first closing any reader left open by an earlier call.
+      Close();
       Init();
       // The -1 is passed through unchanged to Pxx.Create.
       return myPxx.Create(myStreamReader, aNumber, -1);
