@@ -302,7 +302,7 @@ namespace RaldaVia.Hpgl
                 myPDSaved = false;
             }
             else
-                if (myPolygon.IsDown() == false && myPUSaved == true && aLine.IndexOf("PD") == -1 && aLine.IndexOf("AA") == -1 && aLine.IndexOf("AR") == -1 && aLine.IndexOf("PR") == -1 && aLine.IndexOf("CI") == -1)
+                if (myPolygon.IsDown() == false && myPUSaved == true && aLine.IndexOf("PD") == -1 && aLine.IndexOf("AA") == -1 && aLine.IndexOf("AR") == -1 && aLine.IndexOf("PR") == -1 && aLine.IndexOf("CI") == -1 && aLine.IndexOf("PA") == -1)
                 {
                     CreatePolygons(aLine, 0, false);
                 }
