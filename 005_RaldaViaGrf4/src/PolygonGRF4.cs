@@ -78,6 +78,14 @@ namespace RaldaVia.Grf4
             return (myCommands & C_Commands1.Down) != 0;
         }
 
+        /// <summary>
+        /// The second command byte's low bits as in <see cref="C_Commands2"/>: 0 G40, 1 G41, 2 G42.
+        /// </summary>
+        public int GetG4142()
+        {
+            return (int)((myCommands >> 8) & 0x03);
+        }
+
         public bool IsPause()
         {
             return (myCommands & C_Commands1.Pause) != 0;

@@ -298,7 +298,7 @@ namespace RaldaVia.Grf5
 
             myPolygon.ID = myPolygonGrf4.ID;
             myPolygon.Wait = myPolygonGrf4.Wait;
-            switch (myPolygon.GetG4142())
+            switch (myPolygonGrf4.GetG4142())
             {
                 case 1:
                     myPolygon.SetG41();
