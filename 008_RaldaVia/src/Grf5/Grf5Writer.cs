@@ -44,12 +44,13 @@ namespace RaldaVia.Grf5
         {   
             if (myFullPath.Length > 0)
             {
-                // ASCII encoding replaces non-ASCII characters in names with '?'.
-                myXmlTextWriter = new XmlTextWriter(myFullPath, System.Text.Encoding.ASCII);
-                myXmlTextWriter.Formatting = Formatting.Indented;
                 mySaved = false;
+                myXmlTextWriter = null;
                 try
                 {
+                    // ASCII encoding replaces non-ASCII characters in names with '?'.
+                    myXmlTextWriter = new XmlTextWriter(myFullPath, System.Text.Encoding.ASCII);
+                    myXmlTextWriter.Formatting = Formatting.Indented;
                     Write();
                     mySaved=true;
                 }
@@ -59,7 +60,8 @@ namespace RaldaVia.Grf5
                 }
                 finally
                 {
-                    myXmlTextWriter.Close();
+                    if (myXmlTextWriter != null)
+                        myXmlTextWriter.Close();
                 }
             }
 
