@@ -112,13 +112,13 @@ namespace RaldaVia.Utility.CNC
             myCorrectionOfImmersionDepth = BitConverter.ToDouble(aBytes,i);
             i = i + 8;
             myRadiusType = (RadiusType)BitConverter.ToInt32(aBytes,i);
-            // Each optional trailing byte is read only if the array holds at least two bytes
-            // beyond the current index, so shorter records keep the field defaults.
+            // i moves to the radius type's last byte, so each block below steps by one to its
+            // optional trailing byte and reads it only if the array reaches that byte's index;
+            // shorter records keep the field defaults.
+            i = i + 3;
             if (aBytes.Length > i + 1)
             {
-                // i still points at the radius type int here, so the step of 4 moves to the radius
-                // correction byte; the later blocks step by one.
-                i = i + 4;
+                i++;
                 if (aBytes[i] == 1)
                 {
                     myRadiusCorrection = true;
