@@ -94,8 +94,8 @@ namespace TxtEditor
             myDIN66025CompletionElements = aDIN66025CompletionElements;
 
 
-            // Walk backwards because RemoveAt shifts later bindings down. Without the editor's own
-            // binding, the command routes up to this control's class binding.
+            // Walk backwards because RemoveAt shifts later bindings down. Removing earlier bindings
+            // leaves only the one added below for this command.
             for (Int32 i = syntaxEditor.CommandBindings.Count - 1; i >= 0; i--)
             {
                 if (syntaxEditor.CommandBindings[i].Command == EditorCommands.RequestIntelliPromptAutoComplete)
@@ -103,8 +103,8 @@ namespace TxtEditor
                     syntaxEditor.CommandBindings.RemoveAt(i);
                 }
             }
-            // A class binding covers every TextControl instance.
-            CommandManager.RegisterClassCommandBinding(typeof(TextControl), new CommandBinding(EditorCommands.RequestIntelliPromptAutoComplete,
+            // The binding belongs to this instance's editor only.
+            syntaxEditor.CommandBindings.Add(new CommandBinding(EditorCommands.RequestIntelliPromptAutoComplete,
                 new ExecutedRoutedEventHandler(OnRequestIntelliPromptAutoCompleteExecuted)));
 
         }
