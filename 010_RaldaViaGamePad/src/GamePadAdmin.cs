@@ -88,6 +88,11 @@ namespace RaldaVia.GamePad
                 catch (DirectInputException)
                 {
                     // nichts, Continue enumerating
+                    if (myJoystick != null)
+                    {
+                        myJoystick.Dispose();
+                        myJoystick = null;
+                    }
                 }
             }
 
