@@ -32,7 +32,7 @@ namespace RaldaVia.SMC5D.Dialogs
         /// </summary>
         private void ConnectorInputChanged(object aConnector)
         {
-            if (((this.mySwitch != null) && (this.myPins != null)) || base.Parent.IsHandleCreated)
+            if ((this.mySwitch != null) && (this.myPins != null) && (base.Parent != null) && base.Parent.IsHandleCreated)
             {
                 ThreadPool.QueueUserWorkItem(e => base.BeginInvoke(new Action(this.SetInputs)));
             }
