@@ -161,6 +161,7 @@ namespace RaldaVia.SMC5D.Dialogs
             {
                 myConnector.InputChanged -= ConnectorInputChanged;
             }
+            base.OnHandleDestroyed(e);
         }
 
         /// <summary>
@@ -183,7 +184,7 @@ namespace RaldaVia.SMC5D.Dialogs
         /// </summary>
         private void ConnectorInputChanged(object aConnector)
         {
-            if ((mySwitch == null || myPins == null) && !Parent.IsHandleCreated)
+            if ((mySwitch == null || myPins == null) || !Parent.IsHandleCreated)
             {
                 return;
             }
