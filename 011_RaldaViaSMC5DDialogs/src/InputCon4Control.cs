@@ -63,6 +63,7 @@ namespace RaldaVia.SMC5D.Dialogs {
         /// </summary>
         protected override void OnHandleDestroyed(System.EventArgs e) {
             if (myConnector != null) { myConnector.InputChanged -= ConnectorInputChanged; }
+            base.OnHandleDestroyed(e);
         }
         #endregion
 
@@ -83,7 +84,11 @@ namespace RaldaVia.SMC5D.Dialogs {
             // The event may arrive on a non-UI thread, so the update is marshalled through Invoke;
             // queuing it on the thread pool keeps the raising thread from blocking while the UI
             // thread is busy.
-            ThreadPool.QueueUserWorkItem(e => Invoke(new Action(() => { SetInputs(); })));
+            ThreadPool.QueueUserWorkItem(e => {
+                try { Invoke(new Action(() => { SetInputs(); })); }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
+            });
         }
         private void SetInputs() {
             if (mySwitch != null && myPins != null) {
