@@ -315,6 +315,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 myReference.OnSMCRunRefenceEventHandler += myReference_OnSMCRefenceEventHandler;
                 myReference.OnSMCReferencedEventHandler += myReference_OnSMCReferencedEventHandler;
             }
+            base.OnHandleCreated(e);
         }
 
         /// <summary>
