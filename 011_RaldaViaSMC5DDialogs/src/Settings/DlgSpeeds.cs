@@ -71,7 +71,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       get { return (int) ((decimal) this.spinEditReduceFromDistance.EditValue); }
       set
       {
-        this.spinEditReduceFromDistance.EditValue = value;
+        this.spinEditReduceFromDistance.EditValue = (decimal)value;
       }
     }
     /// <summary>
