@@ -97,7 +97,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
                         return checkEditSwivelArmOn.Checked;
                     }
                     // Unlike SwivelOn, this setter toggles the individual editors instead of the
-                    // panel, and it also changes whether checkEditSwivelArmOn itself is enabled.
+                    // panel, and it also keeps checkEditSwivelArmOn itself enabled.
                     set
                     {
                         checkEditSwivelArmOn.Checked = value;
@@ -274,12 +274,11 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 
                 /// <summary>
                 /// Enables or disables every arm-related editor according to checkEditSwivelArmOn.
-                /// Disabling checkEditSwivelArmOn itself when it is unchecked means the user cannot
-                /// re-check it from the UI, so only code can turn it on again.
+                /// checkEditSwivelArmOn itself stays enabled so the user can re-check it from the UI.
                 /// </summary>
                 private void CheckEditOutputHeightSensorOnCheckedChanged()
                 {
-                    checkEditSwivelArmOn.Enabled = checkEditSwivelArmOn.Checked;
+                    checkEditSwivelArmOn.Enabled = true;
 
                     labelControlWaitingPeriod.Enabled = checkEditSwivelArmOn.Checked;
                     spinEditWaitForSwivelArm.Enabled = checkEditSwivelArmOn.Checked;
