@@ -397,9 +397,9 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             }
             set
             {
-                // The int is stored as it is. The spinner's MinValue/MaxValue of 1..99 apply to
+                // The int is stored as a decimal. The spinner's MinValue/MaxValue of 1..99 apply to
                 // values entered in the editor.
-                spinEditTool.EditValue = value;
+                spinEditTool.EditValue = (decimal)value;
             }
         }
 
@@ -424,7 +424,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             }
             set
             {
-                spinEditToolB.EditValue = value;
+                spinEditToolB.EditValue = (decimal)value;
             }
         }
 
