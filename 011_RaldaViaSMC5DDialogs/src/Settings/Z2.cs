@@ -35,12 +35,12 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
 		}
 		
 		public decimal OffsetX {
-			// The cast throws if the editor holds no decimal, for example when it is empty.
-			get { return ((decimal)this.calcEditOffsetX.EditValue); }
+			// An empty editor reads as zero.
+			get { return Convert.ToDecimal(this.calcEditOffsetX.EditValue); }
 			set { this.calcEditOffsetX.EditValue = value; }
 		}
 		public decimal OffsetY {
-			get { return ((decimal)this.calcEditOffsetY.EditValue); }
+			get { return Convert.ToDecimal(this.calcEditOffsetY.EditValue); }
 			set { this.calcEditOffsetY.EditValue = value; }
 		}
 		
