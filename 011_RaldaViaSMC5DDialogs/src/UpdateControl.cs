@@ -24,6 +24,7 @@ namespace RaldaVia.SMC5D.Dialogs
 		private bool myWait;
 		private bool myRunUpdate; 
 		private bool myFinishedUpdate;
+		private volatile Exception myUpdateError;
     
 		public UpdateControl()
 		{
@@ -261,6 +262,7 @@ namespace RaldaVia.SMC5D.Dialogs
 		private void FirmwareUpdate()
 		{
 			byte[] bytes						= new byte[1];
+			myUpdateError						= null;
 			try
 			{
 				if(myConnector.IsUSB)
@@ -293,7 +295,13 @@ namespace RaldaVia.SMC5D.Dialogs
 				}
 				while(myConnector.Enabled && bytes != null && bytes.Length > 0);
 			}
-			catch{}
+			catch(Exception exception)
+			{
+				// Once the whole file is sent the tick may close the reader under the last read;
+				// that is no failure.
+				if(myFilePosition < myFileSize)
+					myUpdateError					= exception;
+			}
 			finally
 			{
 				myReader.Close();
@@ -352,6 +360,12 @@ namespace RaldaVia.SMC5D.Dialogs
 						EnableDlg(true);
 						if(myReader != null)
 							myReader.Close();
+						if(myUpdateError != null)
+						{
+							labelControlFertig.Visible	= false;
+							pictureEditOK.Visible		= false;
+							MessageBox.Show(this, myUpdateError.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+						}
 					}
 				}
 			}
