@@ -31,7 +31,7 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if (this.textEditFile.Text.Length > 0)
             {
-                if (System.IO.File.Exists(this.myFirmwareFile))
+                if (System.IO.File.Exists(this.myFirmwareFile) && System.IO.File.Exists(this.textEditFile.Text))
                 {
                     // The upgrade starts only when the connector status is Ready or Disabled.
                     // Any other status leaves the click without effect.
