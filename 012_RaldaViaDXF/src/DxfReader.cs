@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using RaldaVia.GlView.Geometry;
 using RaldaVia.GlView.Standard;
@@ -99,17 +100,17 @@ namespace RaldaVia.DXF {
             tw.WriteLine(" 62");
             tw.WriteLine(BestMatch(realColor));
             tw.WriteLine(" 10");
-            tw.WriteLine(x1);
+            tw.WriteLine(x1.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 20");
-            tw.WriteLine(y1);
+            tw.WriteLine(y1.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 30");
-            tw.WriteLine(z1);
+            tw.WriteLine(z1.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 11");
-            tw.WriteLine(x2);
+            tw.WriteLine(x2.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 21");
-            tw.WriteLine(y2);
+            tw.WriteLine(y2.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 31");
-            tw.WriteLine(z2);
+            tw.WriteLine(z2.ToString(CultureInfo.InvariantCulture));
         }
         /// <summary>Write a arc object
         /// </summary>
@@ -628,7 +629,7 @@ namespace RaldaVia.DXF {
                 if (ent.Name == "arc" || ent.Name == "circle")
                     if (ent.Vertices == null)
                         ((RaldaVia.GlView.Standard.Arc)ent).UpdateRefinement(0.1f);
-                if (ent.Name == "ellipse") {
+                if (ent.Name == "ellipse" && ent is Ellipse) {
                     ((Ellipse)ent).cvEllipse2Poly();
                 }
                 if (myLast == null || myLast.X != ent.Vertices[0, 0] || myLast.Y != ent.Vertices[0, 1] || myLast.Z != ent.Vertices[0, 2])
@@ -995,9 +996,10 @@ namespace RaldaVia.DXF {
                         e.VectorLength = myDxfProperties.VectorLength;
                     e.Name = "ellipse";
                     e.T = getLayerIndex(aLayerName);
-                    if (!endblock)
+                    if (!endblock) {
+                        e.cvEllipse2Poly();
                         block.addEntity(e);
-                    else
+                    } else
                         Add2PolyList(e);
                     return aLine;
                 }
@@ -1119,18 +1121,18 @@ namespace RaldaVia.DXF {
                                                 aEntity.Vertices[j, 1] = (float)thisEntity.Vertices[j, 1] + yOffset;
                                                 aEntity.Vertices[j, 2] = (float)thisEntity.Vertices[j, 2] + zOffset;
                                             }
-                                            // Mirroring and scaling are about the block's
-                                            // bounding-box centre moved by the insertion point.
+                                            // Mirroring and scaling are about the insertion
+                                            // point.
                                             // Rotation comes last, about the insertion point, so
                                             // reordering these steps moves the result.
                                             if (sx < 0)
-                                                MirrorX(aEntity.Vertices, aCenter.X + xOffset);
+                                                MirrorX(aEntity.Vertices, xOffset);
                                             if (sx != 1 && sx != -1)
-                                                ScaleX(aEntity.Vertices, aCenter.X + xOffset, Math.Abs(sx));
+                                                ScaleX(aEntity.Vertices, xOffset, Math.Abs(sx));
                                             if (sy < 0)
-                                                MirrorY(aEntity.Vertices, aCenter.Y + yOffset);
+                                                MirrorY(aEntity.Vertices, yOffset);
                                             if (sy != 1 && sy != -1)
-                                                ScaleY(aEntity.Vertices, aCenter.Y + yOffset, Math.Abs(sy));
+                                                ScaleY(aEntity.Vertices, yOffset, Math.Abs(sy));
                                             if (theRotation != 0)
                                                 Rotate(aEntity.Vertices, xOffset, yOffset, theRotation, false);
                                             // Inside a block definition, the placed copy becomes
@@ -1157,13 +1159,13 @@ namespace RaldaVia.DXF {
                                                 aEntity.Vertices[j, 2] = (float)thisEntity.Vertices[j, 2] + zOffset;
                                             }
                                             if (sx < 0)
-                                                MirrorX(aEntity.Vertices, aCenter.X + xOffset);
+                                                MirrorX(aEntity.Vertices, xOffset);
                                             if (sx != 1 && sx != -1)
-                                                ScaleX(aEntity.Vertices, aCenter.X + xOffset, Math.Abs(sx));
+                                                ScaleX(aEntity.Vertices, xOffset, Math.Abs(sx));
                                             if (sy < 0)
-                                                MirrorY(aEntity.Vertices, aCenter.Y + yOffset);
+                                                MirrorY(aEntity.Vertices, yOffset);
                                             if (sy != 1 && sy != -1)
-                                                ScaleY(aEntity.Vertices, aCenter.Y + yOffset, Math.Abs(sy));
+                                                ScaleY(aEntity.Vertices, yOffset, Math.Abs(sy));
                                             if (theRotation != 0)
                                                 Rotate(aEntity.Vertices, xOffset, yOffset, theRotation, false);
                                             Add2PolyList(aEntity);
@@ -1808,8 +1810,8 @@ namespace RaldaVia.DXF {
                 s2[2] = pb[output_pointer].Z = output.Z;
                 interval = interval + increment;
                 if (created) {
-                    // The same Line object is reinitialised for every segment.
-                    theLine.initLine(s1, s2, GetStandardColor(1));
+                    // A new Line object is made for every segment.
+                    theLine = new Line((float[])s1.Clone(), (float[])s2.Clone(), GetStandardColor(1));
                     theLine.Name = "line";
                     theLine.T = (byte)Tnr;
                     // A segment is emitted only when neither end is exactly the origin. This drops
