@@ -77,7 +77,8 @@ namespace RaldaVia.DXF {
 		/// A tool whose Name equals the layer name wins, searched over numbers 0 to 98. Otherwise
 		/// each unmatched layer takes the next tool from myCounter, starting at 1. Once the counter
 		/// reaches 100, every later layer gets tool 0. For example, the first two unmatched layers
-		/// get tools 1 and 2. A null from GetTool makes the return line throw.
+		/// get tools 1 and 2. A missing tool number falls back to tool 0; a null for tool 0 makes
+		/// the return line throw.
 		/// </summary>
 		private string GetTool(string layerName) {
 			ToolProperty aToolProperty = null; 
@@ -92,6 +93,9 @@ namespace RaldaVia.DXF {
 			if (myCounter < 100) {
 				aToolProperty = this.MyToolList.GetTool(myCounter++);
 			} else {
+				aToolProperty = this.MyToolList.GetTool(0);
+			}
+			if (aToolProperty == null) {
 				aToolProperty = this.MyToolList.GetTool(0);
 			}
 			return aToolProperty.T + "  ->  Ø: " + aToolProperty.Diameter + " mm, " + aToolProperty.Name;
