@@ -60,8 +60,11 @@ namespace RaldaVia.GlView.Nurbs
             //subdivisions
             for (int i = 0; i < subdivisions; i++)
             {
-                // xy is never filled, so every node falls on the centre before scaling.
+                // xy holds the offset from the centre of the node at the i-th subdivision angle.
+                float a = s + d * i / subdivisions;
                 float[] xy = new float[3];
+                xy[0] = radius * (float)Math.Cos(a);
+                xy[1] = radius * (float)Math.Sin(a);
                 nodes[index, 0] = xCenter + xy[0];
                 nodes[index, 1] = yCenter + xy[1];
                 // Node coordinates are divided by the surface spans to map trimming geometry into
