@@ -237,8 +237,11 @@ namespace RaldaVia.GlView.Standard
 
         public override void ApplyTransform(Geometry.Transformation t)
         {
-            // Appends to the existing transformation, so t must not be null here.
-            this.t.Add(t);
+            // Appends to the existing transformation, or takes a copy of t when there is none.
+            if (this.t == null)
+                this.t = t.Duplicate();
+            else
+                this.t.Add(t);
         }
 
         /// <summary>
