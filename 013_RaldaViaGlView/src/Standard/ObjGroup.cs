@@ -3,6 +3,7 @@ using RaldaVia.GlView.Geometry;
 using drawing = System.Drawing;
 using System.Collections;
 using System.ComponentModel;
+using System.Globalization;
 
 
 namespace RaldaVia.GlView.Standard
@@ -166,12 +167,12 @@ internal class ObjGroup : EntityProfessional
         int p1 = s.IndexOf(' ');
         // position of the space following the y coordinate.
         int p2 = s.IndexOf(' ', p1+1);
-        // float.Parse uses the current culture, so the decimal separator in the file must match
-        // it.
-        float x = float.Parse(s.Substring(0, p1));
-        float y = float.Parse(s.Substring(p1+1, p2-p1-1));
+        // Coordinates are parsed with the invariant culture, so the decimal separator is a
+        // dot.
+        float x = float.Parse(s.Substring(0, p1), CultureInfo.InvariantCulture);
+        float y = float.Parse(s.Substring(p1+1, p2-p1-1), CultureInfo.InvariantCulture);
         // The substring starts at the space itself. float.Parse accepts the leading whitespace.
-        float z = float.Parse(s.Substring(p2));
+        float z = float.Parse(s.Substring(p2), CultureInfo.InvariantCulture);
 		vertices[vIndex,0] = x;
 		vertices[vIndex,1] = y;
 		vertices[vIndex,2] = z;
@@ -187,9 +188,9 @@ internal class ObjGroup : EntityProfessional
         int p1 = s.IndexOf(' ');
         // position of the space following the y coordinate.
         int p2 = s.IndexOf(' ', p1+1);
-        float x = float.Parse(s.Substring(0, p1));
-        float y = float.Parse(s.Substring(p1+1, p2-p1-1));
-        float z = float.Parse(s.Substring(p2));
+        float x = float.Parse(s.Substring(0, p1), CultureInfo.InvariantCulture);
+        float y = float.Parse(s.Substring(p1+1, p2-p1-1), CultureInfo.InvariantCulture);
+        float z = float.Parse(s.Substring(p2), CultureInfo.InvariantCulture);
 		vertexNormals[nIndex,0] = x;
 		vertexNormals[nIndex,1] = y;
 		vertexNormals[nIndex,2] = z;
@@ -434,8 +435,8 @@ internal class ObjGroup : EntityProfessional
     /// <summary> construct the openGL display list. </summary>
     protected virtual void BuildDrawDisplayList()
         {
-        // A new list id is generated on each build.
-        drawList = gl.GenLists(1);
+        // A list id is generated on the first build and reused afterwards.
+        if (drawList == 0) drawList = gl.GenLists(1);
         gl.NewList(drawList, gl.COMPILE);
         if (numTriangles>0)
             {
@@ -490,7 +491,7 @@ internal class ObjGroup : EntityProfessional
         // This list holds only vertices with no Begin or End. Every caller must wrap it in
         // gl.Begin(gl.TRIANGLES) and gl.End, as the edge, wireframe and selection methods do. It
         // is shared by shadows, edges, wireframe and selection.
-        drawForShadowList = gl.GenLists(1);
+        if (drawForShadowList == 0) drawForShadowList = gl.GenLists(1);
         gl.NewList(drawForShadowList, gl.COMPILE);
         for (int i=0; i<numTriangles; i++)
             {
@@ -686,12 +687,14 @@ internal class ObjGroup : EntityProfessional
     ///<summary> apply a Transform. </summary>
     public override void ApplyTransform(Transformation t)
         {
-        // Only positions change here. Face and vertex normals keep their old values, and the
-        // display lists are not rebuilt.
+        // Positions change here and existing normals are recalculated from them. The display
+        // lists are not rebuilt.
         for (int i=0; i<numVertices; i++)
             {
             t.Apply(ref vertices[i, 0], ref vertices[i, 1], ref vertices[i, 2]);
             }
+        if (faceNormals != null) FaceNormals();
+        if (vertexNormals != null) VertexNormals();
         }
 
     ///<summary> rebuild display lists. </summary>
@@ -939,11 +942,12 @@ internal class ObjGroup : EntityProfessional
         ///<summary> duplicate. </summary>
 		public override EntityStandard Duplicate()
             {
-            // The copy's vIndex and length start at 0, so its Closed and Length start from zero
-            // even though the vertices are cloned.
+            // The copy takes over vIndex and length, so its Closed and Length match the original.
             Polyline result = new Polyline(numVertices, this.color);
             result.vertices = (float[,])this.vertices.Clone();
             result.vertices2D = (float[,])this.vertices2D.Clone();
+            result.vIndex = this.vIndex;
+            result.length = this.length;
             return result;
             }
 
