@@ -150,7 +150,8 @@ namespace RaldaVia.GlView.Standard
 			BuildDrawDisplayList();
             
 			// for shadows
-		    drawForShadowList = gl.GenLists(1);
+		    if (drawForShadowList == 0)
+		        drawForShadowList = gl.GenLists(1);
 		    gl.NewList(drawForShadowList, gl.GL_COMPILE);
             progress = 0;
             foreach (TriangularFace tf in triangles)
