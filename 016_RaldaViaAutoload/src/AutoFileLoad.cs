@@ -64,6 +64,7 @@ namespace RaldaVia.Autoload {
 				Thread.Sleep(500);
 
 				if (myAutoFileLoadSettings.DirectFile) {
+					myFile = e.FullPath;
 					myFileChanged = true;
 					return;
 				}
