@@ -196,7 +196,7 @@ namespace RaldaVia.PolygonRoute.Correction
             if (A1 == 0)
             {
                 d = -C1 / B1;
-                c = aFirst2.X;
+                c = -(B2 * d + C2) / A2;
             }
             else
             {
