@@ -98,6 +98,7 @@ namespace RaldaVia.PolygonRoute.Correction {
       myOutputPolygons.List.Clear();
       flattenedPathGeometry=flattenedPathGeometry.GetFlattenedPathGeometry(.1f,ToleranceType.Absolute);
       for (int i = 0; i < flattenedPathGeometry.Figures.Count; i++) {
+        int lStart = myOutputPolygons.List.Count;
         foreach (PathSegment lPathSegment in flattenedPathGeometry.Figures[i].Segments) {
           if (lPathSegment is LineSegment) {
             lProperty.X = (float)((LineSegment)lPathSegment).Point.X;
@@ -114,12 +115,12 @@ namespace RaldaVia.PolygonRoute.Correction {
             }
           }
         }
-        if (aAddPUs && myOutputPolygons.List.Count > 0) {
-          lProperty.X = new Polygon(myOutputPolygons.List[0]).X;
-          lProperty.Y = new Polygon(myOutputPolygons.List[0]).Y;
+        if (aAddPUs && myOutputPolygons.List.Count > lStart) {
+          lProperty.X = new Polygon(myOutputPolygons.List[lStart]).X;
+          lProperty.Y = new Polygon(myOutputPolygons.List[lStart]).Y;
           myOutputPolygons.List.Add(lProperty.ToByteArray());
           lProperty.SetUp();
-          myOutputPolygons.List.Insert(0, lProperty.ToByteArray());
+          myOutputPolygons.List.Insert(lStart, lProperty.ToByteArray());
         }
       }
     }
