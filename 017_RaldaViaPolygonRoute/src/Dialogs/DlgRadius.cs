@@ -412,7 +412,8 @@ namespace RaldaVia.PolygonRoute.Dialogs
 
         /// <summary>
         /// Only switching synchronisation on rewrites Direction cells. Switching it off leaves them
-        /// as they are. Rows whose Align matches neither text are left untouched.
+        /// as they are. Rows whose Align matches neither text, and whose empty Align does not belong
+        /// to an inside or external tool, are left untouched.
         /// </summary>
         private void checkBoxSynchronizeWithDirection_CheckedChanged(object sender, EventArgs e)
         {
@@ -422,12 +423,13 @@ namespace RaldaVia.PolygonRoute.Dialogs
                 {
 
                     string rt = (string)node.GetValue("Align");
-                    if (rt == GetResourceString("cncGraF_Inside"))
+                    RadiusType type = myPolygonList.Tools.GetTool((byte)node.GetValue("Tool")).RadiusPType;
+                    if (rt == GetResourceString("cncGraF_Inside") || (string.IsNullOrEmpty(rt) && type == RadiusType.Inside))
                     {
                         node.SetValue("Direction", GetResourceString("cncGraF_10"));
                         continue;
                     }
-                    if (rt == GetResourceString("cncGraF_External"))
+                    if (rt == GetResourceString("cncGraF_External") || (string.IsNullOrEmpty(rt) && type == RadiusType.External))
                     {
                         node.SetValue("Direction", GetResourceString("cncGraF_9"));
                         continue;
