@@ -246,11 +246,15 @@ namespace RaldaVia.Editor.Edit
                     // If the end is reached with length left, the walk starts again at index 0
                     // with no previous point, so the jump from the end to the start is not counted
                     // as a segment.
-                    if (length > 0 && aList.Count > 0)
+                    if (length > 0 && aList.Count > 1)
                     {
                         startIndex = 0;
                         Last = null;
                         Point = null;
+                    }
+                    else
+                    {
+                        break;
                     }
                 }
                 while (length > 0);
