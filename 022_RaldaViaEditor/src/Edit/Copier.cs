@@ -90,7 +90,7 @@ namespace RaldaVia.Editor.Edit
                 myCncEditor.Edit.Undo.Save();
                 mySelected = aSelected;
                 myCopierProperties = aProperties;
-                myPolygonList = myCncEditor.GetVectors();
+                myPolygonList = myCncEditor.GetVectors().List.Count > 0 ? myCncEditor.GetVectors() : myCncEditor.GetDrills();
                 PointD loc = myCalculation.GetPointFromMMToFile(myCncEditor.Settings.Unit, aDistance.X, aDistance.Y);
                 if (aFromZeroPoint)
                 {
@@ -103,6 +103,7 @@ namespace RaldaVia.Editor.Edit
                     loc.Y += myPolygonList.Max.Y - myPolygonList.Min.Y;
                 }
 
+                myPolygonList = myCncEditor.GetVectors();
                 Copy(loc, aNumber, aCopyM995Command);
 
                 if (myCncEditor.GetRadius().List.Count > 0)
@@ -111,8 +112,8 @@ namespace RaldaVia.Editor.Edit
                     Copy(loc, aNumber, aCopyM995Command);
                 }
 
-                // Drills reuse the step measured on the vectors, not on their own bounds, so every
-                // kind of path moves by the same grid.
+                // Drills reuse the step measured on the vectors when there are any, not on their own
+                // bounds, so every kind of path moves by the same grid.
                 myPolygonList = myCncEditor.GetDrills();
                 myCopierProperties = null;
                 Copy(loc, aNumber, aCopyM995Command);
