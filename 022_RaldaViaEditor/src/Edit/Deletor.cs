@@ -211,7 +211,7 @@ namespace RaldaVia.Editor.Edit
                     if (unten)
                     {
                         aList.List.RemoveAt(i - 1);
-                        i++;
+                        i--;
                     }
                     unten = true;
                 }
