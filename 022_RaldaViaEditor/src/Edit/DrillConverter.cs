@@ -153,7 +153,7 @@ namespace RaldaVia.Editor.Edit
         List<Utility.CNC.Polygon> myLine2 = aList[i];
         // With OnlyTool set, only a second line using the selected tool can match; the first
         // line's tool is not checked.
-        if (!myCncEditor.Settings.DrillConverterSettings.OnlyTool || (myCncEditor.Settings.DrillConverterSettings.OnlyTool && (myCncEditor.Settings.DrillConverterSettings.Tool == myLine2[1].T)))
+        if (myLine2.Count == 2 && (!myCncEditor.Settings.DrillConverterSettings.OnlyTool || (myCncEditor.Settings.DrillConverterSettings.OnlyTool && (myCncEditor.Settings.DrillConverterSettings.Tool == myLine2[1].T))))
         {
           if (myLine1.Count == 2)
           {
