@@ -56,8 +56,8 @@ namespace RaldaVia.Editor.Edit
       {
         if (!new Polygon(aSource.List[i - 1]).IsDown())
         {
-          // Pre-decrement makes i point at the removed slot; the later InsertRange still uses
-          // aIndex, one past it.
+          // Pre-decrement makes i point at the removed slot, where the later InsertRange places
+          // the list.
           aSource.List.RemoveAt(--i);
         }
       }
@@ -74,9 +74,9 @@ namespace RaldaVia.Editor.Edit
       {
         if (Polygon.IsDown(aList[0]))
         {
-          // The added lead-in takes its fields from the first target entry, not the insert, and is
-          // then set up.
-          Polygon myPolygon = new Polygon(aSource.List[0]);
+          // The added lead-in takes its fields from the first entry of the insert and is then set
+          // up.
+          Polygon myPolygon = new Polygon(aList[0]);
           myPolygon.SetUp();
           aList.Insert(0, myPolygon.ToByteArray());
         }
@@ -101,7 +101,7 @@ namespace RaldaVia.Editor.Edit
           }
         }
       }
-      aSource.List.InsertRange(aIndex, aList);
+      aSource.List.InsertRange(i, aList);
     }
 
     private PolygonList myList = new PolygonList();
