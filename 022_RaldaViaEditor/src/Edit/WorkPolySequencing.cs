@@ -131,6 +131,7 @@ namespace RaldaVia.Editor.Edit
         private void Disposed(object sender, EventArgs e)
         {
             myDlgWorkGroupSequencing = null;
+            myIsOn = false;
 
             Reset();
             GC.Collect();
@@ -209,6 +210,7 @@ namespace RaldaVia.Editor.Edit
         private void OnAbortedEventHandler()
         {
             myDlgWorkGroupSequencing.InformationBox = myStartInfo;
+            myIsOn = false;
             Reset();
         }
 
@@ -219,6 +221,7 @@ namespace RaldaVia.Editor.Edit
         {
             myDlgWorkGroupSequencing.InformationBox = myFirstPolylineText;
             myFirstSelected = false;
+            myList.Clear();
 
             myIsOn = true;
             if (myCncEditor.GetRadius().List.Count > 0)
