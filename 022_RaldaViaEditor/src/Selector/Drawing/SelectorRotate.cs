@@ -83,14 +83,15 @@ namespace RaldaVia.Editor.Selector.Drawing
                     this.myRotate.RotateList(this.myCncEditor.Edit.SelectorRectPreparer.SelectedVectorList, aCentre, aRotateAngle, aLeft, false);
                     // Vectors are processed first and pass true, so their bounds start the
                     // combined Min/Max; drills then widen it. If only drills are selected, the
-                    // values from an earlier call remain the starting point.
+                    // drill bounds start it instead.
                     this.SetMinMax(this.myCncEditor.Edit.SelectorRectPreparer.SelectedVectorList, true);
                 }
                 if (this.myCncEditor.Edit.SelectorRectPreparer.SelectedDrillList.List.Count > 0)
                 {
                     this.myCncEditor.Edit.SelectorRectPreparer.SelectedDrillList.UpdateMinMax();
                     this.myRotate.RotateList(this.myCncEditor.Edit.SelectorRectPreparer.SelectedDrillList, aCentre, aRotateAngle, aLeft, true);
-                    this.SetMinMax(this.myCncEditor.Edit.SelectorRectPreparer.SelectedDrillList, false);
+                    this.SetMinMax(this.myCncEditor.Edit.SelectorRectPreparer.SelectedDrillList,
+                                   this.myCncEditor.Edit.SelectorRectPreparer.SelectedVectorList.List.Count == 0);
                 }
             }
         }
