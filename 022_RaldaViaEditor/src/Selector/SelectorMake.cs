@@ -32,9 +32,9 @@ namespace RaldaVia.Editor.Selector
 			if (myCncEditor.Edit.SelectorRectPreparer.SelectedMode == SelectorMode.All 
 			    		|| myCncEditor.Edit.SelectorRectPreparer.SelectedMode == SelectorMode.Vectors
 			    		|| myCncEditor.Edit.SelectorRectPreparer.SelectedMode == SelectorMode.Polygons) {
-				// This result overwrites the drill result, so in All mode a drill-only move still
-				// depends on the vector list for the redraw.
-				iEdit = MovePoints(myCncEditor.GetVectors(),myCncEditor.Edit.SelectorRectPreparer.SelectedVectorList,iMove,true);
+				// This result is combined with the drill result, so in All mode a drill-only move
+				// still triggers the redraw.
+				iEdit |= MovePoints(myCncEditor.GetVectors(),myCncEditor.Edit.SelectorRectPreparer.SelectedVectorList,iMove,true);
 			} else {
 				// In Drills mode selected drills are removed here after the move; in All mode
 				// MovePoints already deleted them.
