@@ -161,8 +161,8 @@ namespace RaldaVia.Editor.Selector
 		public void SearchPolygon(Utility.CNC.PolygonList aList,Utility.CNC.PolygonList aCopy,Utility.Formulary.PointD aMin,Utility.Formulary.PointD aMax)
 		{
 			Utility.CNC.ToolProperty iToolProperty = null;
-			// Math.Abs keeps the width and height positive even if Min and Max arrive swapped.
-			Utility.Formulary.Area iArea = new Utility.Formulary.Area(new RectangleF((float) aMin.X,(float) aMin.Y,(float) Math.Abs(aMax.X - aMin.X),(float) Math.Abs(aMax.Y - aMin.Y)));
+			// Math.Min and Math.Abs keep the origin and the width and height right even if Min and Max arrive swapped.
+			Utility.Formulary.Area iArea = new Utility.Formulary.Area(new RectangleF((float) Math.Min(aMin.X,aMax.X),(float) Math.Min(aMin.Y,aMax.Y),(float) Math.Abs(aMax.X - aMin.X),(float) Math.Abs(aMax.Y - aMin.Y)));
 			Utility.CNC.Polygon iOld = null;
 			for (int iY = 0; iY < aList.List.Count; iY++) {
 				Utility.CNC.Polygon iPolygon= new Utility.CNC.Polygon(aList.List[iY]);
