@@ -412,11 +412,11 @@ namespace RaldaVia.Editor.Settings
                 myA = aXYZAPoint.A;
 
                 // The three checks run in order and later ones win. Equal X, Y, Z that are not 1
-                // give C_FactorXYZA, but myXYZ is not set here, so GetSelectedFactor then returns
-                // the XYZ value, 1 by default.
+                // give C_FactorXYZA, and myXYZ takes that common value.
                 if ((myX == myY) && (myX == myZ) && (myX != 1.0))
                 {
                     myType = C_FactorXYZA;
+                    myXYZ = myX;
                 }
 
                 if((myX == 1.0) && (myY == 1.0)  && (myZ == 1.0))
