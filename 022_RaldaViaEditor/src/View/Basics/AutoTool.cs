@@ -112,6 +112,7 @@ namespace RaldaVia.Editor.View.Basics {
                     tPanelPoint.Y = tPanelPointNext.Y;
                 }
             }
+            tGraph.Dispose();
         }
 
         /// <summary>
