@@ -246,9 +246,10 @@ namespace RaldaVia.Editor.View.Basics
           {
             if (myCncEditor.Calculation.LineInArray(aSecond, aFirst))
             {
-              // The selection flag is read without the offset, unlike the other record fields
-              // here.
-              if (Polygon.IsSelected(aBytes))
+              // The selection flag is read from a copy of the current record.
+              byte[] aRecord = new byte[48];
+              Array.Copy(aBytes, i, aRecord, 0, Math.Min(48, aBytes.Length - i));
+              if (Polygon.IsSelected(aRecord))
               {
                 if ((aPointLast.X == aPointFirst.X && aPointLast.Y == aPointFirst.Y) && (Polygon.IsDown(aBytes,i)))
                   DrawPoint(aGraphics, aPenSelect, aSecond);
