@@ -181,7 +181,10 @@ namespace RaldaVia.Editor.View.Basics
                     }
                     else
                     {
-                        myDrill.Draw(Graphics.FromImage(aBitmap), myProgData.PolygonList.GetRange(0, myProgData.LastIndex));
+                        using (Graphics aGraphics = Graphics.FromImage(aBitmap))
+                        {
+                            myDrill.Draw(aGraphics, myProgData.PolygonList.GetRange(0, myProgData.LastIndex));
+                        }
                     }                    
                 }
             }
@@ -206,6 +209,11 @@ namespace RaldaVia.Editor.View.Basics
 
                         int aCount = GetCount();
 
+                        if (myProgData.LastIndex + aCount > myProgData.PolygonList.Count)
+                        {
+                            aCount = myProgData.PolygonList.Count - myProgData.LastIndex;
+                        }
+
                         if (aCount > 0)
                         {
                             if (myVectors)
@@ -213,12 +221,21 @@ namespace RaldaVia.Editor.View.Basics
                                 myVector.Draw(aBitmap, myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
                                 // Drawn both into the back bitmap and straight onto the screen, so
                                 // the progress shows without a full refresh.
-                                myVector.Draw(myCncEditor.PictureBox.CreateGraphics(), myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
+                                using (Graphics aScreenGraphics = myCncEditor.PictureBox.CreateGraphics())
+                                {
+                                    myVector.Draw(aScreenGraphics, myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
+                                }
                             }
                             else
                             {
-                                myDrill.Draw(Graphics.FromImage(aBitmap), myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
-                                myDrill.Draw(myCncEditor.PictureBox.CreateGraphics(), myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
+                                using (Graphics aGraphics = Graphics.FromImage(aBitmap))
+                                {
+                                    myDrill.Draw(aGraphics, myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
+                                }
+                                using (Graphics aScreenGraphics = myCncEditor.PictureBox.CreateGraphics())
+                                {
+                                    myDrill.Draw(aScreenGraphics, myProgData.PolygonList.GetRange(myProgData.LastIndex, aCount));
+                                }
                             }
                                                        
                             UpdateIndex();
