@@ -107,7 +107,7 @@ namespace RaldaVia.Utility.CNC
         /// <summary>
         /// Linien - werden als Binär gespeichert
         /// </summary>
-        [XmlElement("Polygon", Type = typeof(Polygon))]
+        [XmlElement("Polygon", Type = typeof(byte[]))]
         public List<byte[]> List
         {
             get { return myLines; }
@@ -1179,11 +1179,12 @@ namespace RaldaVia.Utility.CNC
                 {
                     Open();
                     myPolygonIndex = 0;
+                    myPolygonSize.SetBegin();
                 }
                 myBinaryWriter.Write(aPolygon.ToByteArray());
                 myLastPolygon = aPolygon.Clone();
-                // The written range grows with each pen-down segment. SetBegin is never called
-                // here, so the first flags depend on how PolygonSize starts.
+                // The written range grows with each pen-down segment. SetBegin runs when the
+                // file is opened, so the first pen-down segment starts the range.
                 myPolygonSize.SetMinMax(aPolygon);
                 myPolygonIndex++;
                 myWrited = true;
