@@ -16,6 +16,8 @@ namespace RaldaVia.Utility.CNC
 	  private double myY;
 	  private double myZ;
 	  private double? myZBaseValue;
+	  [NonSerialized]
+	  private bool myZBaseFromZ;
 	  private double myZ2;
 	  private double myA;
 	  private double myB;
@@ -189,7 +191,10 @@ namespace RaldaVia.Utility.CNC
             myZ = value;
             // The first Z ever assigned becomes ZBaseValue. Later Z changes leave it untouched.
             if (!ZBaseValue.HasValue)
+            {
                ZBaseValue = value;
+               myZBaseFromZ = true;
+            }
          }
       }
 
@@ -201,9 +206,12 @@ namespace RaldaVia.Utility.CNC
          }
          set
          {
-            // Write-once: once it holds a value, every later assignment is ignored, null included.
-            if (myZBaseValue == null)
+            // Write-once: a value taken over from Z may be replaced once; after that every later assignment is ignored, null included.
+            if (myZBaseValue == null || myZBaseFromZ)
+            {
                myZBaseValue = value;
+               myZBaseFromZ = false;
+            }
          }
       }
 
