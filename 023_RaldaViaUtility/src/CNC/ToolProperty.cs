@@ -93,7 +93,7 @@ namespace RaldaVia.Utility.CNC
 
          // From here on each field is read only when the array is long enough. This lets shorter
          // records load, with the later fields left at their defaults.
-         if (aBytes.Length > Index + 1)
+         if (aBytes.Length > Index + 4)
          {
              Index += 4;
              // Only the value 1 means true. Any other byte reads as false.
