@@ -136,11 +136,11 @@ namespace RaldaVia.Utility.File.Txt
 			{
 				if(result > 0 && myData[result - 1] >= '0' && myData[result - 1] <= '9')
 				{
-					return -1;
+					return SearchNumbet(aNumber, result + 1);
 				}
 				if(myData.Length > result + 1 && myData[result + aNumber.ToString().Length] >= '0' && myData[result + aNumber.ToString().Length] <= '9')
 				{
-					return -1;
+					return SearchNumbet(aNumber, result + 1);
 				}
 			}
 			
