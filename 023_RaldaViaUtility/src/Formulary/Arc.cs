@@ -221,6 +221,7 @@ namespace RaldaVia.Utility.Formulary
             myY = 0.0;
             myZ = 0;
             myIsK = 0;
+            myFullArc = false;
             myDeltaxyz = 0.0;
         }
 
