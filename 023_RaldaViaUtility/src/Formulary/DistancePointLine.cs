@@ -98,8 +98,8 @@ namespace RaldaVia.Utility.Formulary
 			// constructor Fang is 0, so nothing is ever near.
 			if(_Distance < myFang)
 			{
-				// Each region test uses strict comparisons. A point sharing an X or Y value with
-				// an end point matches none of them and yields false, even within Fang.
+				// The outer region tests use strict comparisons; the last test also accepts points
+				// sharing an X or Y value with an end point.
 				if(aPoint.X < _PMin.X && aPoint.X < _PMax.X &&
 					aPoint.Y > _PMin.Y && aPoint.Y < _PMax.Y)
 				{
@@ -131,8 +131,8 @@ namespace RaldaVia.Utility.Formulary
 				}
 
 				// Mouse Abstand gemessen dazwischen liegend
-				if(aPoint.X > _PMin.X && aPoint.X < _PMax.X &&
-					aPoint.Y > _PMin.Y && aPoint.Y < _PMax.Y)
+				if(aPoint.X >= _PMin.X && aPoint.X <= _PMax.X &&
+					aPoint.Y >= _PMin.Y && aPoint.Y <= _PMax.Y)
 				{
 					myDistance = _Distance;
 					return true;
