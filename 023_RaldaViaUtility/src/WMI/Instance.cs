@@ -24,7 +24,8 @@ namespace RaldaVia.Utility.WMI
 		
 			if (p.Length > 1)
 			{
-				HandleRunningInstance((Process) p[0]);
+				int current = Process.GetCurrentProcess().Id;
+				HandleRunningInstance((Process) (p[0].Id != current ? p[0] : p[1]));
 				return true;
 			}
 			
