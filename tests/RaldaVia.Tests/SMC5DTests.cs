@@ -193,6 +193,21 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void AnInactiveInputKeepsTheSpeedReductionOfAnActiveOne() {
+			Connector connector = NewConnector();
+			SMCSettings settings = NewSettings();
+			// No board: the inputs read 0, so the inverted first input is active, the second not.
+			settings.Emergency1.On = settings.Emergency1.ReduceJobSpeed = settings.Emergency1.Invert = true;
+			settings.Emergency1.JobSpeed = 50;
+			settings.Emergency2.On = settings.Emergency2.ReduceJobSpeed = true;
+			connector.SMCSettings = settings;
+			InputChecker checker = new InputChecker(connector);
+			checker.CheckInputEmergency(false, -1, true, null);
+			Assert.True(checker.ReduceJobSpeed);
+			Assert.Equal(50, checker.JobSpeed);
+		}
+
+		[Fact]
 		public void StepFileWrittenAndReadBackAndItsJobTimeCalculated() {
 			Connector connector = Connect();
 			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
