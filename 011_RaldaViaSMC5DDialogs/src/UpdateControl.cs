@@ -288,7 +288,8 @@ namespace RaldaVia.SMC5D.Dialogs
 							//Length must be 64
 							byte[] aPackage			= new byte[C_J1Head];
 							Array.Copy(bytes, aPackage, bytes.Length);
-							myConnector.Get().WRITE_UPDATE_DATA_LINE(aPackage);
+							if(!myConnector.Get().WRITE_UPDATE_DATA_LINE(aPackage))
+								throw new SMCException("Error: FLASH_UPDATE_DATA_LINE command not sent.", SMCStatus.Error);
 							myFilePosition			+= bytes.Length;
 						}
 					}
