@@ -47,6 +47,7 @@ namespace RaldaVia.SMC5D.Core
         public void Init()
         {
             myListenThread = new Thread(new ThreadStart(ListenForClient));
+            myListenThread.IsBackground = true;
             myListenThread.Start();
         }
 
