@@ -110,7 +110,7 @@ namespace RaldaVia.SMC5D.Move
 
         #region private static readonly object ThisLock
         /// <summary>
-        /// Serialises timer callbacks with Stop, which calls CheckStatus directly.
+        /// Serialises timer callbacks with Stop, which calls CheckStatus directly, and with a new jog.
         /// </summary>
         private static readonly object ThisLock = new object();
         #endregion
@@ -187,6 +187,7 @@ namespace RaldaVia.SMC5D.Move
         public void Step(MoveAxis aAxis, Boolean aPlus, float aSpeed)
         {
             lock (myStepThisLock)
+            lock (ThisLock)
             {
                 mySlantwise = false;
                 myStepByStep = true;
@@ -241,16 +242,17 @@ namespace RaldaVia.SMC5D.Move
 
         #region public void StepXY(Boolean aXPlus, Boolean aYPlus)
         /// <summary>
-        /// The direction fields and myStepByStep are set outside the lock, so a timer tick running
-        /// at that moment can already see the new values.
+        /// The direction fields and myStepByStep are set under ThisLock, so a timer tick running
+        /// at that moment does not see them half updated.
         /// </summary>
         public void StepXY(Boolean aXPlus, Boolean aYPlus, float aSpeed)
         {
-            myMoveXPlus = aXPlus;
-            myMoveYPlus = aYPlus;
-            myStepByStep = true;
             lock (myStepThisLock)
+            lock (ThisLock)
             {
+                myMoveXPlus = aXPlus;
+                myMoveYPlus = aYPlus;
+                myStepByStep = true;
                 try
                 {
                     myInputChecker.CheckInputEmergency(false, -1, false, null);
