@@ -139,6 +139,22 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void JobDisconnectedWhileItRunsReportsNotFound() {
+			Connector connector = Connect();
+			StepList steps = new StepList(connector.GlobPosition, connector.SMCSettings);
+			steps.AddXY(40, 0, 20);
+			List<SMCStatus> events = new List<SMCStatus>();
+			Job job = new Job(connector);
+			job.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); } };
+			job.SetStepList(steps.List);
+			job.Start();
+			Assert.True(WaitFor(() => { connector.RefreshData(); return connector.GlobPosition.X > 0; }));
+			connector.Disable();
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }));
+			Assert.Equal(SMCStatus.NotFound, events[0]);
+		}
+
+		[Fact]
 		public void JobSimRunsWithoutHardwareAndItsPositionAdvances() {
 			Connector connector = Connect();
 			int lineIndex = connector.GlobPosition.LineIndex;
@@ -205,6 +221,22 @@ namespace RaldaVia.Tests {
 			checker.CheckInputEmergency(false, -1, true, null);
 			Assert.True(checker.ReduceJobSpeed);
 			Assert.Equal(50, checker.JobSpeed);
+		}
+
+		[Fact]
+		public void HomingOfATwinGantryEndsAfterItsAdjustMove() {
+			Connector connector = Connect();
+			connector.SMCSettings.AxisX.Double = true;
+			connector.SMCSettings.DoubleX2Y2.Adjust = 400;
+			List<SMCStatus> events = new List<SMCStatus>();
+			List<bool> running = new List<bool>();
+			Reference reference = new Reference(connector) { RX = false, RY = false };
+			reference.OnSMCStatusEventHandler += (o, e) => { lock (events) { events.Add(e.Status); running.Add(connector.IsRun()); } };
+			reference.Start();
+			Assert.True(WaitFor(() => { lock (events) { return events.Count > 0; } }, 20000));
+			Assert.Equal(SMCStatus.Ready, events[0]);
+			// Ready comes once the adjust move has ended, not while it runs.
+			Assert.False(running[0]);
 		}
 
 		[Fact]
