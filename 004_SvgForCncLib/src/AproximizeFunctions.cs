@@ -145,8 +145,8 @@ namespace SvgForCncLib
             // lastAprCommand even when nothing came before them.
             PathCommand lastAprCommand = new PathCommand(PathCommandType.Number, new PathCommandParameters());
             Path cmdPath = null;
-            // Holds the last control point, which the smooth curves reflect. It starts at the
-            // origin, so a smooth quadratic with no curve before it reflects (0,0).
+            // Holds the last control point, which the smooth curves reflect. A smooth curve with
+            // no curve of its kind before it takes the current point instead.
             PathPoint lastAprPoint = new PathPoint(0, 0);
             double curX = 0;
             double curY = 0;
@@ -303,6 +303,11 @@ namespace SvgForCncLib
                     // also its stored first pair.
                     PathPoint temp = (lastAprCommand.getType() == PathCommandType.SmoothQuadraticCurveTo) ? new PathPoint(lastAprCommand.getParameters()[0].Value, lastAprCommand.getParameters()[1].Value) :
                                                                                          new PathPoint(curX, curY);
+                    if (lastAprCommand.getType() != PathCommandType.QuadraticCurveTo && lastAprCommand.getType() != PathCommandType.RelativeQuadraticCurveTo &&
+                        lastAprCommand.getType() != PathCommandType.SmoothQuadraticCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothQuadraticCurveTo)
+                    {
+                        lastAprPoint = temp;
+                    }
                     // Reflects lastAprPoint through temp along the line joining them. For example,
                     // a last point of (1,1) and a centre of (2,3) give tx=3 and ty=5.
                     if (lastAprPoint.X != temp.X)
@@ -351,6 +356,11 @@ namespace SvgForCncLib
                     // For the relative form, the mirror centre is the current point.
                     PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothQuadraticCurveTo) ? new PathPoint(curX, curY) :
                                                                                          new PathPoint(curX, curY);
+                    if (lastAprCommand.getType() != PathCommandType.QuadraticCurveTo && lastAprCommand.getType() != PathCommandType.RelativeQuadraticCurveTo &&
+                        lastAprCommand.getType() != PathCommandType.SmoothQuadraticCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothQuadraticCurveTo)
+                    {
+                        lastAprPoint = temp;
+                    }
                     if (lastAprPoint.X != temp.X)
                     {
                         double lineA = MathHelper.getCoefficientA(lastAprPoint, temp);
