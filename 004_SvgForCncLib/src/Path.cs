@@ -71,8 +71,10 @@ namespace SvgForCncLib {
                     return new PathPoint();
             }
             set {
-                // The setter inserts at ndx and shifts later points, rather than replacing.
-                list.Insert(ndx, value);
+                if (ndx >= 0 && ndx < list.Count)
+                    list[ndx] = value;
+                else
+                    list.Insert(ndx, value);
             }
         }
         public PathPoint getFirstPoint() {
@@ -115,7 +117,10 @@ namespace SvgForCncLib {
                     return new Path(PathType.Line);
             }
             set {
-                list.Insert(ndx, value);
+                if (ndx >= 0 && ndx < list.Count)
+                    list[ndx] = value;
+                else
+                    list.Insert(ndx, value);
             }
         }
         public void setColor(Color color) {
@@ -160,7 +165,10 @@ namespace SvgForCncLib {
                     return new PathGroup();
             }
             set {
-                list.Insert(ndx, value);
+                if (ndx >= 0 && ndx < list.Count)
+                    list[ndx] = value;
+                else
+                    list.Insert(ndx, value);
             }
         }
     }

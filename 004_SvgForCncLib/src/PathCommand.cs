@@ -121,7 +121,10 @@ namespace SvgForCncLib {
                     return new PathCommandParameter(PathCommandType.Number, 0);
             }
             set {
-                commands.Insert(ndx, value);
+                if (ndx >= 0 && ndx < commands.Count)
+                    commands[ndx] = value;
+                else
+                    commands.Insert(ndx, value);
             }
         }
     }
@@ -173,7 +176,10 @@ namespace SvgForCncLib {
                     return new PathCommand(PathCommandType.Number, new PathCommandParameters());
             }
             set {
-                commands.Insert(ndx, value);
+                if (ndx >= 0 && ndx < commands.Count)
+                    commands[ndx] = value;
+                else
+                    commands.Insert(ndx, value);
             }
         }
     }
