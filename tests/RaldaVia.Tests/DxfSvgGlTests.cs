@@ -126,6 +126,30 @@ namespace RaldaVia.Tests {
 			Assert.Equal(1000, groups[3][0][0].X, 6);
 		}
 
+		[Fact]
+		public void SvgSmoothCurvesMirrorTheLastControlPointThroughTheCurrentPoint() {
+			string file = TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\">"
+				+ "<path d=\"M 0 0 c 0 10 10 10 10 0 s 10 -10 10 0 s 10 10 10 0\" stroke=\"#000000\"/></svg>");
+			SvgDoc document = new SvgDoc();
+			Assert.True(document.LoadFromFile(file));
+			Path path = SvgHelper.convertSVGDocument(document.GetSvgRoot(), 50, 0.1, 1)[0][0];
+			List<PathPoint> points = Enumerable.Range(0, path.getPointsCount()).Select(i => path[i]).ToList();
+			// a wave of half waves 7.5 high: up, down, up
+			Assert.Equal(-7.5, points.Min(p => p.Y), 1);
+			Assert.Equal(7.5, points.Where(p => p.X > 20).Max(p => p.Y), 1);
+		}
+
+		[Fact]
+		public void SvgPathKeepsWhatItDrawsAfterClosingWithoutAMove() {
+			string file = TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\">"
+				+ "<path d=\"M 0 0 L 10 0 L 10 10 Z L 0 20\" stroke=\"#000000\"/></svg>");
+			SvgDoc document = new SvgDoc();
+			Assert.True(document.LoadFromFile(file));
+			PathGroup group = SvgHelper.convertSVGDocument(document.GetSvgRoot(), 50, 0.1, 1)[0];
+			Assert.Equal(2, group.getPathsCount());
+			Assert.Equal(20, group[1].getLastPoint().Y, 6);
+		}
+
 		/// <summary>The Professional view with its mouse handlers reachable.</summary>
 		private class View : OpenGLControlProfessional {
 			public void Drag(int aX1, int aY1, int aX2, int aY2) {

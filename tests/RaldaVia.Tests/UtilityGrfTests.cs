@@ -166,6 +166,16 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void Grf4WriterReportsAFolderItCannotWriteToInsteadOfThrowing() {
+			Grf4Data data = new Grf4Data();
+			data.Vectors = Vectors();
+			Grf4Writer writer = new Grf4Writer(Path.Combine(TempFile(""), "job.grf4"), data);
+			writer.Save();
+			Assert.False(writer.Saved);
+			Assert.NotEmpty(writer.Message);
+		}
+
+		[Fact]
 		public void BrokenFilesAreRefusedAndAJobWithoutMaterialIsNotSavedAsGrf5() {
 			string text = TempFile(".grf5");
 			File.WriteAllText(text, "G01 X10 Y10\n");
