@@ -324,12 +324,14 @@ namespace RaldaVia.Din66025
       if( i != -1)
       {
         myG98 = true;
+        myG99 = false;
       }
 
       i = aLine.IndexOf("G99",aIndex);
       if( i != -1)
       {
         myG99 = true;
+        myG98 = false;
       }
 
       if( myG98 == false && myG99 == false)
