@@ -185,6 +185,12 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void CommandWordsBetweenTwoCommentsAreRead() {
+			string nc = Write(".nc", "G00 X0 Y0 Z0\nG01 (A) X10 (B) Y5\nM30\n");
+			Assert.Equal("10,5", Path2D(Read(new Din66025Reader(new DinProperties(), TempFile(".tmp"), false), nc)));
+		}
+
+		[Fact]
 		public void LoopRepeatsItsLinesWithEitherLineEnd() {
 			foreach (string end in new[] { "\r\n", "\n" }) {
 				string nc = Write(".nc", string.Join(end, "G00 X0 Y0 Z0", "G01 Z-1 F100", "G91", "G25 Q3", "G01 X10 Y0", "G01 Y5", "G26", "M30", ""));
@@ -241,6 +247,14 @@ namespace RaldaVia.Tests {
 			// G84: in with the spindle on, out again reversed; the line ends.
 			Assert.Contains(list, p => p.X == 30 && p.Y == 30 && p.Z == -4 && BitNr.IsOne(1u, p.Commands));
 			Assert.Contains(list, p => p.X == 30 && p.Y == 30 && p.Z == 0 && p.IsDown() && !BitNr.IsOne(1u, p.Commands));
+		}
+
+		[Fact]
+		public void DrillingWithG98AfterG99RetractsToTheStartHeight() {
+			string nc = Write(".nc", "G00 X0 Y0 Z5\nG99 G81 X10 Y10 Z-2 R1 F50\nG80\nG00 Z5\nG98 G81 X20 Y20 Z-2 R1 F50\nG80\nM30\n");
+			List<Polygon> list = Read(new Din66025Reader(new DinProperties(), TempFile(".tmp"), false), nc);
+			Assert.Equal(6, list.Where(p => p.X == 10 && p.Y == 10).Max(p => p.Z));
+			Assert.Equal(5, list.Where(p => p.X == 20 && p.Y == 20).Max(p => p.Z));
 		}
 
 		[Fact]
