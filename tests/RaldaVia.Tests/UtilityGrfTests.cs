@@ -109,6 +109,17 @@ namespace RaldaVia.Tests {
 			File.Delete(grf4);
 		}
 
+		[Fact]
+		public void Grf4RecordsKeepTheirRadiusCorrectionSide() {
+			byte[] g41 = new PolygonGRF4().ToByteArray();
+			byte[] g42 = new PolygonGRF4().ToByteArray();
+			g41[14] = C_Commands2.G41;    // the second command byte
+			g42[14] = C_Commands2.G42;
+			Grf5Reader reader = new Grf5Reader(true);
+			reader.Create(MakeGrf("1.0", new PointD4D().ToByteArray(), new ToolPropertyGRF4() { Name = "T" }.ToByteArray(), new[] { g41, g42 }));
+			Assert.Equal(new[] { 1, 2 }, reader.Grf5Data.Vectors.List.Select(b => new Polygon(b).GetG4142()));
+		}
+
 		private static PolygonList Vectors() {
 			PolygonList vectors = new PolygonList();
 			vectors.List.Add(Move(0, 0, 5, 3, false).ToByteArray());
