@@ -309,6 +309,7 @@ namespace RaldaVia.SMC5D.Dialogs
             {
                 this.myConnector.InputChanged -= new Connector.InputStatusDelegate(this.ConnectorInputChanged);
             }
+            base.OnHandleDestroyed(e);
         }
 
         /// <summary>
