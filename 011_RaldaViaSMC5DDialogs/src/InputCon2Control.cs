@@ -34,7 +34,12 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             if ((this.mySwitch != null) && (this.myPins != null) && (base.Parent != null) && base.Parent.IsHandleCreated)
             {
-                ThreadPool.QueueUserWorkItem(e => base.BeginInvoke(new Action(this.SetInputs)));
+                ThreadPool.QueueUserWorkItem(e =>
+                {
+                    try { base.BeginInvoke(new Action(this.SetInputs)); }
+                    catch (ObjectDisposedException) { }
+                    catch (InvalidOperationException) { }
+                });
             }
         }
 

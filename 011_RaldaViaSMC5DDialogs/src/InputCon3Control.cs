@@ -191,7 +191,12 @@ namespace RaldaVia.SMC5D.Dialogs
             // The update is queued to the thread pool and then Invoke runs SetInputs on the UI
             // thread. The event raiser therefore never blocks on the UI; only the pool thread
             // waits.
-            ThreadPool.QueueUserWorkItem(e => Invoke(new Action(SetInputs)));
+            ThreadPool.QueueUserWorkItem(e =>
+            {
+                try { Invoke(new Action(SetInputs)); }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
+            });
         }
 
         /// <summary>
