@@ -104,36 +104,35 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
         }
 
         /// <summary>
-        /// The unboxing cast requires EditValue to hold a boxed decimal. A null or any other type
-        /// throws InvalidCastException. The same applies to Y, Z, A and B.
+        /// An empty editor reads as zero. The same applies to Y, Z, A and B.
         /// </summary>
         public decimal X
         {
-            get { return (decimal)this.calcEditX.EditValue; }
+            get { return Convert.ToDecimal(this.calcEditX.EditValue); }
             set { this.calcEditX.EditValue = value; }
         }
 
         public decimal Y
         {
-            get { return (decimal)this.calcEditY.EditValue; }
+            get { return Convert.ToDecimal(this.calcEditY.EditValue); }
             set { this.calcEditY.EditValue = value; }
         }
 
         public decimal Z
         {
-            get { return (decimal)this.calcEditZ.EditValue; }
+            get { return Convert.ToDecimal(this.calcEditZ.EditValue); }
             set { this.calcEditZ.EditValue = value; }
         }
 
         public decimal A
         {
-            get { return (decimal)this.calcEditA.EditValue; }
+            get { return Convert.ToDecimal(this.calcEditA.EditValue); }
             set { this.calcEditA.EditValue = value; }
         }
 
         public decimal B
         {
-            get { return (decimal)this.calcEditB.EditValue; }
+            get { return Convert.ToDecimal(this.calcEditB.EditValue); }
             set { this.calcEditB.EditValue = value; }
         }
 
