@@ -552,11 +552,11 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
                 // 0 is below the editor's minimum of 1, so it is lifted to 1.
                 if (value == 0)
                 {
-                    this.spinEditCurve.EditValue = 1;
+                    this.spinEditCurve.EditValue = 1m;
                 }
                 else
                 {
-                    this.spinEditCurve.EditValue = value;
+                    this.spinEditCurve.EditValue = (decimal)value;
                 }
             }
         }
@@ -575,11 +575,11 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
                 // 0 is below the editor's minimum of 1, so it is lifted to 1.
                 if (value == 0)
                 {
-                    this.spinEditPauseSlope.EditValue = 1;
+                    this.spinEditPauseSlope.EditValue = 1m;
                 }
                 else
                 {
-                    this.spinEditPauseSlope.EditValue = value;
+                    this.spinEditPauseSlope.EditValue = (decimal)value;
                 }
             }
         }
@@ -603,7 +603,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
                 this.zoomTrackBarControlJobAcceleration.Value = Math.Abs((int) (this.zoomTrackBarControlJobAcceleration.Properties.Maximum - value));
                 // Keeps the number box in step with the slider right away, without waiting for the
                 // change handler.
-                this.spinEditMillNumber.EditValue = this.zoomTrackBarControlJobAcceleration.Value;
+                this.spinEditMillNumber.EditValue = (decimal)this.zoomTrackBarControlJobAcceleration.Value;
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
         /// </summary>
         private void zoomTrackBarControlJobAcceleration_EditValueChanged( object sender, EventArgs e )
         {
-            this.spinEditMillNumber.EditValue = this.zoomTrackBarControlJobAcceleration.Value;
+            this.spinEditMillNumber.EditValue = (decimal)this.zoomTrackBarControlJobAcceleration.Value;
         }
 
         private void spinEditMillNumber_EditValueChanged( object sender, EventArgs e )
@@ -1312,7 +1312,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
         /// </summary>
         private void zoomTrackBarControlReferenceAcceleration_EditValueChanged( object sender, EventArgs e )
         {
-            this.spinEditMoveNumber.EditValue = this.zoomTrackBarControlReferenceAcceleration.Value;
+            this.spinEditMoveNumber.EditValue = (decimal)this.zoomTrackBarControlReferenceAcceleration.Value;
         }
 
         private void spinEditMoveNumber_EditValueChanged( object sender, EventArgs e )
