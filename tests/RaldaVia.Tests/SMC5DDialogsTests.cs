@@ -235,6 +235,18 @@ namespace RaldaVia.Tests {
 			Assert.Equal(Enumerable.Range(1, 16).Select(i => (byte)i), myBoard.UpgradeKey);
 			Assert.Equal(64, myBoard.Firmware.Count);
 		}
+
+		[Fact]
+		public void FirmwareUpgradeWithAMissingKeyFileSendsNothing() {
+			string file = Path.Combine(myDir, "smc5d.fme");
+			File.WriteAllBytes(file, new byte[64]);
+			using (UpgradeControl upgrade = new UpgradeControl()) {
+				upgrade.Init(myConnector, file);
+				Find<TextEdit>(upgrade, "textEditFile").Text = Path.Combine(myDir, "none.upgrade");
+				Click(Find<Control>(upgrade, "simpleButtonUpdate"));
+			}
+			Assert.Empty(myBoard.Firmware);
+		}
 	
 		/// <summary>
 		/// The pins page's 24 output inverts and the motor current invert, the vacuum type and the
