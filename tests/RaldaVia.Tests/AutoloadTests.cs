@@ -31,6 +31,25 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void JobFileWrittenIntoWatchedFolderIsReportedInDirectMode() {
+			string dir = Path.Combine(Path.GetTempPath(), "autoload-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			AutoFileLoad autoload = new AutoFileLoad(new AutoFileLoadSettings { On = true, DirectFile = true, AutoTextFile = Path.Combine(dir, "autofile.plt") });
+			autoload.Start();
+			string job = Path.Combine(dir, "part.plt");
+			File.WriteAllText(job, "IN;PU0,0;PD100,0;\r\n");
+
+			bool changed = false;
+			for (int i = 0; i < 100 && !changed; i++) {
+				Thread.Sleep(100);
+				changed = autoload.FileChanged;
+			}
+			Assert.True(changed);
+			Assert.Equal(job, autoload.File);
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
 		public void BadTriggerFileIsReportedAndTheMainWindowKeepsRunning() {
 			string dir = Path.Combine(Path.GetTempPath(), "autoload-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);

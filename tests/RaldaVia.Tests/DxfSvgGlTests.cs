@@ -93,6 +93,28 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void BlockIsScaledAboutItsInsertionPointAndKeepsItsSpline() {
+			object[] entities = {
+				0, "SECTION", 2, "BLOCKS",
+				0, "BLOCK", 8, "0", 2, "B1", 10, 0, 20, 0, 30, 0,
+				0, "LINE", 8, "A", 10, 0, 20, 0, 30, 0, 11, 1, 21, 0, 31, 0,
+				0, "SPLINE", 8, "B", 70, 8, 71, 2, 72, 6, 73, 3, 74, 0, 40, 0, 40, 0, 40, 0, 40, 1, 40, 1, 40, 1,
+				10, 0, 20, 60, 30, 0, 10, 10, 20, 70, 30, 0, 10, 20, 20, 60, 30, 0,
+				0, "ENDBLK",
+				0, "ENDSEC",
+				0, "SECTION", 2, "ENTITIES",
+				0, "INSERT", 8, "F", 2, "B1", 10, 200, 20, 200, 30, 0, 41, 2, 42, 1,
+				0, "ENDSEC", 0, "EOF" };
+			List<Polygon> moves = Moves(ReadDxf(new DxfProperties(), TempFile(".dxf", Dxf(Header.Concat(entities).ToArray()))));
+
+			// the line 0,0 to 1,0 doubled in x from 200,200
+			Assert.Equal(200, moves.Where(m => m.T == 0).Min(m => m.X), 3);
+			Assert.Equal(202, moves.Where(m => m.T == 0).Max(m => m.X), 3);
+			// the spline still rises to 265 half way
+			Assert.Equal(265, moves.Where(m => m.T == 1).Max(m => m.Y), 1);
+		}
+
+		[Fact]
 		public void SvgFileIsReadIntoPathsOneGroupPerStrokeColour() {
 			string file = TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"200\" height=\"200\">"
 				+ "<rect x=\"10\" y=\"10\" width=\"20\" height=\"10\" stroke=\"#ff0000\"/>"
