@@ -84,11 +84,11 @@ namespace RaldaVia.DXF {
             tw.WriteLine(" 62");
             tw.WriteLine(BestMatch(realColor));
             tw.WriteLine(" 10");
-            tw.WriteLine(p1[0]);
+            tw.WriteLine(p1[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 20");
-            tw.WriteLine(p1[1]);
+            tw.WriteLine(p1[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 30");
-            tw.WriteLine(p1[2]);
+            tw.WriteLine(p1[2].ToString(CultureInfo.InvariantCulture));
         }
         /// <summary>Write a line object
         /// </summary>
@@ -122,23 +122,23 @@ namespace RaldaVia.DXF {
             tw.WriteLine(" 62");
             tw.WriteLine(BestMatch(realColor));
             tw.WriteLine(" 10");
-            tw.WriteLine(xCenter);
+            tw.WriteLine(xCenter.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 20");
-            tw.WriteLine(yCenter);
+            tw.WriteLine(yCenter.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 30");
-            tw.WriteLine(zCenter);
+            tw.WriteLine(zCenter.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 40");
-            tw.WriteLine(radius);
+            tw.WriteLine(radius.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 50");
-            tw.WriteLine(startAngle);
+            tw.WriteLine(startAngle.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 51");
-            tw.WriteLine(endAngle);
+            tw.WriteLine(endAngle.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine("210");
-            tw.WriteLine(extrusionDir[0]);
+            tw.WriteLine(extrusionDir[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine("220");
-            tw.WriteLine(extrusionDir[1]);
+            tw.WriteLine(extrusionDir[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine("230");
-            tw.WriteLine(extrusionDir[2]);
+            tw.WriteLine(extrusionDir[2].ToString(CultureInfo.InvariantCulture));
         }
         /// <summary>Write a circle object
         /// </summary>
@@ -150,19 +150,19 @@ namespace RaldaVia.DXF {
             tw.WriteLine(" 62");
             tw.WriteLine(BestMatch(realColor));
             tw.WriteLine(" 10");
-            tw.WriteLine(xCenter);
+            tw.WriteLine(xCenter.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 20");
-            tw.WriteLine(yCenter);
+            tw.WriteLine(yCenter.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 30");
-            tw.WriteLine(zCenter);
+            tw.WriteLine(zCenter.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 40");
-            tw.WriteLine(radius);
+            tw.WriteLine(radius.ToString(CultureInfo.InvariantCulture));
             tw.WriteLine("210");
-            tw.WriteLine(extrusionDir[0]);
+            tw.WriteLine(extrusionDir[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine("220");
-            tw.WriteLine(extrusionDir[1]);
+            tw.WriteLine(extrusionDir[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine("230");
-            tw.WriteLine(extrusionDir[2]);
+            tw.WriteLine(extrusionDir[2].ToString(CultureInfo.InvariantCulture));
         }
         /// <summary>Write a 3d face object
         /// </summary>
@@ -174,29 +174,29 @@ namespace RaldaVia.DXF {
             tw.WriteLine(" 62");
             tw.WriteLine(BestMatch(realColor));
             tw.WriteLine(" 10");
-            tw.WriteLine(p1[0]);
+            tw.WriteLine(p1[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 20");
-            tw.WriteLine(p1[1]);
+            tw.WriteLine(p1[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 30");
-            tw.WriteLine(p1[2]);
+            tw.WriteLine(p1[2].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 11");
-            tw.WriteLine(p2[0]);
+            tw.WriteLine(p2[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 21");
-            tw.WriteLine(p2[1]);
+            tw.WriteLine(p2[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 31");
-            tw.WriteLine(p2[2]);
+            tw.WriteLine(p2[2].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 12");
-            tw.WriteLine(p3[0]);
+            tw.WriteLine(p3[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 22");
-            tw.WriteLine(p3[1]);
+            tw.WriteLine(p3[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 32");
-            tw.WriteLine(p3[2]);
+            tw.WriteLine(p3[2].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 13");
-            tw.WriteLine(p4[0]);
+            tw.WriteLine(p4[0].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 23");
-            tw.WriteLine(p4[1]);
+            tw.WriteLine(p4[1].ToString(CultureInfo.InvariantCulture));
             tw.WriteLine(" 33");
-            tw.WriteLine(p4[2]);
+            tw.WriteLine(p4[2].ToString(CultureInfo.InvariantCulture));
         }
         /// <summary>Write a polyline object
         /// </summary>
@@ -221,11 +221,11 @@ namespace RaldaVia.DXF {
                 tw.WriteLine("  0");
                 tw.WriteLine("VERTEX");
                 tw.WriteLine(" 10");
-                tw.WriteLine(points[i, 0]);
+                tw.WriteLine(points[i, 0].ToString(CultureInfo.InvariantCulture));
                 tw.WriteLine(" 20");
-                tw.WriteLine(points[i, 1]);
+                tw.WriteLine(points[i, 1].ToString(CultureInfo.InvariantCulture));
                 tw.WriteLine(" 30");
-                tw.WriteLine(points[i, 2]);
+                tw.WriteLine(points[i, 2].ToString(CultureInfo.InvariantCulture));
             }
             tw.WriteLine("  0");
             tw.WriteLine("SEQEND");
