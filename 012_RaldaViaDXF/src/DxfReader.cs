@@ -353,9 +353,10 @@ namespace RaldaVia.DXF {
                     aNewArc.VectorLength = myDxfProperties.VectorLength;
                     aNewArc.Name = "arc";
                     aNewArc.T = getLayerIndex(layerName);
-                    if (!endblock)
+                    if (!endblock) {
+                        aNewArc.UpdateRefinement(0.1f);
                         block.addEntity(aNewArc);
-                    else
+                    } else
                         Add2PolyList(aNewArc);
                     return aLine;
                 }
@@ -436,9 +437,10 @@ namespace RaldaVia.DXF {
                     aCircle.VectorLength = myDxfProperties.VectorLength;
                     aCircle.Name = "circle";
                     aCircle.T = getLayerIndex(layerName);
-                    if (!endblock)
+                    if (!endblock) {
+                        aCircle.UpdateRefinement(0.1f);
                         block.addEntity(aCircle);
-                    else
+                    } else
                         Add2PolyList(aCircle);
                     return aLine;
                 }
