@@ -432,8 +432,8 @@ namespace RaldaVia.GlView.Nurbs
             int remTime = System.Environment.TickCount - start;
 
             start = System.Environment.TickCount;
-            // A new display list is generated on every call and the old list ids are overwritten.
-            this.drawList = gl.GenLists(1);
+            // A display list id is generated on the first call and reused afterwards.
+            if (this.drawList == 0) this.drawList = gl.GenLists(1);
             gl.NewList(this.drawList, opengl.COMPILE);
 
             gl.Begin(opengl.TRIANGLES);
@@ -521,7 +521,7 @@ namespace RaldaVia.GlView.Nurbs
             remTime = System.Environment.TickCount - start;
 
             start = System.Environment.TickCount;
-            this.drawEdgeList = gl.GenLists(1);
+            if (this.drawEdgeList == 0) this.drawEdgeList = gl.GenLists(1);
             gl.NewList(this.drawEdgeList, opengl.COMPILE);
             if (trimmingLoops != null)
             {
