@@ -312,8 +312,8 @@ namespace RaldaVia.PolygonRoute.Dialogs
 
             myRouteOn = aDlgRadius.RouteOn;
             myCollisionMonitoring = aDlgRadius.CollisionMonitoring;
-            // SynchronizeWithDirection is read from this dialog but never written to it by
-            // UpdateToDialog.
+            // SynchronizeWithDirection is read from this dialog; UpdateToDialog does not write it,
+            // as the dialog's constructor takes it.
             mySynchronizeWithDirection = aDlgRadius.SynchronizeWithDirection;
         }
 
