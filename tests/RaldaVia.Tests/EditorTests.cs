@@ -461,6 +461,23 @@ namespace RaldaVia.Tests {
 			AssertAt(myEditor.GetDrills().List[1], 5, 5);
 		}
 
+		[Fact]
+		public void DrillConverterTakesNoPolylineForALine() {
+			PolygonList vectors = new PolygonList();
+			Add(vectors, 0, 0, 5, 1, false);
+			Add(vectors, 10, 10, -1, 1, true);
+			Add(vectors, 0, 10, 5, 1, false);
+			Add(vectors, 10, 0, -1, 1, true);
+			Add(vectors, 20, 0, -1, 1, true);
+			vectors.UpdateActiveToolNumbers();
+			myEditor.SetData(vectors, new PolygonList(Dimension.Level2D), null);
+			myEditor.Settings.DrillConverterSettings.Points = false;
+			myEditor.Settings.DrillConverterSettings.Crosses = true;
+			ClickWhenShown<DlgDrillConverter>("buttonConvert");
+			myEditor.Edit.DrillConverter.Start();
+			Assert.Empty(myEditor.GetDrills().List);
+		}
+
 		/// <summary>
 		/// The job of issue 16: a T1 square 10..60 x 10..50, a T1 triangle (80,10)(120,10)(100,40)
 		/// and a T2 rectangle 20..100 x 70..90, each an up move, its down moves and a lift, as the DIN
@@ -495,6 +512,16 @@ namespace RaldaVia.Tests {
 				last = l;
 			}
 			return string.Join(" ", paths);
+		}
+
+		[Fact]
+		public void PolylineSequencingTakesNoClicksAfterAbort() {
+			SetThreeParts();
+			myEditor.Edit.WorkPolySequencing.Start("", "", "");
+			DlgWorkPolylineSequencing dialog = Application.OpenForms.OfType<DlgWorkPolylineSequencing>().Last();
+			Click(dialog, "buttonStart");
+			Click(dialog, "buttonAbort");
+			Assert.False(myEditor.Edit.WorkPolySequencing.IsOn());
 		}
 
 		[Fact]
