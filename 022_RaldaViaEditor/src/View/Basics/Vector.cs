@@ -154,7 +154,10 @@ namespace RaldaVia.Editor.View.Basics
         {
             InitGdi();
             // Erstelle den Vektor durch einen KomponentenBitmap in GdiVector
-            myGdiVector.Create(Graphics.FromImage(aBitmap), aList, new Point(0, 0));
+            using (Graphics aGraphics = Graphics.FromImage(aBitmap))
+            {
+                myGdiVector.Create(aGraphics, aList, new Point(0, 0));
+            }
         }
 
         /// <summary>
