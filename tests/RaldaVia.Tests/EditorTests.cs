@@ -479,7 +479,7 @@ namespace RaldaVia.Tests {
 		}
 
 		/// <summary>
-		/// The job of issue 16: a T1 square 10..60 x 10..50, a T1 triangle (80,10)(120,10)(100,40)
+		/// A job of three parts: a T1 square 10..60 x 10..50, a T1 triangle (80,10)(120,10)(100,40)
 		/// and a T2 rectangle 20..100 x 70..90, each an up move, its down moves and a lift, as the DIN
 		/// 66025 reader gives them.
 		/// </summary>
