@@ -173,13 +173,13 @@ namespace RaldaVia.Utility.Formulary
 
         private void RotateGxx()
         {
-            if (myGxx == 2)
+            if (myGxx == C_G02)
             {
-                myGxx = 3;
+                myGxx = C_G03;
             }
             else
             {
-                myGxx = 2;
+                myGxx = C_G02;
             }
         }
 
@@ -340,10 +340,10 @@ namespace RaldaVia.Utility.Formulary
 
             switch (myGxx)
             {
-                case 2:
+                case C_G02:
                     ArcG2();
                     break;
-                case 3:
+                case C_G03:
                     ArcG3();
                     break;
 
