@@ -1600,14 +1600,14 @@ namespace RaldaVia.DXF {
             // 3 for positive) depend on these two tests, so they must change together.
             if (Math.Abs(actualBulge) <= 1) {
                 if (actualBulge < 0)
-                    theArc.SetParams(m1[0], m1[1], vertex2[0], vertex2[1], 0, 2, new Polygon(xA, yA, 0, 0), false, 0, 0);
+                    theArc.SetParams(m1[0], m1[1], vertex2[0], vertex2[1], 0, RaldaVia.Utility.Formulary.Arc.C_G02, new Polygon(xA, yA, 0, 0), false, 0, 0);
                 else
-                    theArc.SetParams(m2[0], m2[1], vertex2[0], vertex2[1], 0, 3, new Polygon(xA, yA, 0, 0), false, 0, 0);
+                    theArc.SetParams(m2[0], m2[1], vertex2[0], vertex2[1], 0, RaldaVia.Utility.Formulary.Arc.C_G03, new Polygon(xA, yA, 0, 0), false, 0, 0);
             } else {
                 if (actualBulge < 0)
-                    theArc.SetParams(m2[0], m2[1], vertex2[0], vertex2[1], 0, 2, new Polygon(xA, yA, 0, 0), false, 0, 0);
+                    theArc.SetParams(m2[0], m2[1], vertex2[0], vertex2[1], 0, RaldaVia.Utility.Formulary.Arc.C_G02, new Polygon(xA, yA, 0, 0), false, 0, 0);
                 else
-                    theArc.SetParams(m1[0], m1[1], vertex2[0], vertex2[1], 0, 3, new Polygon(xA, yA, 0, 0), false, 0, 0);
+                    theArc.SetParams(m1[0], m1[1], vertex2[0], vertex2[1], 0, RaldaVia.Utility.Formulary.Arc.C_G03, new Polygon(xA, yA, 0, 0), false, 0, 0);
             }
 
             // Each generated point is decoded from its byte form and appended, so the arc replaces

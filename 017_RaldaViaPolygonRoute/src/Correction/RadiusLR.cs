@@ -256,10 +256,10 @@ namespace RaldaVia.PolygonRoute.Correction {
         Polygon lPolygon = new Polygon(myOutputPolygons.List[myOutputPolygons.List.Count - 1]);
         if ((myDistance.Get(myVectorRadius.NewFirst, lPolygon) + 1) > (aToolProperty.Diameter / 2)) {
           if (aRight) {
-            myArc.SetParams(mySettings.GetMMX(aCentrePolygon.X), mySettings.GetMMY(aCentrePolygon.Y), aPolygon.X, aPolygon.Y, aPolygon.Z, 3, lPolygon, false, 0.0f, 0.0f);
+            myArc.SetParams(mySettings.GetMMX(aCentrePolygon.X), mySettings.GetMMY(aCentrePolygon.Y), aPolygon.X, aPolygon.Y, aPolygon.Z, Arc.C_G03, lPolygon, false, 0.0f, 0.0f);
           }
           else {
-            myArc.SetParams(mySettings.GetMMX(aCentrePolygon.X), mySettings.GetMMY(aCentrePolygon.Y), aPolygon.X, aPolygon.Y, aPolygon.Z, 2, lPolygon, false, 0.0f, 0.0f);
+            myArc.SetParams(mySettings.GetMMX(aCentrePolygon.X), mySettings.GetMMY(aCentrePolygon.Y), aPolygon.X, aPolygon.Y, aPolygon.Z, Arc.C_G02, lPolygon, false, 0.0f, 0.0f);
           }
           myArc.Create();
           myOutputPolygons.List.AddRange(myArc.PolygonList);
