@@ -2,13 +2,13 @@
 """Writes the .resx a form or control's designer reads, beside its .cs (X.cs -> X.resx), and the
 string tables code reads by key.
 
-  tools/resx.py 0xx_Part/src/Form.cs ...   every GetObject/GetString/ApplyResources of the designer
+  tools/resx.py Part/src/Form.cs ...       every GetObject/GetString/ApplyResources of the designer
                                            (Form.Designer.cs or Form.cs): typed defaults, Location
                                            and Size so that no two controls in one parent overlap,
                                            a Text (Caption) made from the control's name.
-  tools/resx.py --tables 0xx_Part          the ResourceManager tables the part's code reads by key
+  tools/resx.py --tables Part              the ResourceManager tables the part's code reads by key
                                            (GetString("key"), Properties.Resources), written to
-                                           0xx_Part/src/Res/<manifest name>.resx.
+                                           Part/src/Res/<manifest name>.resx.
 """
 import base64, glob, html, itertools, os, re, struct, sys
 
@@ -55,7 +55,7 @@ def enum_first(type_name):
     short = type_name.split('.')[-1]
     if short in SYSTEM_ENUMS:
         return SYSTEM_ENUMS[short]
-    for path in glob.glob(os.path.join(ROOT, 'stubs/**/*.cs'), recursive=True) + glob.glob(os.path.join(ROOT, '0*/src/**/*.cs'), recursive=True):
+    for path in glob.glob(os.path.join(ROOT, 'stubs/**/*.cs'), recursive=True) + glob.glob(os.path.join(ROOT, '*/src/**/*.cs'), recursive=True):
         m = re.search(r'enum\s+' + short + r'\b[^{]*\{\s*(?://[^\n]*\n\s*|/\*.*?\*/\s*|\[[^\]]*\]\s*)*(\w+)', open(path, encoding='utf-8-sig', errors='replace').read(), re.S)
         if m:
             return m.group(1)
@@ -119,7 +119,7 @@ def own_size(type_name):
     short = type_name.split('.')[-1]
     if short not in OWN_SIZES:
         OWN_SIZES[short] = None
-        for path in glob.glob(os.path.join(ROOT, '0*/src/**/*.cs'), recursive=True):
+        for path in glob.glob(os.path.join(ROOT, '*/src/**/*.cs'), recursive=True):
             if not path.endswith('.Designer.cs') and re.search(r'class\s+' + short + r'\b', open(path, encoding='utf-8-sig', errors='replace').read()):
                 OWN_SIZES[short] = form(path, False)
                 break
