@@ -640,8 +640,8 @@ namespace RaldaVia.SMC5D.Move
             if (myConnector.SMCSettings.MotorCurrent.On)
             {
                 myConnector.AutoLimitingMotorCurrent.Start();
-                Switch my_mycsw = new Switch(myConnector);
-                my_mycsw.SetPin(Output.Con2Pin8MotorCurrent, false);
+                Switch myMotorCurrentSwitch = new Switch(myConnector);
+                myMotorCurrentSwitch.SetPin(Output.Con2Pin8MotorCurrent, false);
             }
         }
 
@@ -718,8 +718,8 @@ namespace RaldaVia.SMC5D.Move
                         // Motor current is switched on for the job and auto limiting paused; it is
                         // restarted if the first write fails or when the job ends.
                         myConnector.AutoLimitingMotorCurrent.Stop();
-                        Switch my_mycsw = new Switch(myConnector);
-                        my_mycsw.SetPin(Output.Con2Pin8MotorCurrent, true);
+                        Switch myMotorCurrentSwitch = new Switch(myConnector);
+                        myMotorCurrentSwitch.SetPin(Output.Con2Pin8MotorCurrent, true);
                     }
 
                     //V2
