@@ -929,7 +929,7 @@ namespace RaldaVia.SMC5D.Basics {
 			if (mySMCSettings.ReferencePosition.ReferenceLU || mySMCSettings.ReferencePosition.ReferenceRU) {
 				myOdczytajDane.Y = 0;
 			} else {
-				myOdczytajDane.Y = (int)StepCalc.GetAxisLength(mySMCSettings.AxisY);
+				myOdczytajDane.Y = StepCalc.GetAxisLength(mySMCSettings.AxisY);
 			}
 			myOdczytajDane.Z = StepCalc.GetAxisLength(mySMCSettings.AxisZ);
 
