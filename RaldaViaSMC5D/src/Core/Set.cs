@@ -386,7 +386,7 @@ namespace RaldaVia.SMC5D.Core
         {
             // Routed through operator ==, which calls the static Equals, so comparison is by
             // items, never by reference.
-            return (Set<T>)this == (obj as Set<T>);
+            return this == (obj as Set<T>);
         }
 
         /// <summary>
@@ -695,8 +695,8 @@ namespace RaldaVia.SMC5D.Core
         /// <returns>A complemented new set.</returns>
         public static Set<T> operator ~(Set<T> s)
         {
-            // Clone already returns Set<T>, so the cast is redundant; the operand stays unchanged.
-            Set<T> result = (Set<T>)s.Clone();
+            // The clone is complemented, so the operand stays unchanged.
+            Set<T> result = s.Clone();
             result.Complement();
 
             return result;
