@@ -103,9 +103,8 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       public void UpdateToControl(StepDriver aStepDriver)
       {
          aStepDriver.SteppingDriverSettings.Freq = this.mySMCSettings.SteppingDriver.Frequence;
-         // The stored values are cast to the dialog's types.
-         aStepDriver.SteppingDriverSettings.MaxFreqDlg = (byte)this.mySMCSettings.SteppingDriver.MaxFreqDlg;
-         aStepDriver.SteppingDriverSettings.StepDirectionTime = (ushort)this.mySMCSettings.SteppingDriver.StepDirectionTime;
+         aStepDriver.SteppingDriverSettings.MaxFreqDlg = this.mySMCSettings.SteppingDriver.MaxFreqDlg;
+         aStepDriver.SteppingDriverSettings.StepDirectionTime = this.mySMCSettings.SteppingDriver.StepDirectionTime;
          aStepDriver.SteppingDriverSettings.Name = this.mySMCSettings.SteppingDriver.Name;
          aStepDriver.SteppingDriverSettings.TactInvert = this.mySMCSettings.SteppingDriver.TactInvert;
       }
@@ -116,8 +115,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
       public void UpdateFromControl(StepDriver aStepDriver)
       {
          this.mySMCSettings.SteppingDriver.Frequence = aStepDriver.SteppingDriverSettings.Freq;
-         // The dialog and the settings both hold ushort.
-         this.mySMCSettings.SteppingDriver.StepDirectionTime = (ushort)aStepDriver.SteppingDriverSettings.StepDirectionTime;
+         this.mySMCSettings.SteppingDriver.StepDirectionTime = aStepDriver.SteppingDriverSettings.StepDirectionTime;
          this.mySMCSettings.SteppingDriver.Name = aStepDriver.SteppingDriverSettings.Name;
          this.mySMCSettings.SteppingDriver.TactInvert = aStepDriver.SteppingDriverSettings.TactInvert;
          // Tact.Invert is kept equal to the driver's TactInvert every time this page is stored.
