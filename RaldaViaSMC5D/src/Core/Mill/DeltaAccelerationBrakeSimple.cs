@@ -153,9 +153,9 @@ namespace RaldaVia.SMC5D.Core.Mill
             else
             {
                 // Anfahr und Bremsweg werden gleichgesetzt.
-                myMergeStruct.BWay = Math.Abs(((myMergeStruct.BWay - (Int64)Math.Abs(myMergeStruct.LargestDelta) + myMergeStruct.AWay) / 2) + Math.Abs(myMergeStruct.LargestDelta) - myMergeStruct.AWay);
+                myMergeStruct.BWay = Math.Abs(((myMergeStruct.BWay - Math.Abs(myMergeStruct.LargestDelta) + myMergeStruct.AWay) / 2) + Math.Abs(myMergeStruct.LargestDelta) - myMergeStruct.AWay);
                 // Abbremsstrecke in die Anfahrstrecke rein kopieren.
-                myMergeStruct.AWay = (Int64)((Int64)Math.Abs(myMergeStruct.LargestDelta) - myMergeStruct.BWay);
+                myMergeStruct.AWay = Math.Abs(myMergeStruct.LargestDelta) - myMergeStruct.BWay;
                 // Aus dieser Strecke die Anfahrgeschwindigkeit errechnen.
                 vDeltaPart.Speed = myDeltaMaxSpeed.Get(myMergeStruct.AWay, aStartSpeed);
 
