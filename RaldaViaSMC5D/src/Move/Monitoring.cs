@@ -146,7 +146,7 @@ namespace RaldaVia.SMC5D.Move
                 {
                     // Areas whose Allow bits are set in the exception mask are skipped for this
                     // move.
-                    if (ControlByte.IsOne((int)aRestrictedAreaExcept, (int)restrictedArea.Allow))
+                    if (ControlByte.IsOne((int)aRestrictedAreaExcept, restrictedArea.Allow))
                         continue; 
                     switch (aAxis)
                     {
@@ -307,7 +307,7 @@ namespace RaldaVia.SMC5D.Move
             {
                 if (restrictedArea.On)
                 {
-                    if (ControlByte.IsOne((int)aRestrictedAreaExcept, (int)restrictedArea.Allow))
+                    if (ControlByte.IsOne((int)aRestrictedAreaExcept, restrictedArea.Allow))
                         continue;
                         
                     double xFrom = restrictedArea.X1;
