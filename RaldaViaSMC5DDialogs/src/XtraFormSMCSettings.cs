@@ -32,7 +32,7 @@ namespace RaldaVia.SMC5D.Dialogs
 			get { return (ushort) spinEditStepDirectionTimeDelay.Value; }
 			set 
 			{ 
-				spinEditStepDirectionTimeDelay.Value = (ushort)value;
+				spinEditStepDirectionTimeDelay.Value = value;
 				// Zero shows the "variable" label; the change handler applies the same rule for
 				// user edits.
 				if ((ushort)spinEditStepDirectionTimeDelay.Value == 0)
