@@ -77,7 +77,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             get
             {
                 // Stored in tenths, so a spinner value of 3 returns 30.
-                return (byte)(((decimal)spinEditSecTime.Value) * 10);
+                return (byte)(spinEditSecTime.Value * 10);
             }
             set
             {
