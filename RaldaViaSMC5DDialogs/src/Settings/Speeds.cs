@@ -594,13 +594,13 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             get
             {
                 // Math.Abs keeps the result non-negative if the slider value ever exceeds Maximum.
-                return Math.Abs((int) (this.zoomTrackBarControlJobAcceleration.Properties.Maximum - this.zoomTrackBarControlJobAcceleration.Value));
+                return Math.Abs(this.zoomTrackBarControlJobAcceleration.Properties.Maximum - this.zoomTrackBarControlJobAcceleration.Value);
             }
             set
             {
                 // Converts the stored value back to a slider position with the same Maximum -
                 // value rule.
-                this.zoomTrackBarControlJobAcceleration.Value = Math.Abs((int) (this.zoomTrackBarControlJobAcceleration.Properties.Maximum - value));
+                this.zoomTrackBarControlJobAcceleration.Value = Math.Abs(this.zoomTrackBarControlJobAcceleration.Properties.Maximum - value);
                 // Keeps the number box in step with the slider right away, without waiting for the
                 // change handler.
                 this.spinEditMillNumber.EditValue = (decimal)this.zoomTrackBarControlJobAcceleration.Value;
