@@ -201,8 +201,8 @@ namespace RaldaVia.SMC5D.Core.Mill
       ulong aTangentialSpeed;
       // Guards against tan(0). Alpha from RadiusCalc is never below 0.0001, so this branch runs
       // only at that floor.
-      if (aAngleBetweenVectors.Alpha <= 0.0001)
-        aTangentialSpeed = (ulong)((float)aStartStoppSpeed * (float)mySettings.ASpeedFactor * 2 / 0.0001);
+      if (aAngleBetweenVectors.Alpha <= RadiusCalc.C_AlphaMin)
+        aTangentialSpeed = (ulong)((float)aStartStoppSpeed * (float)mySettings.ASpeedFactor * 2 / RadiusCalc.C_AlphaMin);
       else
         aTangentialSpeed = (ulong)((float)aStartStoppSpeed * (float)mySettings.ASpeedFactor / (Math.Tan(aAngleBetweenVectors.Alpha)));
 
