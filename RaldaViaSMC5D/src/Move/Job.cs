@@ -270,7 +270,7 @@ namespace RaldaVia.SMC5D.Move
                 // Starts the card only once two buffers are loaded and the card is not asking for
                 // data; the emergency/hood delay is counted down first, one Interval per pass, so
                 // START is held back that long.
-                if (myPic32DLL.BufforCounter == 2 && !ControlByte.IsOne((ushort)0x1, myOdczytajDane.JobMode) && my_Start)
+                if (myPic32DLL.BufforCounter == 2 && !ControlByte.IsOne((ushort)Connector.C_NextNeededData, myOdczytajDane.JobMode) && my_Start)
                 {
                     if (my_DataTransmitDelay > 0)
                         my_DataTransmitDelay -= myConnector.SMCSettings.Interval;
@@ -283,7 +283,7 @@ namespace RaldaVia.SMC5D.Move
                 }
 
                 //V2
-                if (ControlByte.IsOne((ushort)0x1, myOdczytajDane.JobMode) && !my_AbortedStart)
+                if (ControlByte.IsOne((ushort)Connector.C_NextNeededData, myOdczytajDane.JobMode) && !my_AbortedStart)
                 {
                     if(myConnector.SMCSettings.Puffer.JobSizeBuffer != -1)
                         myPic32DLL.CHANGE_PUFFER_SIZE((ushort)myConnector.SMCSettings.Puffer.JobSizeBuffer);
@@ -305,7 +305,7 @@ namespace RaldaVia.SMC5D.Move
                 // Job is treated as finished when JobMode bit 0x2 is set or bit 0x4 is clear; a
                 // pending Pause turns that into Pause status, otherwise Ready, and either ends the
                 // loop.
-                if ((ControlByte.IsOne((ushort)0x2, myOdczytajDane.JobMode) || !ControlByte.IsOne((ushort)0x4, myOdczytajDane.JobMode)))
+                if ((ControlByte.IsOne((ushort)Connector.C_Pause, myOdczytajDane.JobMode) || !ControlByte.IsOne((ushort)Connector.C_JobRun, myOdczytajDane.JobMode)))
                 {
                     if (myPauseStarted)
                     {

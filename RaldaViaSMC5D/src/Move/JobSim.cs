@@ -105,20 +105,20 @@ namespace RaldaVia.SMC5D.Move
                 }
                 myOdczytajDane = myPic32DLLSim.OdczytajDane;
                 // Passes with bit 1 clear go to the job-end check.
-                if (!ControlByte.IsOne((ushort)1, myOdczytajDane.JobMode) && aFirst)
+                if (!ControlByte.IsOne((ushort)Connector.C_NextNeededData, myOdczytajDane.JobMode) && aFirst)
                 {
                     aFirst = false;
                     myPic32DLLSim.START();
                 }
                 else
                 {
-                    if (ControlByte.IsOne((ushort)1, myOdczytajDane.JobMode))
+                    if (ControlByte.IsOne((ushort)Connector.C_NextNeededData, myOdczytajDane.JobMode))
                     {
                         myPuffer.Charge();
                         // A failed write sets JobMode to 8 on the local copy that OdczytajDane
                         // exposes. Only the simulator's next read replaces it.
                         if (!myPic32DLLSim.WRITE_DATA(myPuffer.GetSimPufferData()))
-                            myOdczytajDane.JobMode = 8;
+                            myOdczytajDane.JobMode = Connector.C_JobEnd;
                     }
                     else
                     {
