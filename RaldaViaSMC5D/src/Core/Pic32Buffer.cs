@@ -208,7 +208,7 @@ namespace RaldaVia.SMC5D.Core
                 myCountOfStructsConverted++;
                 // Stop once the next entry might not fit. The worst case is a full raw struct plus
                 // the 2-byte content mask, so pos + myStructLength + 2 must stay within maxCount.
-                if (pos + myStructLength + 2 > maxCount)
+                if (pos + myStructLength + C_ContentLength > maxCount)
                 {
                     break;
                 }
@@ -233,7 +233,7 @@ namespace RaldaVia.SMC5D.Core
                 byte[] tmpSer = StructByteArray.RawSerializeEx(aDopiszDane);
                 aReturn[0] = 0xff;
                 aReturn[1] = 0xff;
-                Array.Copy(tmpSer, 0, aReturn, 2, myStructLength);
+                Array.Copy(tmpSer, 0, aReturn, C_ContentLength, myStructLength);
                 return aReturn;
             }
 
