@@ -320,19 +320,19 @@ namespace RaldaVia.SMC5D.Move
             myCounter = 0;
             switch ((int)mySettings.ReferenceSequence)
             {
-                case 0:
+                case (int)ReferenceSequence.ZXYA:
                     ZXYAB();
                     break;
-                case 1:
+                case (int)ReferenceSequence.ZYXA:
                     ZYXAB();
                     break;
-                case 2:
+                case (int)ReferenceSequence.XZYA:
                     XZYAB();
                     break;
-                case 3:
+                case (int)ReferenceSequence.YZXA:
                     YZXAB();
                     break;
-                case 4:
+                case (int)ReferenceSequence.ZABYX:
                     ZABYX();
                     break;
                 default:
