@@ -157,13 +157,13 @@ namespace RaldaVia.SMC5D.Move{
         /// Gibt definitiv an ob zwei Steps gleich sind.
         /// </summary>
         public bool IsEqual(Step aStep){
-            bool mySmaller  = false;
+            bool myEqual  = false;
             if (X == aStep.X && Y == aStep.Y && Z == aStep.Z && A == aStep.A && B == aStep.B
                     && Wait == aStep.Wait && Out == aStep.Out && Commands == aStep.Commands
 					&& SpindleSpeed == aStep.SpindleSpeed) {
-                mySmaller = true;
+                myEqual = true;
             }
-            return(mySmaller);
+            return(myEqual);
         }
         public bool IsValue_XYZAB_Wait(){
             bool myValue_XYZAB_Wait = true;
