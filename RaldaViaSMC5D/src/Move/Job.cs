@@ -737,7 +737,7 @@ namespace RaldaVia.SMC5D.Move
                     {
                         myPuffer.Charge();
                         // Percentage speed
-                        if (aStartSpeed >= 0 && aStartSpeed <= 100)
+                        if (aStartSpeed >= 0 && aStartSpeed <= SpeedTact.C_MaxPercent)
                             mySpeedTact.Tact((byte)aStartSpeed);
 
                         myStatus = SMCStatus.Run;
