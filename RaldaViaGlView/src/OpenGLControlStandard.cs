@@ -398,7 +398,7 @@ namespace RaldaVia.GlView
 			rotAxis.x = 1.0f;
 			rotAxis.y = 0.0f;
 			rotAxis.z = 0.0f;
-			rotAngle  = (float)MU.degToRad(90.0f);
+			rotAngle  = MU.degToRad(90.0f);
 			UpdateCameraQuat(false);
 			this.Refresh();
 		}
@@ -425,7 +425,7 @@ namespace RaldaVia.GlView
 			rotAxis.x = 0.0f;
 			rotAxis.y = 1.0f;
 			rotAxis.z = 0.0f;
-			rotAngle  = (float)MU.degToRad(-90.0f);
+			rotAngle  = MU.degToRad(-90.0f);
 			UpdateCameraQuat(false);
 			this.Refresh();
 		}
@@ -1149,7 +1149,7 @@ namespace RaldaVia.GlView
                     // The translation adds up inside the PushMatrix block, so tick n sits 7*n
                     // units above y 16.
                     gl.Translatef(0.0f,7.0f, 0.0f);
-                    drawProgressTick((int)Width - 40, 16);
+                    drawProgressTick(Width - 40, 16);
                 }
             }
             gl.PopMatrix();

@@ -357,8 +357,8 @@ namespace RaldaVia.GlView.Nurbs
             {
                 for (int i = 0; i < (uSubdivision + 1); i++)
                 {
-                    float kx = (float)uStart + i * ((float)(uEnd - uStart) / uSubdivision);
-                    float ky = (float)vStart + j * ((float)(vEnd - vStart) / vSubdivision);
+                    float kx = uStart + i * ((float)(uEnd - uStart) / uSubdivision);
+                    float ky = vStart + j * ((float)(vEnd - vStart) / vSubdivision);
 
                     del.AddPoint(kx, ky);
                 }

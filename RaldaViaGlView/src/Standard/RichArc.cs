@@ -35,15 +35,15 @@ namespace RaldaVia.GlView.Standard
 	    [Category("Attributes")]
 	    public float Weight
 	    {
-	        get { return (float) weight; }
-	        set { weight = (float) value; }
+	        get { return weight; }
+	        set { weight = value; }
 	    }
 
 	    [Category("Attributes")]
 	    public ushort Pattern
 	    {
-	        get { return (ushort) pattern; }
-	        set { pattern = (ushort) value; }
+	        get { return pattern; }
+	        set { pattern = value; }
 	    }
 
 	    /// <summary>
