@@ -16,7 +16,7 @@ namespace RaldaVia.Utility.Formulary
         }
         public static UInt32 Reset(UInt32 aBitNr, UInt32 aUint)
         {
-            return (UInt32)(aUint & ~aBitNr);
+            return aUint & ~aBitNr;
         }
 
         public static byte Or(int aBitNr, byte aByte)
@@ -26,7 +26,7 @@ namespace RaldaVia.Utility.Formulary
 
         public static UInt32 Or(UInt32 aBitNr, UInt32 aUint)
         {
-            return (UInt32)(aUint | aBitNr);
+            return aUint | aBitNr;
         }
 
         public static bool IsOne(int aBitValue, byte aByte)

@@ -25,7 +25,7 @@ namespace RaldaVia.Utility.WMI
 			if (p.Length > 1)
 			{
 				int current = Process.GetCurrentProcess().Id;
-				HandleRunningInstance((Process) (p[0].Id != current ? p[0] : p[1]));
+				HandleRunningInstance(p[0].Id != current ? p[0] : p[1]);
 				return true;
 			}
 			
@@ -58,7 +58,7 @@ namespace RaldaVia.Utility.WMI
 			Process[] Proc = Process.GetProcessesByName(aByName);
 			for (int i = 0; i < Proc.Length; i++)
 			{
-				if(Proc[i].MainWindowTitle.IndexOf((string) aMainWindowTitleSubString) != -1)
+				if(Proc[i].MainWindowTitle.IndexOf(aMainWindowTitleSubString) != -1)
 				{
 					Proc[i].CloseMainWindow(); 
 					Proc[i].WaitForExit(1000);
@@ -73,7 +73,7 @@ namespace RaldaVia.Utility.WMI
 			Proc = Process.GetProcessesByName(aByName);
 			for (int i = 0; i < Proc.Length; i++)
 			{
-				if(Proc[i].MainWindowTitle.IndexOf((string) aMainWindowTitleSubString) != -1)
+				if(Proc[i].MainWindowTitle.IndexOf(aMainWindowTitleSubString) != -1)
 				{
 					return true;
 				}
