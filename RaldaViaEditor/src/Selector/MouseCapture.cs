@@ -40,11 +40,11 @@ namespace RaldaVia.Editor.Selector
 
 			if(myMouseCapture==false)
 			{
-				myCncEditor.View.CursorLook.Look= 0;
+				myCncEditor.View.CursorLook.Look= View.CursorLook.C_DefaultCursorLook;
 			}
 			else
 			{
-				myCncEditor.View.CursorLook.Look= 1;
+				myCncEditor.View.CursorLook.Look= View.CursorLook.C_SelectCursorLook;
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace RaldaVia.Editor.Selector
 			// mixes with the old one.
 			RemoveSelect();
 			mySelectMode= SelectorMode.Point;
-			myCncEditor.View.CursorLook.Look= 0;
+			myCncEditor.View.CursorLook.Look= View.CursorLook.C_DefaultCursorLook;
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace RaldaVia.Editor.Selector
 		/// </summary>
 		public bool Select(PointD aLocation, bool aSelected)
 		{
-			myCncEditor.View.CursorLook.Look= 0;
+			myCncEditor.View.CursorLook.Look= View.CursorLook.C_DefaultCursorLook;
 
 			// The radius list is searched first; a hit there means the plain vectors are not
 			// looked at.

@@ -108,7 +108,7 @@ namespace RaldaVia.Editor.View
         /// </summary>
         public void DelZoomWindow()
         {
-            myCncEditor.View.CursorLook.Look = 0;
+            myCncEditor.View.CursorLook.Look = CursorLook.C_DefaultCursorLook;
             myMouseCapture.Capture(false);
             myZoomWindow = false;
             
