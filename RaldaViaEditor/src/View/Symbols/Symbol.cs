@@ -42,7 +42,7 @@ namespace RaldaVia.Editor.View.Symbols {
                 // The picture box is checked first because CreateGraphics on a disposed control
                 // throws.
                 if (!myCncEditor.PictureBox.Disposing && !myCncEditor.PictureBox.IsDisposed)
-                    mySpindleBitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myCross1.Create(aPoint, aRotate), tPoint, 1);
+                    mySpindleBitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myCross1.Create(aPoint, aRotate), tPoint, BitmapPlace.C_Centre);
             }
         }
 
@@ -50,7 +50,7 @@ namespace RaldaVia.Editor.View.Symbols {
             if (myCncEditor.Settings.Symbols.View) {
                 Point tPoint = myCncEditor.Calculation.GetPointFromFileToScreen(myCncEditor.Settings.Unit, new RaldaVia.Utility.Formulary.PointD(1, 1), aPoint.X, aPoint.Y);
                 if (!myCncEditor.PictureBox.Disposing && !myCncEditor.PictureBox.IsDisposed)
-                    mySpindle2Bitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myCross2.Create(aPoint, aRotate), tPoint, 1);
+                    mySpindle2Bitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myCross2.Create(aPoint, aRotate), tPoint, BitmapPlace.C_Centre);
             }
         }
 
@@ -62,7 +62,7 @@ namespace RaldaVia.Editor.View.Symbols {
             if (myCncEditor.Settings.Symbols.View) {
                 Point tPoint = myCncEditor.Calculation.GetPointFromFileToScreen(myCncEditor.Settings.Unit, new RaldaVia.Utility.Formulary.PointD(1, 1), aPoint.X, aPoint.Y);
                 if (!myCncEditor.PictureBox.Disposing && !myCncEditor.PictureBox.IsDisposed)
-                    myEmbossingBitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myEmbossing.Create(aPoint, aRotate), tPoint, 1);
+                    myEmbossingBitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myEmbossing.Create(aPoint, aRotate), tPoint, BitmapPlace.C_Centre);
             }
         }
 
@@ -70,7 +70,7 @@ namespace RaldaVia.Editor.View.Symbols {
             if (myCncEditor.Settings.Symbols.View) {
                 Point tPoint = myCncEditor.Calculation.GetPointFromFileToScreen(myCncEditor.Settings.Unit, new RaldaVia.Utility.Formulary.PointD(1, 1), aPoint.X, aPoint.Y);
                 if (!myCncEditor.PictureBox.Disposing && !myCncEditor.PictureBox.IsDisposed)
-                    myTanBitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myTangential.Create(aPoint, aRotate), tPoint, 1);
+                    myTanBitmap.Draw(myCncEditor.PictureBox.CreateGraphics(), aBitmap, myTangential.Create(aPoint, aRotate), tPoint, BitmapPlace.C_Centre);
             }
         }
 
