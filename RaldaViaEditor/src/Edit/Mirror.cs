@@ -124,7 +124,7 @@ namespace RaldaVia.Editor.Edit
             if (aXAxis)
             {
                 Single alt = Polygon.GetY(aBytes);
-                if (-1E+30F != alt)
+                if (Polygon.C_NotUsedValue != alt)
                 {
                     nachMitte = (aDrawCentre.Y - alt) * 2F;
                     alt = alt + nachMitte;
@@ -134,7 +134,7 @@ namespace RaldaVia.Editor.Edit
             else
             {
                 Single alt = Polygon.GetX(aBytes);
-                if (-1E+30F != alt)
+                if (Polygon.C_NotUsedValue != alt)
                 {
                     nachMitte = (aDrawCentre.X - alt) * 2F;
                     alt = alt + nachMitte;

@@ -263,11 +263,11 @@ namespace RaldaVia.Editor.Edit
             {
                 for (int i = 0; i < aList.List.Count; i++)
                 {
-                    if (Polygon.GetX(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetX(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddX(aList.List[i], (Single)aMMPoint.X);
                     }
-                    if (Polygon.GetY(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetY(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddY(aList.List[i], (Single)aMMPoint.Y);
                     }
@@ -447,11 +447,11 @@ namespace RaldaVia.Editor.Edit
             {
                 for (int i = 0; i < aList.List.Count; i++)
                 {
-                    if (Polygon.GetX(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetX(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddX(aList.List[i], (Single)aMMPoint.X);
                     }
-                    if (Polygon.GetY(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetY(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddY(aList.List[i], (Single)aMMPoint.Y);
                     }
@@ -469,19 +469,19 @@ namespace RaldaVia.Editor.Edit
             {
                 for (int i = 0; i < aList.List.Count; i++)
                 {
-                    if (Polygon.GetX(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetX(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddX(aList.List[i], (Single)aMMPoint.X);
                     }
-                    if (Polygon.GetY(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetY(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddY(aList.List[i], (Single)aMMPoint.Y);
                     }
-                    if (Polygon.GetA(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetA(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddA(aList.List[i], (Single)aMMPoint.A);
                     }
-                    if (Polygon.GetB(aList.List[i]) != -1E+30F)
+                    if (Polygon.GetB(aList.List[i]) != Polygon.C_NotUsedValue)
                     {
                         Polygon.AddB(aList.List[i], (Single)aMMPoint.B);
                     }

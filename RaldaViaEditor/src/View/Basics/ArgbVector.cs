@@ -39,7 +39,7 @@ namespace RaldaVia.Editor.View.Basics {
 
         public void Set(float aZ, Color aColor) {
             // -1e+30 marks a point without depth; it and a zero factor leave the colour as given.
-            if (myCncEditor.Settings.View.TransparenceOn && myFactor > 0 && aZ != -1e+30f) {
+            if (myCncEditor.Settings.View.TransparenceOn && myFactor > 0 && aZ != Utility.CNC.Polygon.C_NotUsedValue) {
                 // Each channel gets |z·factor| added and is clamped to 0..240; for example z = 2,
                 // factor 10, R 100 gives 120.
                 myR = (int)(Math.Abs(aZ * myFactor) + aColor.R);

@@ -124,7 +124,7 @@ namespace RaldaVia.Editor.View.Basics
           aPointFirst = new PointF(Polygon.GetX(cache), Polygon.GetY(cache));				// Startpoint
           // -1e+30 in X or Y marks a record that is skipped entirely and does not become the
           // previous point.
-          if (aPointFirst.X != -1e+30f && aPointFirst.Y != -1e+30f)					// Restart Datei oder Datei löschen
+          if (aPointFirst.X != Polygon.C_NotUsedValue && aPointFirst.Y != Polygon.C_NotUsedValue)					// Restart Datei oder Datei löschen
           {
             // Work offsets are looked up per record index and subtracted, so each point is drawn
             // relative to its active offset.
@@ -233,8 +233,8 @@ namespace RaldaVia.Editor.View.Basics
 
       for (int i = 0; i < aBytes.Length; i += 48)								// Polygonliste durchgehen
       {
-        if (Polygon.GetX(aBytes, i) != -1e+30f  &&
-          Polygon.GetY(aBytes, i) != -1e+30f)					// Restart Datei oder Datei löschen
+        if (Polygon.GetX(aBytes, i) != Polygon.C_NotUsedValue  &&
+          Polygon.GetY(aBytes, i) != Polygon.C_NotUsedValue)					// Restart Datei oder Datei löschen
         {
           myCncEditor.Settings.View.Cuttec.SearchG53G59Values(i);
           myColorTypical.ToolProperty = GetToolProperty(myColorTypical.ToolProperty, Polygon.GetTx(aBytes, i));
