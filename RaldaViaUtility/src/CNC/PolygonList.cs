@@ -1090,7 +1090,7 @@ namespace RaldaVia.Utility.CNC
         private void MinMax(Polygon aPolygon)
         {
             //X
-            if (aPolygon.X != -1E+30f)
+            if (aPolygon.X != Polygon.C_NotUsedValue)
             {
                 if ((myMax.X < aPolygon.X) || (myFirstX))
                     myMax.X = aPolygon.X;
@@ -1099,7 +1099,7 @@ namespace RaldaVia.Utility.CNC
                 myFirstX = false;
             }
             //Y
-            if (aPolygon.Y != -1E+30f)
+            if (aPolygon.Y != Polygon.C_NotUsedValue)
             {
                 if ((myMax.Y < aPolygon.Y) || (myFirstY))
                     myMax.Y = aPolygon.Y;
@@ -1108,7 +1108,7 @@ namespace RaldaVia.Utility.CNC
                 myFirstY = false;
             }
             //Z
-            if (aPolygon.Z != -1E+30f)
+            if (aPolygon.Z != Polygon.C_NotUsedValue)
             {
                 if ((myMax.Z < aPolygon.Z) || (myFirstZ))
                     myMax.Z = aPolygon.Z;
@@ -1117,7 +1117,7 @@ namespace RaldaVia.Utility.CNC
                 myFirstZ = false;
             }
             //A
-            if (aPolygon.A != -1E+30f)
+            if (aPolygon.A != Polygon.C_NotUsedValue)
             {
                 if ((myMax.A < aPolygon.A) || (myFirstA))
                     myMax.A = aPolygon.A;
@@ -1126,7 +1126,7 @@ namespace RaldaVia.Utility.CNC
                 myFirstA = false;
             }
             //B
-            if (aPolygon.B != -1E+30f)
+            if (aPolygon.B != Polygon.C_NotUsedValue)
             {
                 if ((myMax.B < aPolygon.B) || (myFirstB))
                     myMax.B = aPolygon.B;

@@ -19,7 +19,7 @@ namespace RaldaVia.Utility.Customers
         /// </summary>
         public float GetX(Polygon aPolygon, Position aZero)
         {
-            if ((aPolygon.X != -1E+30f) && (aPolygon.B != -1E+30f))
+            if ((aPolygon.X != Polygon.C_NotUsedValue) && (aPolygon.B != Polygon.C_NotUsedValue))
             {
                 // Subtracting as decimal keeps the two lengths from picking up binary rounding
                 // before the difference is used.
@@ -31,7 +31,7 @@ namespace RaldaVia.Utility.Customers
 
         public float GetZ(Polygon aPolygon, Position aZero)
         {
-            if ((aPolygon.Z != -1E+30f) && (aPolygon.B != -1E+30f))
+            if ((aPolygon.Z != Polygon.C_NotUsedValue) && (aPolygon.B != Polygon.C_NotUsedValue))
             {
                 decimal num = ((decimal) this.myNewToolLength) - ((decimal) this.ToolLength);
                 // This reduces to Z + difference * (1 - cos(tilt)). A difference of 10 at 60° adds
