@@ -320,7 +320,7 @@ namespace RaldaVia.GlView
 			{
 				Polygon p = new Polygon(message);
 				float x = p.X * xfaktor, y = p.Y * yfaktor, z = p.Z * zfaktor;
-				if (x != -1.0E30f && y != -1.0E30f && z != -1.0E30f)
+				if (x != Polygon.C_NotUsedValue && y != Polygon.C_NotUsedValue && z != Polygon.C_NotUsedValue)
 					points.Add(new float[] { x + transX, y + transY, z + transZ, p.IsDown() ? 1 : 0 });
 			}
 			return points;

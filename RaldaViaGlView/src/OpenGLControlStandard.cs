@@ -961,9 +961,9 @@ namespace RaldaVia.GlView
 
                 // Points with any coordinate equal to -1.0E30 after scaling are skipped; the
                 // segment then joins the kept points on either side of them.
-                if ( currPoint.X != -1.0E30f && 
-					currPoint.Y != -1.0E30f && 
-					currPoint.Z != -1.0E30f)
+                if ( currPoint.X != Polygon.C_NotUsedValue && 
+					currPoint.Y != Polygon.C_NotUsedValue && 
+					currPoint.Z != Polygon.C_NotUsedValue)
                 {
                     // The first kept point only starts the line; N kept points give N-1 segments
                     // named 0 to N-2.
