@@ -231,7 +231,7 @@ namespace RaldaVia.Editor.View.Basics
 
       myPauseSeated = false;
 
-      for (int i = 0; i < aBytes.Length; i += 48)								// Polygonliste durchgehen
+      for (int i = 0; i < aBytes.Length; i += Polygon.Length)								// Polygonliste durchgehen
       {
         if (Polygon.GetX(aBytes, i) != Polygon.C_NotUsedValue  &&
           Polygon.GetY(aBytes, i) != Polygon.C_NotUsedValue)					// Restart Datei oder Datei löschen
@@ -247,8 +247,8 @@ namespace RaldaVia.Editor.View.Basics
             if (myCncEditor.Calculation.LineInArray(aSecond, aFirst))
             {
               // The selection flag is read from a copy of the current record.
-              byte[] aRecord = new byte[48];
-              Array.Copy(aBytes, i, aRecord, 0, Math.Min(48, aBytes.Length - i));
+              byte[] aRecord = new byte[Polygon.Length];
+              Array.Copy(aBytes, i, aRecord, 0, Math.Min(Polygon.Length, aBytes.Length - i));
               if (Polygon.IsSelected(aRecord))
               {
                 if ((aPointLast.X == aPointFirst.X && aPointLast.Y == aPointFirst.Y) && (Polygon.IsDown(aBytes,i)))
