@@ -74,7 +74,7 @@ namespace RaldaVia.Utility.CNC
 		public void CreateActiveToolNumbers (byte[] aBytes, List<Txx> aActiveTools)		
 		{
 			aActiveTools.Clear();
-			for (int i=0;i<aBytes.Length;i+=48)
+			for (int i=0;i<aBytes.Length;i+=Polygon.Length)
 			{
 				byte m_Tx = Polygon.GetTx(aBytes,i);										
 				if (!IsInActiveToolNumber (m_Tx, aActiveTools))

@@ -494,7 +494,7 @@ namespace RaldaVia.Utility.CNC
         public int GetByteCount()
         {
             if (myLines != null)
-                return myLines.Count * 48;
+                return myLines.Count * Polygon.Length;
             return 0;
         }
         /// <summary>
@@ -801,7 +801,7 @@ namespace RaldaVia.Utility.CNC
         private const int C_Buffer = 32000;
         private BinaryReader myBinaryReader;
         private string myFile ="";
-        private int myPolygonLenght = 48;
+        private int myPolygonLenght = Polygon.Length;
         #endregion
         #region Contructor
         public PolygonReader(string aFile)
@@ -941,7 +941,7 @@ namespace RaldaVia.Utility.CNC
             SetBegin();
             // The flat buffer is read in 48-byte steps, one segment per step, so its length is
             // expected to be a multiple of 48.
-            for (int i = 0; i < aBytes.Length; i += 48)
+            for (int i = 0; i < aBytes.Length; i += Polygon.Length)
             {
                 Polygon aPolygon = new Polygon(aBytes, i);
                 if (aPolygon.T != aT || aT == -1)
@@ -962,7 +962,7 @@ namespace RaldaVia.Utility.CNC
         public void SetMinMax(byte[] aBytes)
         {
             SetBegin();
-            for (int i = 0; i < aBytes.Length; i += 48)
+            for (int i = 0; i < aBytes.Length; i += Polygon.Length)
             {
                 Polygon aPolygon = new Polygon(aBytes, i);
                 if (aPolygon.IsDown())
