@@ -379,7 +379,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aValue">Wert der addiert werden soll.</param>
     public static void AddX(byte[] aBytes, float aValue)
     {
-      int position = 0;
+      int position = C_X_Pos;
       // These overloads without a start index always work on the first record in the array. Offset
       // 0 is X, 4 is Y, 25 is A and 42 is B.
       byte[] vBytes = BitConverter.GetBytes(BitConverter.ToSingle(aBytes, position) + aValue);
@@ -395,7 +395,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aValue">Wert der addiert werden soll.</param>
     public static void AddY(byte[] aBytes, float aValue)
     {
-      int position = 4;
+      int position = C_Y_Pos;
       byte[] vBytes = BitConverter.GetBytes(BitConverter.ToSingle(aBytes, position) + aValue);
       foreach (byte val in vBytes)
       {
@@ -410,7 +410,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aStartIndex">Startindex</param>
     public static void AddX(byte[] aBytes, float aValue, int aStartIndex)
     {
-      int position = 0;
+      int position = C_X_Pos;
       byte[] vBytes = BitConverter.GetBytes(BitConverter.ToSingle(aBytes, aStartIndex + position) + aValue);
       foreach (byte val in vBytes)
       {
@@ -427,7 +427,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aStartIndex">Startindex</param>
     public static void AddY(byte[] aBytes, float aValue, int aStartIndex)
     {
-      int position = 4;
+      int position = C_Y_Pos;
       byte[] vBytes = BitConverter.GetBytes(BitConverter.ToSingle(aBytes, aStartIndex + position) + aValue);
       foreach (byte val in vBytes)
       {
@@ -441,7 +441,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aValue">Wert der addiert werden soll.</param>
     public static void AddA(byte[] aBytes, float aValue)
     {
-      int position = 25;
+      int position = C_A_Pos;
       byte[] vBytes = BitConverter.GetBytes(BitConverter.ToSingle(aBytes, position) + aValue);
       foreach (byte val in vBytes)
       {
@@ -455,7 +455,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aValue">Wert der addiert werden soll.</param>
     public static void AddB(byte[] aBytes, float aValue)
     {
-      int position = 42;
+      int position = C_B_Pos;
       byte[] vBytes = BitConverter.GetBytes(BitConverter.ToSingle(aBytes, position) + aValue);
       foreach (byte val in vBytes)
       {
@@ -465,7 +465,7 @@ namespace RaldaVia.Utility.CNC
     public static void SetLayer(byte[] aBytes, byte aLayer)
     {
       // Offset 37 is C_LayerID. The layer is stored in a single byte, so layers run from 0 to 255.
-      aBytes[37] = aLayer;
+      aBytes[C_LayerID] = aLayer;
     }
     /// <summary>
     /// Setzt die ID.
@@ -474,7 +474,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aID">ID</param>
     public static void SetID(byte[] aBytes, int aID)
     {
-      Formulary.ByteArray.Set(33, aID, aBytes);
+      Formulary.ByteArray.Set(C_ID_Pos, aID, aBytes);
     }
     /// <summary>
     /// Setzt die ID
@@ -484,7 +484,7 @@ namespace RaldaVia.Utility.CNC
     /// <param name="aID">ID</param>
     public static void SetID(byte[] aBytes, int aStartIndex, int aID)
     {
-      Formulary.ByteArray.Set(aStartIndex + 33, aID, aBytes);
+      Formulary.ByteArray.Set(aStartIndex + C_ID_Pos, aID, aBytes);
     }
     /// <summary>
     /// Gibt den X Wert zurück.
@@ -493,7 +493,7 @@ namespace RaldaVia.Utility.CNC
     /// <returns>float</returns>
     public static float GetX(byte[] aBytes)
     {
-      return BitConverter.ToSingle(aBytes, 0);
+      return BitConverter.ToSingle(aBytes, C_X_Pos);
     }
     /// <summary>
     /// Gibt ein Point Objekt X,Y zurück
@@ -737,7 +737,7 @@ namespace RaldaVia.Utility.CNC
       byte[] value = BitConverter.GetBytes(aY);
       for (int i = 0; i < value.Length; i++)
       {
-        aBytes[i + 4] = value[i];
+        aBytes[i + C_Y_Pos] = value[i];
       }
     }
     /// <summary>
@@ -750,7 +750,7 @@ namespace RaldaVia.Utility.CNC
       byte[] value = BitConverter.GetBytes(aY);
       for (int i = 0; i < value.Length; i++)
       {
-        aBytes[aStartIndex + i + 4] = value[i];
+        aBytes[aStartIndex + i + C_Y_Pos] = value[i];
       }
     }
     /// <summary>
@@ -762,7 +762,7 @@ namespace RaldaVia.Utility.CNC
       byte[] value = BitConverter.GetBytes(aZ);
       for (int i = 0; i < value.Length; i++)
       {
-        aBytes[i + 8] = value[i];
+        aBytes[i + C_Z_Pos] = value[i];
       }
     }
     /// <summary>
@@ -775,7 +775,7 @@ namespace RaldaVia.Utility.CNC
       byte[] value = BitConverter.GetBytes(aZ);
       for (int i = 0; i < value.Length; i++)
       {
-        aBytes[aStartIndex + i + 8] = value[i];
+        aBytes[aStartIndex + i + C_Z_Pos] = value[i];
       }
     }
     /// <summary>
@@ -787,7 +787,7 @@ namespace RaldaVia.Utility.CNC
       byte[] value = BitConverter.GetBytes(aA);
       for (int i = 0; i < value.Length; i++)
       {
-        aBytes[i + 25] = value[i];
+        aBytes[i + C_A_Pos] = value[i];
       }
     }
     /// <summary>
@@ -800,7 +800,7 @@ namespace RaldaVia.Utility.CNC
       byte[] value = BitConverter.GetBytes(aA);
       for (int i = 0; i < value.Length; i++)
       {
-        aBytes[aStartIndex + i + 25] = value[i];
+        aBytes[aStartIndex + i + C_A_Pos] = value[i];
       }
     }
     /// <summary>
@@ -882,20 +882,20 @@ namespace RaldaVia.Utility.CNC
       // Writes fields in the same order as the C_*_Pos offsets define; both must stay in step.
       // Every field is written, so the array is always the full 48 bytes.
       byte[] vReturn = new byte[Length];
-      Formulary.ByteArray.Set(0, myX, vReturn);
-      Formulary.ByteArray.Set(4, myY, vReturn);
-      Formulary.ByteArray.Set(8, myZ, vReturn);
-      vReturn[12] = myTx;
-      Formulary.ByteArray.Set(25, myA, vReturn);
-      Formulary.ByteArray.Set(21, mySpeed, vReturn);
-      Formulary.ByteArray.Set(13, myCommands, vReturn);
-      Formulary.ByteArray.Set(17, (uint)myOutput, vReturn);
-      Formulary.ByteArray.Set(29, myWait, vReturn);
-      Formulary.ByteArray.Set(33, myID, vReturn);
-      vReturn[37] = myLayerID;
-      Formulary.ByteArray.Set(38, mySpindleSpeed, vReturn);
-      Formulary.ByteArray.Set(42, myB, vReturn);
-      Formulary.ByteArray.Set(46, myExtensionID, vReturn);
+      Formulary.ByteArray.Set(C_X_Pos, myX, vReturn);
+      Formulary.ByteArray.Set(C_Y_Pos, myY, vReturn);
+      Formulary.ByteArray.Set(C_Z_Pos, myZ, vReturn);
+      vReturn[C_Txx_Pos] = myTx;
+      Formulary.ByteArray.Set(C_A_Pos, myA, vReturn);
+      Formulary.ByteArray.Set(C_Speed_Pos, mySpeed, vReturn);
+      Formulary.ByteArray.Set(C_Commands_Pos, myCommands, vReturn);
+      Formulary.ByteArray.Set(C_Outputs, (uint)myOutput, vReturn);
+      Formulary.ByteArray.Set(C_Wait_Pos, myWait, vReturn);
+      Formulary.ByteArray.Set(C_ID_Pos, myID, vReturn);
+      vReturn[C_LayerID] = myLayerID;
+      Formulary.ByteArray.Set(C_SpindleSpeed, mySpindleSpeed, vReturn);
+      Formulary.ByteArray.Set(C_B_Pos, myB, vReturn);
+      Formulary.ByteArray.Set(C_ExtensionID, myExtensionID, vReturn);
       return vReturn;
     }
     /// <summary>
