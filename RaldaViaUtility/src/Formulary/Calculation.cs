@@ -140,19 +140,19 @@ namespace RaldaVia.Utility.Formulary
         public PointF GetPointFFromScreenToINC(int aX, int aY)
         {
             PointF xyMM = GetPointFFromScreenToMM(aX, aY);
-            xyMM.X = xyMM.X / 25.4f;
-            xyMM.Y = xyMM.Y / 25.4f;
+            xyMM.X = xyMM.X / MathEx.C_Inc;
+            xyMM.Y = xyMM.Y / MathEx.C_Inc;
             return xyMM;
         }
 
         public PointD GetPointFFromMMToINC(double aX, double aY)
         {
-            return (new PointD((double)aX / 25.4f, (double)aY / 25.4f));
+            return (new PointD((double)aX / MathEx.C_Inc, (double)aY / MathEx.C_Inc));
         }
 
         public double GetNumberFromINCToMM(double aNumber)
         {
-            return (double)aNumber * 25.4f;
+            return (double)aNumber * MathEx.C_Inc;
         }
         #endregion Inch
 
@@ -160,7 +160,7 @@ namespace RaldaVia.Utility.Formulary
 
         public PointD GetPointFFromINCToMM(double aX, double aY)
         {
-            return (new PointD(aX * 25.4f, aY * 25.4f));
+            return (new PointD(aX * MathEx.C_Inc, aY * MathEx.C_Inc));
         }
         #endregion INC_2_MM
 
