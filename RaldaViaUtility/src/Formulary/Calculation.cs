@@ -97,13 +97,13 @@ namespace RaldaVia.Utility.Formulary
         /// </summary>
         public Point GetPointFromMMToScreen(double aX, double aY)
         {
-            return (new Point((int)((double)aX / myZoom + myPan.X),
-                              (int)((myArray.Height - (double)aY / myZoom) + myPan.Y)));
+            return (new Point((int)(aX / myZoom + myPan.X),
+                              (int)((myArray.Height - aY / myZoom) + myPan.Y)));
         }
 
         public Point GetPointFromINCToScreen(double aX, double aY)
         {
-            PointD xyMM = GetPointFFromINCToMM((double)aX, (double)aY);
+            PointD xyMM = GetPointFFromINCToMM(aX, aY);
             return (GetPointFromMMToScreen(xyMM.X, xyMM.Y));
         }
         #endregion Screen
@@ -115,22 +115,22 @@ namespace RaldaVia.Utility.Formulary
         /// </summary>
         public PointD GetPointFromMMToFile(double aUnit, double aX, double aY)
         {
-            return (new PointD((double)aX / aUnit, (double)aY / aUnit));
+            return (new PointD(aX / aUnit, aY / aUnit));
         }
 
         public PointD3D GetPointFromMMToFile(double aUnit, double aX, double aY, double aZ)
         {
-            return (new PointD3D((double)aX / aUnit, (double)aY / aUnit, (double)aZ / aUnit));
+            return (new PointD3D(aX / aUnit, aY / aUnit, aZ / aUnit));
         }
 
         public PointD4D GetPointFromMMToFile(double aUnit, double aX, double aY, double aZ, double aA)
         {
-            return (new PointD4D((double)aX / aUnit, (double)aY / aUnit, (double)aZ / aUnit, (double)aA / aUnit));
+            return (new PointD4D(aX / aUnit, aY / aUnit, aZ / aUnit, aA / aUnit));
         }
 
         public PointD5D GetPointFromMMToFile(double aUnit, double aX, double aY, double aZ, double aA, double aB)
         {
-            return (new PointD5D((double)aX / aUnit, (double)aY / aUnit, (double)aZ / aUnit, (double)aA / aUnit, (double)aB / aUnit ));
+            return (new PointD5D(aX / aUnit, aY / aUnit, aZ / aUnit, aA / aUnit, aB / aUnit ));
         }
         #endregion File
         #endregion Convert
@@ -147,12 +147,12 @@ namespace RaldaVia.Utility.Formulary
 
         public PointD GetPointFFromMMToINC(double aX, double aY)
         {
-            return (new PointD((double)aX / MathEx.C_Inc, (double)aY / MathEx.C_Inc));
+            return (new PointD(aX / MathEx.C_Inc, aY / MathEx.C_Inc));
         }
 
         public double GetNumberFromINCToMM(double aNumber)
         {
-            return (double)aNumber * MathEx.C_Inc;
+            return aNumber * MathEx.C_Inc;
         }
         #endregion Inch
 

@@ -63,13 +63,13 @@ namespace RaldaVia.Utility.Formulary
 
             // This is the cross product of the two directions. Zero means the segments are
             // parallel or degenerate, so no single crossing parameter exists.
-            double aFirstValue = (double)aAX * aCY - aAY * aCX;
+            double aFirstValue = aAX * aCY - aAY * aCX;
             double aSecondValue = aK * aCY - aL * aCX;
 
             if (aFirstValue != 0)
             {
                 // aX is the parameter along segment 1: 0 at aFirst1 and 1 at aSecond1.
-                aX = (double)aSecondValue / aFirstValue;
+                aX = aSecondValue / aFirstValue;
             }
             else
             {
