@@ -100,7 +100,7 @@ namespace RaldaVia.GlView.Standard
             {
                 // Points run counter-clockwise from the start angle, and the angle is brought back
                 // below one full turn.
-                float Angl = (float)Angle + i * deltaAngleInRad / n;
+                float Angl = Angle + i * deltaAngleInRad / n;
                 if (Angl > 2.0 * Math.PI)
                     Angl -= 2.0f * (float)Math.PI;
                 vertices[i, 0] = xCenter + (float)Math.Cos(Angl) * radius;
