@@ -119,7 +119,7 @@ namespace RaldaVia.Din66025
             myArc.SetParams(
                Mittelpunktx, Mittelpunkty,
                myPolygon.X, myPolygon.Y,
-               aZ, 2,
+               aZ, Arc.C_G02,
                new Polygon((float)myNextX, (float)myNextY, aZ, myPolygon.T), false,
                0, 0);
 
