@@ -586,11 +586,11 @@ namespace RaldaVia.DXF {
                     aPoly.SetUp();
                 else
                     aPoly.SetDown();
-                aPoly.X = (float)ent.Vertices[0, 0] + ent.offset[0];
-                aPoly.Y = (float)ent.Vertices[0, 1] + ent.offset[1];
+                aPoly.X = ent.Vertices[0, 0] + ent.offset[0];
+                aPoly.Y = ent.Vertices[0, 1] + ent.offset[1];
                 // With IgnoreZ set, Z is never assigned and keeps whatever the new Polygon holds.
                 if (!myDxfProperties.IgnoreZ)
-                    aPoly.Z = (float)ent.Vertices[0, 2] + ent.offset[2];
+                    aPoly.Z = ent.Vertices[0, 2] + ent.offset[2];
                 aPoly.T = ent.T;
                 // The record is cloned before it is stored because aPoly is changed again below.
                 // Storing the same object would make every later comparison match itself.
@@ -605,17 +605,17 @@ namespace RaldaVia.DXF {
                 // skipped.
                 aPoly.SetDown();
                 if (ent.Name == "line") {
-                    aPoly.X = (float)ent.Vertices[1, 0] + ent.offset[0];
-                    aPoly.Y = (float)ent.Vertices[1, 1] + ent.offset[1];
+                    aPoly.X = ent.Vertices[1, 0] + ent.offset[0];
+                    aPoly.Y = ent.Vertices[1, 1] + ent.offset[1];
                 } else if (ent.Name == "point") {
-                    aPoly.X = (float)ent.Vertices[0, 0] + ent.offset[0];
-                    aPoly.Y = (float)ent.Vertices[0, 1] + ent.offset[1];
+                    aPoly.X = ent.Vertices[0, 0] + ent.offset[0];
+                    aPoly.Y = ent.Vertices[0, 1] + ent.offset[1];
                 }
                 if (!myDxfProperties.IgnoreZ) {
                     if (ent.Name == "line")
-                        aPoly.Z = (float)ent.Vertices[1, 2] + ent.offset[2];
+                        aPoly.Z = ent.Vertices[1, 2] + ent.offset[2];
                     else if (ent.Name == "point")
-                        aPoly.Z = (float)ent.Vertices[0, 2] + ent.offset[2];
+                        aPoly.Z = ent.Vertices[0, 2] + ent.offset[2];
                 }
                 if (myLast == null || !(myLast.EqualsXYZABTDown(aPoly))) {
                     aPoly.ID = myId++;
@@ -638,10 +638,10 @@ namespace RaldaVia.DXF {
                     aPoly.SetUp();
                 else
                     aPoly.SetDown();
-                aPoly.X = (float)ent.Vertices[0, 0] + ent.offset[0];
-                aPoly.Y = (float)ent.Vertices[0, 1] + ent.offset[1];
+                aPoly.X = ent.Vertices[0, 0] + ent.offset[0];
+                aPoly.Y = ent.Vertices[0, 1] + ent.offset[1];
                 if (!myDxfProperties.IgnoreZ)
-                    aPoly.Z = (float)ent.Vertices[0, 2] + 0 + ent.offset[2];
+                    aPoly.Z = ent.Vertices[0, 2] + 0 + ent.offset[2];
                 aPoly.T = ent.T;
                 // Here the ID is consumed even when the record is skipped as a duplicate, so
                 // written IDs can have gaps.
@@ -653,10 +653,10 @@ namespace RaldaVia.DXF {
 
                 aPoly.SetDown();
                 for (int i = 1; i < (ent.Vertices.Length / 3); i++) {
-                    aPoly.X = (float)ent.Vertices[i, 0] + ent.offset[0];
-                    aPoly.Y = (float)ent.Vertices[i, 1] + ent.offset[1];
+                    aPoly.X = ent.Vertices[i, 0] + ent.offset[0];
+                    aPoly.Y = ent.Vertices[i, 1] + ent.offset[1];
                     if (!myDxfProperties.IgnoreZ)
-                        aPoly.Z = (float)ent.Vertices[i, 2] + ent.offset[2];
+                        aPoly.Z = ent.Vertices[i, 2] + ent.offset[2];
                     aPoly.ID = myId++;
 
                     if (myLast == null || !(myLast.EqualsXYZABTDown(aPoly))) {
@@ -1119,9 +1119,9 @@ namespace RaldaVia.DXF {
                                             for (int j = 0; j < thisEntity.Vertices.Length / 3; j++) {
                                                 // Block vertices are copied and translated, so the
                                                 // stored block stays untouched for later inserts.
-                                                aEntity.Vertices[j, 0] = (float)thisEntity.Vertices[j, 0] + xOffset;
-                                                aEntity.Vertices[j, 1] = (float)thisEntity.Vertices[j, 1] + yOffset;
-                                                aEntity.Vertices[j, 2] = (float)thisEntity.Vertices[j, 2] + zOffset;
+                                                aEntity.Vertices[j, 0] = thisEntity.Vertices[j, 0] + xOffset;
+                                                aEntity.Vertices[j, 1] = thisEntity.Vertices[j, 1] + yOffset;
+                                                aEntity.Vertices[j, 2] = thisEntity.Vertices[j, 2] + zOffset;
                                             }
                                             // Mirroring and scaling are about the insertion
                                             // point.
@@ -1156,9 +1156,9 @@ namespace RaldaVia.DXF {
                                         if (thisEntity.Vertices != null) {
                                             aEntity = getNewEnt(thisEntity);
                                             for (int j = 0; j < thisEntity.Vertices.Length / 3; j++) {
-                                                aEntity.Vertices[j, 0] = (float)thisEntity.Vertices[j, 0] + xOffset;
-                                                aEntity.Vertices[j, 1] = (float)thisEntity.Vertices[j, 1] + yOffset;
-                                                aEntity.Vertices[j, 2] = (float)thisEntity.Vertices[j, 2] + zOffset;
+                                                aEntity.Vertices[j, 0] = thisEntity.Vertices[j, 0] + xOffset;
+                                                aEntity.Vertices[j, 1] = thisEntity.Vertices[j, 1] + yOffset;
+                                                aEntity.Vertices[j, 2] = thisEntity.Vertices[j, 2] + zOffset;
                                             }
                                             if (sx < 0)
                                                 MirrorX(aEntity.Vertices, xOffset);
@@ -1616,8 +1616,8 @@ namespace RaldaVia.DXF {
             foreach (byte[] aPoly in theArc.PolygonList) {
                 Polygon newPoly = new Polygon(aPoly);
                 float[] aPt = new float[3];
-                aPt[0] = (float)newPoly.X;
-                aPt[1] = (float)newPoly.Y;
+                aPt[0] = newPoly.X;
+                aPt[1] = newPoly.Y;
                 aPt[2] = newPoly.Z;
                 vertices.Add(aPt);
             }
