@@ -173,9 +173,8 @@ namespace RaldaVia.PolygonRoute.Dialogs
 
 					Bitmap bmp = new Bitmap(10, 10, PixelFormat.Format32bppArgb);
 					Graphics g = Graphics.FromImage(bmp);
-                    // Argb is cast to int for Color.FromArgb. The 10x10 bitmap is a colour swatch
-                    // for the read-only Color column.
-                    g.Clear(Color.FromArgb((int)tool.Argb));
+                    // The 10x10 bitmap is a colour swatch for the read-only Color column.
+                    g.Clear(Color.FromArgb(tool.Argb));
 
 					TreeListNode node = this.treeList.AppendNode(null, null);
 					node.SetValue("Color",		bmp);

@@ -194,7 +194,7 @@ namespace RaldaVia.PolygonRoute.Dialogs
                     // This is a 10x10 swatch filled with the tool colour for the read-only Color
                     // column.
                     Bitmap bmp = new Bitmap(10, 10, PixelFormat.Format32bppArgb);
-                    Graphics.FromImage(bmp).Clear(Color.FromArgb((Int32)tp.Argb));
+                    Graphics.FromImage(bmp).Clear(Color.FromArgb(tp.Argb));
 
 
                     DevExpress.XtraTreeList.Nodes.TreeListNode treeListNode = this.treeList.AppendNode(null, null);
