@@ -656,7 +656,7 @@ namespace RaldaVia.Din66025
           if (myProperties.M2021Plasma)
 	        {
             aPolygon.Commands = BitNr.Or(1,aPolygon.Commands);
-            aPolygon.Wait = (uint)myProperties.M21PlasmaWait;
+            aPolygon.Wait = myProperties.M21PlasmaWait;
 	          tmpBack = true;
 	        }
           break;
