@@ -183,7 +183,7 @@ namespace RaldaVia.Cad
 			int hSelLayer = Lcad.PropGetHandle(myhDrw, PropDrwSelLayer);
 			for (int i = 0; i < treeListLayers.Nodes.Count; i++)
 			{
-				TreeListNode node = (TreeListNode) treeListLayers.Nodes[i];
+				TreeListNode node = treeListLayers.Nodes[i];
 				int hLayer = (int) node.GetValue("Handle");
 				// Alle Spalten neu setzen
 				AddToList(node, hLayer, hSelLayer);
