@@ -241,7 +241,7 @@ namespace RaldaVia.Tests {
 
 		[Fact]
 		public void BridgeLiftsTheToolOnTheClickedLine() {
-			((ToolProperty)myEditor.GetVectors().Tools.GetTool(1)).Diameter = 4;
+			myEditor.GetVectors().Tools.GetTool(1).Diameter = 4;
 			myEditor.Edit.Bridge.Start();
 			Assert.True(myEditor.Edit.Bridge.IsOn());
 			int count = myEditor.GetVectors().List.Count;
