@@ -416,10 +416,10 @@ namespace RaldaVia.Din66025
       Fxx(aLine);
       Sxx(aLine);
       // Loop lines and lines that call a subprogram produce no move of their own.
-      if (!Lxx(aLine,aLxx) && myGxx != 25 && myGxx != 26) {
+      if (!Lxx(aLine,aLxx) && myGxx != C_Din66025.G25 && myGxx != C_Din66025.G26) {
         // Arcs, G84, G87 and the offset codes handle their coordinates themselves, so plain X/Y/Z
         // parsing is skipped.
-        if (!G2G3(aLine) && myGxx != 87 && myGxx!=84 && myGxx!=101) {
+        if (!G2G3(aLine) && myGxx != C_Din66025.G87 && myGxx!=C_Din66025.G84 && myGxx!=C_Din66025.G54_60) {
           Coordinate('X',aLine);
           Coordinate('Y',aLine);
           Coordinate('Z',aLine);
@@ -469,16 +469,16 @@ namespace RaldaVia.Din66025
         switch (aGxx) {
           //====================================================
           // G25 And G26
-          case 25: // Loopanfang
-            myGxx=25;
+          case C_Din66025.G25: // Loopanfang
+            myGxx=C_Din66025.G25;
             G2526Loop aG25Temp=new G2526Loop();
             // Only a valid G25 opens a loop.
             if (aG25Temp.G25(aLine)) {
               myLoopList.Add(aG25Temp);
             }
             return true;
-          case 26: // Loopende
-            myGxx = 26;
+          case C_Din66025.G26: // Loopende
+            myGxx = C_Din66025.G26;
             // The loop is removed once G26 reports that no repeats remain.
             if (myLoopList.Count > 0 && !myLoopList[myLoopList.Count - 1].G26(myDin66025Parser))  {
               myLoopList.RemoveAt(myLoopList.Count - 1);
@@ -486,50 +486,50 @@ namespace RaldaVia.Din66025
             return true;
 
           //====================================================
-          case 53:
+          case C_Din66025.G53:
             myG53G60.SetG53(aLine, myWriter.PolygonIndex);
             aIndex+=2;
             break;
           //====================================================
-          case 54:
-            // 101 makes CreateLine skip plain coordinates, which serve as offset values here.
-            myGxx=101;
-            aIndex=myG53G60.SetG54_G59(54,aLine,aIndex+1, myWriter.PolygonIndex);
+          case C_Din66025.G54:
+            // G54_60 makes CreateLine skip plain coordinates, which serve as offset values here.
+            myGxx=C_Din66025.G54_60;
+            aIndex=myG53G60.SetG54_G59(C_Din66025.G54,aLine,aIndex+1, myWriter.PolygonIndex);
             break;
           //====================================================
-          case 55:
-            myGxx=101;
-            aIndex=myG53G60.SetG54_G59(55,aLine,aIndex+1, myWriter.PolygonIndex);
+          case C_Din66025.G55:
+            myGxx=C_Din66025.G54_60;
+            aIndex=myG53G60.SetG54_G59(C_Din66025.G55,aLine,aIndex+1, myWriter.PolygonIndex);
             break;
           //====================================================
-          case 56:
-            myGxx=101;
-            aIndex=myG53G60.SetG54_G59(56,aLine,aIndex+1, myWriter.PolygonIndex);
+          case C_Din66025.G56:
+            myGxx=C_Din66025.G54_60;
+            aIndex=myG53G60.SetG54_G59(C_Din66025.G56,aLine,aIndex+1, myWriter.PolygonIndex);
             break;
           //====================================================
-          case 57:
-            myGxx=101;
-            aIndex=myG53G60.SetG54_G59(57,aLine,aIndex+1, myWriter.PolygonIndex);
+          case C_Din66025.G57:
+            myGxx=C_Din66025.G54_60;
+            aIndex=myG53G60.SetG54_G59(C_Din66025.G57,aLine,aIndex+1, myWriter.PolygonIndex);
             break;
           //====================================================
-          case 58:
-            myGxx=101;
-            aIndex=myG53G60.SetG54_G59(58,aLine,aIndex+1, myWriter.PolygonIndex);
+          case C_Din66025.G58:
+            myGxx=C_Din66025.G54_60;
+            aIndex=myG53G60.SetG54_G59(C_Din66025.G58,aLine,aIndex+1, myWriter.PolygonIndex);
             break;
           //====================================================
-          case 59:
-            myGxx=101;
-            aIndex=myG53G60.SetG54_G59(59,aLine,aIndex+1, myWriter.PolygonIndex);
+          case C_Din66025.G59:
+            myGxx=C_Din66025.G54_60;
+            aIndex=myG53G60.SetG54_G59(C_Din66025.G59,aLine,aIndex+1, myWriter.PolygonIndex);
             break;
           //====================================================
-          case 60:
-            myGxx=101;
+          case C_Din66025.G60:
+            myGxx=C_Din66025.G54_60;
             myG53G60.SetG60();
             aIndex+=2;
             break;
           //====================================================
-          case 73:
-            myGxx=73;
+          case C_Din66025.G73:
+            myGxx=C_Din66025.G73;
             myG83.Set(myPolygon, aLine, aIndex + 1, (double)myProperties.LiftingDistance);
             foreach (Polygon aP in myG83.Polygons)
             {
@@ -540,11 +540,11 @@ namespace RaldaVia.Din66025
             }
             return true;
           //====================================================
-          case 80:
+          case C_Din66025.G80:
             // G80 ends every modal drilling and tapping cycle and falls back to G0.
             myG81G82.Reset();
             myG83.Reset();
-            myGxx=0;
+            myGxx=C_Din66025.G0;
             if (myG84 != null) {
               myG84.Reset();
             }
@@ -554,8 +554,8 @@ namespace RaldaVia.Din66025
             aIndex+=2;
             break;
           //====================================================
-          case 81:
-            myGxx=81;
+          case C_Din66025.G81:
+            myGxx=C_Din66025.G81;
             myG81G82.Set(myPolygon, false, aLine, aIndex + 1);
             foreach (Polygon aP in myG81G82.Polygons)
             {
@@ -565,8 +565,8 @@ namespace RaldaVia.Din66025
             }
             return true;
           //====================================================
-          case 82:
-            myGxx=82;
+          case C_Din66025.G82:
+            myGxx=C_Din66025.G82;
             myG81G82.Set(myPolygon, true, aLine, aIndex + 1);
             foreach (Polygon aP in myG81G82.Polygons)
             {
@@ -577,8 +577,8 @@ namespace RaldaVia.Din66025
             return true;
           //====================================================
           //====================================================
-          case 83:
-            myGxx=83;
+          case C_Din66025.G83:
+            myGxx=C_Din66025.G83;
             myG83.Set(myPolygon, aLine, aIndex + 1);
             foreach (Polygon aP in myG83.Polygons)
             {
@@ -589,8 +589,8 @@ namespace RaldaVia.Din66025
             return true;
           //====================================================
           //====================================================
-          case 84:
-            myGxx=84;
+          case C_Din66025.G84:
+            myGxx=C_Din66025.G84;
             if (myG84v6!=null) {
               // The G84v6 form returns a new scan index; the G84 form leaves the index unchanged.
               aIndex=myG84v6.Set(myPolygon,aLine,aIndex+1);
@@ -611,47 +611,47 @@ namespace RaldaVia.Din66025
             }
             break;
           //====================================================
-          case 86:
-            myGxx=86;
+          case C_Din66025.G86:
+            myGxx=C_Din66025.G86;
             break;
           //====================================================
           //====================================================
-          case 87:
-            myGxx=87;
+          case C_Din66025.G87:
+            myGxx=C_Din66025.G87;
             aIndex=SetG87(aLine,aIndex);
             break;
           //====================================================
           //====================================================
-          case 0:
-            myGxx=0;
+          case C_Din66025.G0:
+            myGxx=C_Din66025.G0;
             myPolygon.SetUp();
             aIndex+=2;
             break;
           //====================================================
-          case 1:
-            myGxx=1;
+          case C_Din66025.G1:
+            myGxx=C_Din66025.G1;
             myPolygon.SetDown();
             aIndex++;
             break;
           //====================================================
-          case 2:
-            myGxx=2;
+          case Arc.C_G02:
+            myGxx=Arc.C_G02;
             aIndex+=2;
             break;
           //====================================================
-          case 3:
-            myGxx=3;
+          case Arc.C_G03:
+            myGxx=Arc.C_G03;
             aIndex++;
             break;
           //====================================================
           //====================================================
-          case 4:
+          case C_Din66025.G4:
             G4(aLine,aIndex+1);
             aIndex+=2;
             break;
           //====================================================
           //====================================================
-          case 90:
+          case C_Din66025.G90:
             myRelativX=0;
             myRelativY=0;
             myRelativZ=0;
@@ -662,7 +662,7 @@ namespace RaldaVia.Din66025
             aIndex+=2;
             break;
           //====================================================
-          case 91:
+          case C_Din66025.G91:
             // G91 takes the current position as origin; axes still at -1e30 keep their previous
             // origin.
             if (myPolygon.X!=-1e30f) {
@@ -685,7 +685,7 @@ namespace RaldaVia.Din66025
             aIndex++;
             break;
           //====================================================
-          case 40:
+          case C_Din66025.G40:
             if (myProperties.G40NextLine) {
               myG40NextLine=true;
             } else {
@@ -694,30 +694,30 @@ namespace RaldaVia.Din66025
             aIndex+=2;
             break;
           //====================================================
-          case 41:
+          case C_Din66025.G41:
             myPolygon.SetG41();
             myActiveTool.UpdateG4243ToolList(myPolygon, myPolygonList.G41G42Tools);
             aIndex+=2;
             break;
           //====================================================
-          case 42:
+          case C_Din66025.G42:
             myPolygon.SetG42();
             myActiveTool.UpdateG4243ToolList(myPolygon, myPolygonList.G41G42Tools);
             aIndex++;
             break;
           //====================================================
           //====================================================
-          case 70:
+          case C_Din66025.G70:
             myIsG70=true;
             aIndex+=2;
             break;
           //====================================================
-          case 71:
+          case C_Din66025.G71:
             myIsG70=false;
             aIndex+=2;
             break;
           //====================================================
-          case 111:
+          case C_Din66025.G111:
             // Uses the current tool number.
             myProperties.SetG111((int)myPolygon.T);
             aIndex+=3;
@@ -783,7 +783,7 @@ namespace RaldaVia.Din66025
 
     private bool G2G3(string aLine)
     {
-      if (myGxx!=2 && myGxx!=3) {
+      if (myGxx!=Arc.C_G02 && myGxx!=Arc.C_G03) {
         return false;
       }
 

@@ -48,32 +48,32 @@ namespace RaldaVia.Din66025
 			int index = aIndex;
 			switch (aG5459)
 			{
-				case 54:
+				case C_Din66025.G54:
 					myG53 = false;
 					aIndex = Init(myG54, aLine, aIndex);
 					myPointD3D = myG54;
 					break;
-				case 55:
+				case C_Din66025.G55:
 					myG53 = false;
 					aIndex = Init(myG55, aLine, aIndex);
 					myPointD3D = myG55;
 					break;
-				case 56:
+				case C_Din66025.G56:
 					myG53 = false;
 					aIndex = Init(myG56, aLine, aIndex);
 					myPointD3D = myG56;
 					break;
-				case 57:
+				case C_Din66025.G57:
 					myG53 = false;
 					aIndex = Init(myG57, aLine, aIndex);
 					myPointD3D = myG57;
 					break;
-				case 58:
+				case C_Din66025.G58:
 					myG53 = false;
 					aIndex = Init(myG58, aLine, aIndex);
 					myPointD3D = myG58;
 					break;
-				case 59:
+				case C_Din66025.G59:
 					myG53 = false;
 					aIndex = Init(myG59, aLine, aIndex);
 					myPointD3D = myG59;
