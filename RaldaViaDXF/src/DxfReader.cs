@@ -767,7 +767,7 @@ namespace RaldaVia.DXF {
                 try {
                     // Only the first 800 characters are inspected, and both words must appear
                     // there. Any read error counts as not a DXF file.
-                    String aString = new String(new TxtFile(aFile).Read(800));
+                    String aString = new String(new TxtFile(aFile).Read(C_Basics.ReadBytes));
                     aString = aString.ToUpper();
                     int aIndex = aString.IndexOf("HEADER");
                     int bIndex = aString.IndexOf("SECTION");

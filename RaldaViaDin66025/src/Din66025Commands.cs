@@ -931,7 +931,7 @@ namespace RaldaVia.Din66025
       try
       {
         // Only the first 800 characters are upper-cased and checked for the dialect.
-        string s = new String(myFile.Read(800)).ToUpper();
+        string s = new String(myFile.Read(C_Basics.ReadBytes)).ToUpper();
         if (IsThis(s))
         {
           myNCP = true;
