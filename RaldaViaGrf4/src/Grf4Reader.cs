@@ -152,7 +152,7 @@ namespace RaldaVia.Grf4
             int i = 0;
             // The buffer is larger than the 108 bytes the writer emits per tool, so the tail of
             // each record is left zero.
-            byte[] aBytes = new byte[202];
+            byte[] aBytes = new byte[ToolProperty.Length];
             // The first Read moves past the Tools start tag before the loop looks for ToolProperty
             // elements.
             this.myXmlTextReader.Read();
@@ -183,8 +183,8 @@ namespace RaldaVia.Grf4
                 }
                 // Each record is 37 bytes in the file layout; a fresh array is needed because it
                 // is passed on.
-                byte[] aBytes = new byte[37];
-                this.myXmlTextReader.ReadElementContentAsBinHex(aBytes, 0, 37);
+                byte[] aBytes = new byte[PolygonGRF4.Length];
+                this.myXmlTextReader.ReadElementContentAsBinHex(aBytes, 0, PolygonGRF4.Length);
                 // Capped so CurrentCount never passes MaxCount, even if a list holds more records
                 // than its PolygonCount says.
                 if (this.myMaxPolygonCount > this.myPolygonCount)

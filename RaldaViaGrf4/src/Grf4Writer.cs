@@ -178,7 +178,7 @@ namespace RaldaVia.Grf4
 
                     // Each tool is written as 108 bytes; the reader's buffer is larger and holds
                     // this.
-                    this.myXmlTextWriter.WriteBinHex(aToolPropertyGRF4.ToByteArray(), 0, 108);
+                    this.myXmlTextWriter.WriteBinHex(aToolPropertyGRF4.ToByteArray(), 0, ToolPropertyGRF4.Length);
                     this.myXmlTextWriter.WriteEndElement(); // ToolProperty
                 }
             }

@@ -53,14 +53,14 @@ namespace RaldaVia.Grf5
                          // gets A and B set to 0; other versions use 40 bytes.
                          if (myValueVersion == "2.1")
                          {
-                             byte[] zP = new byte[12];
+                             byte[] zP = new byte[PointF3D.Length];
                              myXmlTextReader.ReadElementContentAsBinHex(zP, 0, zP.Length);
                              PointF3D zP1 = new PointF3D(zP, 0);
                              myGrfData.Zero = new PointD5D(zP1.X, zP1.Y, zP1.Z, 0, 0);
                          }
                          else
                          {
-                             byte[] zP = new byte[40];
+                             byte[] zP = new byte[PointD5D.Length];
                              myXmlTextReader.ReadElementContentAsBinHex(zP, 0, zP.Length);
                              myGrfData.Zero = new PointD5D(zP, 0);
                          }
@@ -182,7 +182,7 @@ namespace RaldaVia.Grf5
         private void ReadTools(PolygonList aPolygonList)
         { 
             int xCountTool = 0;
-            byte[] t = new byte[202];
+            byte[] t = new byte[ToolProperty.Length];
             myXmlTextReader.Read();
             while (myXmlTextReader.Read())
             {
@@ -251,7 +251,7 @@ namespace RaldaVia.Grf5
             { 
                 if (myXmlTextReader.Name == C_GrfNode.Polygon)
                 {
-                    byte[] bs = new byte[48];
+                    byte[] bs = new byte[Polygon.Length];
                     myXmlTextReader.ReadElementContentAsBinHex(bs, 0, bs.Length);
                     // The current count never goes past MaxCount, so a progress display stays in
                     // range.

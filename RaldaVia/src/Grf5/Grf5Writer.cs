@@ -148,7 +148,7 @@ namespace RaldaVia.Grf5
                     myXmlTextWriter.WriteStartElement(C_GrfNode.ToolProperty);
                     // Exactly 202 bytes per tool are written, the same size the reader fills per
                     // ToolProperty.
-                    myXmlTextWriter.WriteBinHex(aTop.ToByteArray(), 0, 202);
+                    myXmlTextWriter.WriteBinHex(aTop.ToByteArray(), 0, ToolProperty.Length);
                     myXmlTextWriter.WriteEndElement();
                 } //foreach
             }
