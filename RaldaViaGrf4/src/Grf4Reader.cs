@@ -165,7 +165,7 @@ namespace RaldaVia.Grf4
                 this.myXmlTextReader.ReadElementContentAsBinHex(aBytes, 0, aBytes.Length);
                 // At most 250 tools are kept; further entries are still read so the reader stays
                 // in step.
-                if (i < 250)
+                if (i < PolygonList.C_ToolCount)
                 {
                     aPolygonList.Tools.List[i++] = new ToolProperty(aBytes, 0);
                 }

@@ -192,7 +192,7 @@ namespace RaldaVia.Grf5
                     // so shorter data keeps bytes from the one before.
                     myXmlTextReader.ReadElementContentAsBinHex(t, 0, t.Length);
                     // Only the first 250 tools are kept; more are read and ignored.
-                    if (xCountTool < 250)
+                    if (xCountTool < PolygonList.C_ToolCount)
                     {
                         // Versions 2.1 and 2.2 already hold the current layout; any other version
                         // is taken as the older GRF4 layout and converted.
