@@ -61,7 +61,7 @@ namespace RaldaVia.Grf4
                     }
                     if (this.myXmlTextReader.Name == C_GrfNode.ZeroPoint)
                     {
-                        byte[] aBytes = new byte[32];
+                        byte[] aBytes = new byte[PointD4D.Length];
                         // BinHex with a fixed 32-byte buffer must match the 32 bytes the writer
                         // emits for a four-axis point.
                         this.myXmlTextReader.ReadElementContentAsBinHex(aBytes, 0, aBytes.Length);
@@ -73,13 +73,13 @@ namespace RaldaVia.Grf4
                     }
                     if (this.myXmlTextReader.Name == C_GrfNode.Factor)
                     {
-                        byte[] aBytes = new byte[32];
+                        byte[] aBytes = new byte[PointD4D.Length];
                         this.myXmlTextReader.ReadElementContentAsBinHex(aBytes, 0, aBytes.Length);
                         this.myGrfData.Factor = new PointD4D(aBytes, 0);
                     }
                     if (this.myXmlTextReader.Name == C_GrfNode.Offset)
                     {
-                        byte[] aBytes = new byte[24];
+                        byte[] aBytes = new byte[PointD3D.Length];
                         this.myXmlTextReader.ReadElementContentAsBinHex(aBytes, 0, aBytes.Length);
                         this.myGrfData.Offset = new PointD3D(aBytes, 0);
                     }

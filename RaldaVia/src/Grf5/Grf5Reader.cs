@@ -75,7 +75,7 @@ namespace RaldaVia.Grf5
                      }
                      if (myXmlTextReader.Name == C_GrfNode.MaterialSize)
                      {
-                         byte[] xMS = new byte[24];
+                         byte[] xMS = new byte[PointD3D.Length];
                          myXmlTextReader.ReadElementContentAsBinHex(xMS, 0, xMS.Length);
                          myGrfData.MaterialSize = new PointD3D(xMS, 0);
                      }
@@ -89,7 +89,7 @@ namespace RaldaVia.Grf5
                      }
                      if (myXmlTextReader.Name == C_GrfNode.Factor)
                      {
-                         byte[] xMS = new byte[32];
+                         byte[] xMS = new byte[PointD4D.Length];
                          myXmlTextReader.ReadElementContentAsBinHex(xMS, 0, xMS.Length);
                          myGrfData.Factor = new PointD4D(xMS, 0);
                      }
@@ -99,7 +99,7 @@ namespace RaldaVia.Grf5
                      }
                      if (myXmlTextReader.Name == C_GrfNode.Offset)
                      {
-                         byte[] xMO = new byte[24];
+                         byte[] xMO = new byte[PointD3D.Length];
                          myXmlTextReader.ReadElementContentAsBinHex(xMO, 0, xMO.Length);
                          myGrfData.MaterialOffset = new PointD3D(xMO, 0);
                      }
