@@ -320,20 +320,10 @@ namespace SvgForCncLib
                     }
                     else
                     {
-                        // On a vertical line the slope form fails, so Y is mirrored directly. Both
-                        // branches give the same point, 2*temp.Y - last.Y.
-                        if (temp.Y > lastAprPoint.Y)
-                        {
-
-                            tx = lastAprPoint.X;
-                            ty = temp.Y + (temp.Y - lastAprPoint.Y);
-                          
-                        }
-                        else
-                        {
-                            tx = lastAprPoint.X;
-                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
-                        }
+                        // On a vertical line the slope form fails, so Y is mirrored directly, to
+                        // 2*temp.Y - last.Y.
+                        tx = lastAprPoint.X;
+                        ty = temp.Y + (temp.Y - lastAprPoint.Y);
                    
                         lastAprPoint = new PathPoint(tx, ty);
                     }
@@ -354,8 +344,7 @@ namespace SvgForCncLib
                     double tx = 0;
                     double ty = 0;
                     // For the relative form, the mirror centre is the current point.
-                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothQuadraticCurveTo) ? new PathPoint(curX, curY) :
-                                                                                         new PathPoint(curX, curY);
+                    PathPoint temp = new PathPoint(curX, curY);
                     if (lastAprCommand.getType() != PathCommandType.QuadraticCurveTo && lastAprCommand.getType() != PathCommandType.RelativeQuadraticCurveTo &&
                         lastAprCommand.getType() != PathCommandType.SmoothQuadraticCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothQuadraticCurveTo)
                     {
@@ -371,18 +360,8 @@ namespace SvgForCncLib
                     }
                     else
                     {
-                        if (temp.Y > lastAprPoint.Y)
-                        {
-
-                            tx = lastAprPoint.X;
-                            ty = temp.Y + (temp.Y - lastAprPoint.Y);
-                          
-                        }
-                        else
-                        {
-                            tx = lastAprPoint.X;
-                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
-                        }
+                        tx = lastAprPoint.X;
+                        ty = temp.Y + (temp.Y - lastAprPoint.Y);
                    
                         lastAprPoint = new PathPoint(tx, ty);
                     }
@@ -423,8 +402,7 @@ namespace SvgForCncLib
                     double ty = 0;
                     // The reflection is the same as for the quadratic case, and its centre is the
                     // current point.
-                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.SmoothCurveTo) ? new PathPoint(curX, curY) :
-                                                                                         new PathPoint(curX, curY);
+                    PathPoint temp = new PathPoint(curX, curY);
                     if (lastAprCommand.getType() != PathCommandType.CurveTo && lastAprCommand.getType() != PathCommandType.RelativeCurveTo &&
                         lastAprCommand.getType() != PathCommandType.SmoothCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothCurveTo)
                     {
@@ -440,18 +418,8 @@ namespace SvgForCncLib
                     }
                     else
                     {
-                        if (temp.Y > lastAprPoint.Y)
-                        {
-
-                            tx = lastAprPoint.X;
-                            ty = temp.Y + (temp.Y - lastAprPoint.Y);
-                          
-                        }
-                        else
-                        {
-                            tx = lastAprPoint.X;
-                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
-                        }
+                        tx = lastAprPoint.X;
+                        ty = temp.Y + (temp.Y - lastAprPoint.Y);
                    
                         lastAprPoint = new PathPoint(tx, ty);
                     }
@@ -478,8 +446,7 @@ namespace SvgForCncLib
 
                     double tx = 0;
                     double ty = 0;
-                    PathPoint temp = (lastAprCommand.getType() == PathCommandType.RelativeSmoothCurveTo) ? new PathPoint(curX, curY) :
-                                                                                         new PathPoint(curX, curY);
+                    PathPoint temp = new PathPoint(curX, curY);
                     if (lastAprCommand.getType() != PathCommandType.CurveTo && lastAprCommand.getType() != PathCommandType.RelativeCurveTo &&
                         lastAprCommand.getType() != PathCommandType.SmoothCurveTo && lastAprCommand.getType() != PathCommandType.RelativeSmoothCurveTo)
                     {
@@ -495,18 +462,8 @@ namespace SvgForCncLib
                     }
                     else
                     {
-                        if (temp.Y > lastAprPoint.Y)
-                        {
-
-                            tx = lastAprPoint.X;
-                            ty = temp.Y + (temp.Y - lastAprPoint.Y);
-                          
-                        }
-                        else
-                        {
-                            tx = lastAprPoint.X;
-                            ty = temp.Y - (lastAprPoint.Y - temp.Y);
-                        }
+                        tx = lastAprPoint.X;
+                        ty = temp.Y + (temp.Y - lastAprPoint.Y);
                    
                         lastAprPoint = new PathPoint(tx, ty);
                     }
