@@ -869,6 +869,16 @@ namespace RaldaVia.Utility.CNC
     /// </summary>
     /// <param name="aBytes">Array</param>
     /// <returns>True wenn selektiert.</returns>
+    public static bool IsSelected(byte[] aBytes, int aStartIndex)
+    {
+      uint vCommandByte = BitConverter.ToUInt32(aBytes, aStartIndex + C_Commands_Pos);
+      return Formulary.BitNr.IsOne((uint)0x0010, vCommandByte);
+    }
+    /// <summary>
+    /// Abfrage ob sielekiert.
+    /// </summary>
+    /// <param name="aBytes">Array</param>
+    /// <returns>True wenn selektiert.</returns>
     public static bool IsSelected(byte[] aBytes)
     {
       uint vCommandByte = System.BitConverter.ToUInt32(aBytes, C_Commands_Pos);

@@ -246,10 +246,8 @@ namespace RaldaVia.Editor.View.Basics
           {
             if (myCncEditor.Calculation.LineInArray(aSecond, aFirst))
             {
-              // The selection flag is read from a copy of the current record.
-              byte[] aRecord = new byte[Polygon.Length];
-              Array.Copy(aBytes, i, aRecord, 0, Math.Min(Polygon.Length, aBytes.Length - i));
-              if (Polygon.IsSelected(aRecord))
+              // The selection flag is read at the current record, as the other fields are.
+              if (Polygon.IsSelected(aBytes, i))
               {
                 if ((aPointLast.X == aPointFirst.X && aPointLast.Y == aPointFirst.Y) && (Polygon.IsDown(aBytes,i)))
                   DrawPoint(aGraphics, aPenSelect, aSecond);
