@@ -239,6 +239,16 @@ namespace RaldaVia.Tests {
 			Assert.False(running[0]);
 		}
 
+		[Flags]
+		private enum Wide : long { Low = 1, High = 1L << 32 }
+
+		[Fact]
+		public void SetOfALongFlagsEnumKeepsMembersOfTheSameHashApart() {
+			RaldaVia.SMC5D.Core.Set<Wide> set = new RaldaVia.SMC5D.Core.Set<Wide>(Wide.Low, Wide.High);
+			Assert.Equal(2, set.Count);
+			Assert.Equal(Wide.Low | Wide.High, set.ToFlaggedEnum());
+		}
+
 		[Fact]
 		public void StepFileWrittenAndReadBackAndItsJobTimeCalculated() {
 			Connector connector = Connect();

@@ -20,11 +20,11 @@ namespace RaldaVia.SMC5D.Core
         /// </summary>
         protected Type enumtype;
         /// <summary>
-        /// Keyed by each item's GetHashCode(), so two enum members with the same underlying value
-        /// count as one item. The SortedDictionary makes enumeration, Enums and ToString follow
-        /// ascending key order, not insertion order.
+        /// Keyed by the item itself, so two enum members with the same underlying value count as
+        /// one item. The SortedDictionary makes enumeration, Enums and ToString follow ascending
+        /// value order, not insertion order.
         /// </summary>
-        protected SortedDictionary<Int32, T> setenums = new SortedDictionary<Int32, T>();
+        protected SortedDictionary<T, T> setenums = new SortedDictionary<T, T>();
 
         #endregion
 
@@ -110,7 +110,7 @@ namespace RaldaVia.SMC5D.Core
             foreach (T enumitem in enumitems)
             {
                 // Every item is checked with no early exit; an empty argument list returns true.
-                result &= setenums.ContainsKey(enumitem.GetHashCode());
+                result &= setenums.ContainsKey(enumitem);
             }
             return result;
         }
@@ -149,9 +149,9 @@ namespace RaldaVia.SMC5D.Core
             foreach (T e in enumitems)
             {
                 // Adding an item already present is ignored, not an error.
-                if (!setenums.ContainsKey(e.GetHashCode()))
+                if (!setenums.ContainsKey(e))
                 {
-                    setenums.Add(e.GetHashCode(), e);
+                    setenums.Add(e, e);
                 }
             }
         }
@@ -167,9 +167,9 @@ namespace RaldaVia.SMC5D.Core
             foreach (T e in enumitems)
             {
                 // Removing an item that is absent is ignored.
-                if (setenums.ContainsKey(e.GetHashCode()))
+                if (setenums.ContainsKey(e))
                 {
-                    setenums.Remove(e.GetHashCode());
+                    setenums.Remove(e);
                 }
             }
         }
@@ -212,9 +212,9 @@ namespace RaldaVia.SMC5D.Core
             {
                 // GetValues returns only boxed T values, so the type check always passes; only the
                 // key check filters.
-                if (a.GetType().Equals(typeof(T)) && !setenums.ContainsKey(a.GetHashCode()))
+                if (a.GetType().Equals(typeof(T)) && !setenums.ContainsKey((T)a))
                 {
-                    setenums.Add(a.GetHashCode(), (T)a);
+                    setenums.Add((T)a, (T)a);
                 }
             }
         }
