@@ -1007,6 +1007,11 @@ namespace RaldaVia.GlView
             gl.Disable(OpenGL.GL_LIGHTING);
             gl.PolygonMode(OpenGL.GL_FRONT_AND_BACK, OpenGL.GL_FILL);
 
+            // The back buffer still holds the last picture; white decodes to 16777215, past any
+            // entity index, so only pixels drawn here are read as entities.
+            gl.ClearColor(1, 1, 1, 1);
+            gl.Clear(OpenGL.GL_COLOR_BUFFER_BIT | OpenGL.GL_DEPTH_BUFFER_BIT);
+
             int counter = 0; 
 
             //
