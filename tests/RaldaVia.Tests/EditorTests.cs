@@ -166,6 +166,21 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void RedrawAskedWhileTheRedrawThreadRunsStartsNoSecondOne() {
+			FieldInfo field = typeof(CncView).GetField("myThread", BindingFlags.NonPublic | BindingFlags.Instance);
+			System.Threading.ManualResetEvent release = new System.Threading.ManualResetEvent(false);
+			System.Threading.Thread running = new System.Threading.Thread(() => release.WaitOne()) { IsBackground = true };
+			running.Start();
+			field.SetValue(myEditor.View, running);
+			myEditor.View.Draw(Drawing.Redraw);
+			Assert.Same(running, field.GetValue(myEditor.View));
+			myEditor.View.Draw(Drawing.ZoomPanX, new PointF(0, 0));
+			Assert.Same(running, field.GetValue(myEditor.View));
+			release.Set();
+			running.Join();
+		}
+
+		[Fact]
 		public void SelectByRectangleDeleteAndUndo() {
 			myEditor.Edit.SelectorRectPreparer.SetOn(SelectorMode.All);
 			MouseCapture capture = myEditor.View.MouseCapture;

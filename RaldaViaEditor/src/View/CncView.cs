@@ -193,7 +193,7 @@ namespace RaldaVia.Editor.View
         void ThreadRedraw()
         {
 
-            if (myThread == null || myThread.ThreadState != ThreadState.Running)
+            if (myThread == null || !myThread.IsAlive)
             {
                 lock (myThisLock)
                 {
@@ -368,7 +368,7 @@ namespace RaldaVia.Editor.View
         {
 
             {
-                if (myThread == null || myThread.ThreadState != ThreadState.Running)
+                if (myThread == null || !myThread.IsAlive)
                 {
                     lock (myThisLock)
                     {
