@@ -21,11 +21,13 @@ namespace RaldaVia.GlView.Standard
 		private int progress;
 		private TriangularFace[]  triangles;
 		/// <summary>
-		/// Draw calls display list 10 only while this flag is set.
+		/// Draw calls the model's display list only while this flag is set.
 		/// </summary>
 		public bool drawListReady = true; // don't draw & build until display list is ready. Otherwise glView locks up whole PC
 
 		#region member variables
+		[NonSerialized]
+		private uint drawList;
 		[NonSerialized]
 		private uint drawForShadowList;
 		#endregion member variables
@@ -64,9 +66,7 @@ namespace RaldaVia.GlView.Standard
 			if (drawListReady)
 			{
 				gl.Enable(gl.GL_LIGHTING);
-				// List 10 is a fixed id shared by every StlModel, so building one model's list
-				// replaces another's.
-				gl.CallList(10);
+				gl.CallList(drawList);
 			}
 		}
 
@@ -165,7 +165,9 @@ namespace RaldaVia.GlView.Standard
 		public void BuildDrawDisplayList()
 		{
 		    Progress = 0;
-		    gl.NewList(10, gl.GL_COMPILE);
+		    if (drawList == 0)
+		        drawList = gl.GenLists(1);
+		    gl.NewList(drawList, gl.GL_COMPILE);
 		    // Each triangle is drawn as one line from its first to its second corner, giving the
 		    // edge look of the model.
 		    gl.Begin(gl.GL_LINES);
