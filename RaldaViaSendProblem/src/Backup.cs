@@ -7,9 +7,9 @@ namespace RaldaVia.SendProblem
     public class Backup
     {
         /// <summary>
-        /// Shows the problem form and, only on OK, adds the description and optional file to the
-        /// archive before asking where to save it. Closing any other way leaves the archive
-        /// unchanged.
+        /// Shows the problem form and, only on OK, adds the description and, with the Mill File
+        /// box ticked, the file to the archive before asking where to save it. Closing any other
+        /// way leaves the archive unchanged.
         /// </summary>
         public void ShowProblemDlg(ZipFile aZipFile, string aToZipFile, string aDescriptionTempDir, string aMillFile)
         {
@@ -27,8 +27,9 @@ namespace RaldaVia.SendProblem
                     // An empty directory path puts the entry at the archive root.
                     aZipFile.AddFile(aDescriptionTempDir + "\\description.txt", "");
                 }
-                // An empty string means no file. Null throws here.
-                if (aMillFile.Length > 0)
+                // An empty string means no file, an unticked Mill File box leaves it out. Null
+                // throws here.
+                if (aMillFile.Length > 0 && ((XtraFormProblem)frmProblem).SendMillFile)
                 {
                     aZipFile.AddFile(aMillFile, "");
                 }

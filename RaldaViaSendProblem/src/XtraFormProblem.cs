@@ -120,6 +120,7 @@ namespace RaldaVia.SendProblem
             // 
             resources.ApplyResources(this.checkEditMillFile, "checkEditMillFile");
             this.checkEditMillFile.Name = "checkEditMillFile";
+            this.checkEditMillFile.EditValue = true;
             this.checkEditMillFile.Properties.AccessibleDescription = resources.GetString("checkEditMillFile.Properties.AccessibleDescription");
             this.checkEditMillFile.Properties.AccessibleName = resources.GetString("checkEditMillFile.Properties.AccessibleName");
             this.checkEditMillFile.Properties.AutoHeight = ((bool)(resources.GetObject("checkEditMillFile.Properties.AutoHeight")));

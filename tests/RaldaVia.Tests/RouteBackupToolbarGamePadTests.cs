@@ -192,6 +192,33 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void ProblemReportLeavesOutTheJobWhenMillFileIsUnticked() {
+			string dir = TempDir();
+			string job = Path.Combine(dir, "job.grf5");
+			File.WriteAllText(job, "job");
+			string archive = Path.Combine(dir, "problem.sbf");
+
+			Timer timer = Answer(form => {
+				if (form.GetType().Name != "XtraFormProblem") {
+					return false;
+				}
+				((CheckEdit)form.Controls.Find("checkEditMillFile", true)[0]).Checked = false;
+				((MemoEdit)form.GetType().GetProperty("MemoEdit").GetValue(form)).Text = "spindle stops";
+				form.DialogResult = DialogResult.OK;
+				return true;
+			}, FileDialog(archive));
+			using (ZipFile zip = new ZipFile()) {
+				new Backup().ShowProblemDlg(zip, "problem.sbf", dir, job);
+			}
+			timer.Stop();
+
+			using (ZipFile saved = ZipFile.Read(archive)) {
+				Assert.Equal(new[] { "description.txt" }, saved.EntryFileNames);
+			}
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
 		public void JobNamedInTheTriggerFileIsLoadedByTheMainWindow() {
 			string dir = TempDir();
 			string trigger = Path.Combine(dir, "autofile.txt");
