@@ -34,11 +34,11 @@ namespace RaldaVia.AdjustToolStrip
                     // A caption with no saved entry starts checked, because IsTrue returns true
                     // for it.
                     listViewItem.Checked = myAdjustToolStripSettings.IsTrue(listViewItem.Text);
-                    listViewItem.ImageIndex = i++;
 
                     listViewItem.SubItems.Add(item.UserCaption);
                     if (item.Item.Images != null && item.Item.IsImageExist && item.Item.Visibility == BarItemVisibility.Always)
                     {
+                        listViewItem.ImageIndex = i++;
                         listViewSymbols.LargeImageList.Images.Add(((DevExpress.Utils.ImageCollection)item.Item.Images).Images[item.Item.ImageIndex]);
                     }
                     listViewSymbols.Items.Add(listViewItem);

@@ -275,6 +275,23 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void ToolBarItemWithoutImageLeavesTheNextItemItsOwnImage() {
+			BarManager manager = new BarManager();
+			DevExpress.Utils.ImageCollection images = new DevExpress.Utils.ImageCollection();
+			images.Images.AddRange(new[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
+			manager.Images = images;
+			Bar bar = new Bar(manager, "Tools");
+			bar.AddItem(new BarButtonItem(manager, "Radius correction"));
+			bar.AddItem(new BarButtonItem(manager, "Backup") { ImageIndex = 1 });
+
+			AdjustToolStrip.AdjustToolStrip adjust = new AdjustToolStrip.AdjustToolStrip();
+			adjust.InitAdjustToolStrip(bar);
+			ListView list = (ListView)adjust.Controls[0];
+			Assert.Equal(new[] { -1, 0 }, list.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
+			Assert.Equal(1, list.LargeImageList.Images.Count);
+		}
+
+		[Fact]
 		public void GamePadReportsThatNoControllerIsAttached() {
 			using (Form form = new Form()) {
 				GamePadAdmin gamePad = new GamePadAdmin(form, "");
