@@ -360,10 +360,10 @@ namespace TxtEditor
         {
             try
             {
-                // Encoding.ASCII writes characters outside ASCII as '?', while Load reads UTF-8.
-                // This overload does not change OpenedFile, so Save() still writes to the loaded
-                // file.
-                this.syntaxEditor.Document.SaveFile(aFile, Encoding.ASCII, LineTerminator.CarriageReturnNewline); //DOS files use the American Standard Code for Information Interchange (ASCII)
+                // UTF-8, as Load reads, without a byte order mark, so plain ASCII text is written
+                // byte for byte as before. This overload does not change OpenedFile, so Save()
+                // still writes to the loaded file.
+                this.syntaxEditor.Document.SaveFile(aFile, new UTF8Encoding(false), LineTerminator.CarriageReturnNewline); //DOS line ends
             }
             catch (Exception e)
             {
@@ -381,7 +381,7 @@ namespace TxtEditor
                 // With no file name nothing is written and no error is raised.
                 if (this.myFile.Length > 0)
                 {
-                    this.syntaxEditor.Document.SaveFile(this.myFile, Encoding.ASCII, LineTerminator.CarriageReturnNewline); //DOS files use the American Standard Code for Information Interchange (ASCII)
+                    this.syntaxEditor.Document.SaveFile(this.myFile, new UTF8Encoding(false), LineTerminator.CarriageReturnNewline); //UTF-8 as Load reads, DOS line ends
                 }
             }
             catch (Exception e)
