@@ -228,6 +228,14 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void AllToolsAreOffOnlyWhenNoListedToolIsActive() {
+			ToolList tools = new ToolList(3);
+			tools.GetTool(2).Activ = false;
+			Assert.False(tools.IsAllToolsOff(new List<Txx> { new Txx(1), new Txx(2) }));
+			Assert.True(tools.IsAllToolsOff(new List<Txx> { new Txx(2) }));
+		}
+
+		[Fact]
 		public void G02AndG03TextGivesArcPointsOnTheCircleToTheEnd() {
 			foreach (int g in new[] { Arc.C_G02, Arc.C_G03 }) {
 				Arc arc = new Arc(ArcDetail.High, 0, 3);

@@ -126,13 +126,13 @@ namespace RaldaVia.Utility.CNC
 				return true;
 			foreach (Txx t in aList)
 			{
-				// Returns true on the first listed tool found active; tools GetTool cannot find
+				// Returns false on the first listed tool found active; tools GetTool cannot find
 				// are skipped.
 				ToolProperty p = this.GetTool(t.T);
 				if (p != null && p.Activ)
-					return true;
+					return false;
 			}
-			return false;
+			return true;
 		}
 		/// <summary>
 		/// Sets all Tools Active.
