@@ -236,6 +236,14 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void PointIsNearALineOnlyBesideTheSegment() {
+			DistancePointLine near = new DistancePointLine(2);
+			Assert.True(near.ISNearLine(new PointF(0, 0), new PointF(100, 1), new PointF(50, 1.5f)));
+			Assert.False(near.ISNearLine(new PointF(0, 0), new PointF(100, 1), new PointF(-50, 0.5f)));
+			Assert.False(near.ISNearLine(new PointF(0, 0), new PointF(1, 100), new PointF(0.5f, -50)));
+		}
+
+		[Fact]
 		public void G02AndG03TextGivesArcPointsOnTheCircleToTheEnd() {
 			foreach (int g in new[] { Arc.C_G02, Arc.C_G03 }) {
 				Arc arc = new Arc(ArcDetail.High, 0, 3);

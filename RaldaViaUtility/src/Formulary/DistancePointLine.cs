@@ -98,16 +98,16 @@ namespace RaldaVia.Utility.Formulary
 			// constructor Fang is 0, so nothing is ever near.
 			if(_Distance < myFang)
 			{
-				// The outer region tests use strict comparisons; the last test also accepts points
-				// sharing an X or Y value with an end point.
-				if(aPoint.X < _PMin.X && aPoint.X < _PMax.X &&
+				// The outer region tests use strict comparisons and reach at most Fang beyond the
+				// segment's box; the last test also accepts points sharing an X or Y value with an end point.
+				if(aPoint.X < _PMin.X && aPoint.X > _PMin.X - myFang &&
 					aPoint.Y > _PMin.Y && aPoint.Y < _PMax.Y)
 				{
 					myDistance = _Distance;
 					return true; 
 				}
 				
-				if(aPoint.X > _PMin.X && aPoint.X > _PMax.X &&
+				if(aPoint.X > _PMax.X && aPoint.X < _PMax.X + myFang &&
 					aPoint.Y > _PMin.Y && aPoint.Y < _PMax.Y)
 				{
 					myDistance = _Distance;
@@ -116,7 +116,7 @@ namespace RaldaVia.Utility.Formulary
 				
 				// Mouse Abstand gemessen linke Linepunkt
 				if(aPoint.X > _PMin.X && aPoint.X < _PMax.X &&
-					aPoint.Y > _PMin.Y && aPoint.Y > _PMax.Y)
+					aPoint.Y > _PMax.Y && aPoint.Y < _PMax.Y + myFang)
 				{
 					myDistance = _Distance;
 					return true;
@@ -124,7 +124,7 @@ namespace RaldaVia.Utility.Formulary
 
 				// Mouse Abstand gemessen rechtke Linepunkt
 				if(aPoint.X > _PMin.X && aPoint.X < _PMax.X &&
-					aPoint.Y < _PMin.Y && aPoint.Y < _PMax.Y)
+					aPoint.Y < _PMin.Y && aPoint.Y > _PMin.Y - myFang)
 				{
 					myDistance = _Distance;
 					return true;
