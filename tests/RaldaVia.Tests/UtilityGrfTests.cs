@@ -241,6 +241,8 @@ namespace RaldaVia.Tests {
 			Assert.True(near.ISNearLine(new PointF(0, 0), new PointF(100, 1), new PointF(50, 1.5f)));
 			Assert.False(near.ISNearLine(new PointF(0, 0), new PointF(100, 1), new PointF(-50, 0.5f)));
 			Assert.False(near.ISNearLine(new PointF(0, 0), new PointF(1, 100), new PointF(0.5f, -50)));
+			Assert.True(near.ISNearLine(new PointF(0, 10), new PointF(10, 0), new PointF(1, 9)));
+			Assert.False(near.ISNearLine(new PointF(0, 10), new PointF(10, 0), new PointF(1, 1)));
 		}
 
 		[Fact]

@@ -92,7 +92,7 @@ namespace RaldaVia.Utility.Formulary
 
 			// The perpendicular distance is computed with the static method, so the instance field
 			// above plays no part here.
-			double	_Distance	= DistancePointStraightLine.Get(_PMin, _PMax, aPoint);
+			double	_Distance	= DistancePointStraightLine.Get(aP1, aP2, aPoint);
 
 			// Strictly below the limit; a distance equal to Fang is rejected. With the default
 			// constructor Fang is 0, so nothing is ever near.
