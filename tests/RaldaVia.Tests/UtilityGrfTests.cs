@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -11,6 +12,7 @@ using DevExpress.XtraBars;
 using RaldaVia.Grf4;
 using RaldaVia.Grf5;
 using RaldaVia.Utility.CNC;
+using RaldaVia.Utility.File;
 using RaldaVia.Utility.Formulary;
 using Xunit;
 
@@ -305,6 +307,23 @@ namespace RaldaVia.Tests {
 			Assert.Equal(new[] { "G00 Z50" }, dinBack.InsertTeachIn);
 			Assert.Equal(0.01, hpglBack.Unit);
 			Assert.Equal("IN;SP1;", hpglBack.HpglFirstLine);
+		}
+
+		[Fact]
+		public void SettingsFileReadsBackAndAFileOfAnotherTypeIsRefused() {
+			string file = TempFile(".bin");
+			ToolList tools = new ToolList(2);
+			tools.Name = "Mill";
+			SerializableFile settings = new SerializableFile();
+			settings.Save(file, tools);
+			ToolList back = (ToolList)settings.Open(file);
+			Assert.Equal("Mill", back.Name);
+			Assert.Equal("Name1", back.GetTool(1).Name);
+
+			File.Delete(file);
+			settings.Save(file, new Version(1, 2));
+			Assert.Throws<SerializationException>(() => settings.Open(file));
+			File.Delete(file);
 		}
 
 		/// <summary>
