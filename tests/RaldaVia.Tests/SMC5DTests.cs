@@ -4,6 +4,9 @@ using System.IO;
 using System.Threading;
 
 using RaldaVia.SMC5D.Basics;
+using RaldaVia.SMC5D.Core;
+using RaldaVia.SMC5D.Core.Mill;
+using RaldaVia.SMC5D.Core.Sim;
 using RaldaVia.SMC5D.License;
 using RaldaVia.SMC5D.Move;
 using RaldaVia.SMC5D.Settings;
@@ -172,6 +175,33 @@ namespace RaldaVia.Tests {
 			Assert.Equal(5 * connector.SMCSettings.GetYStepsMM(), connector.GlobPosition.Y, 0);
 			// The board was not moved: the position came from the simulation.
 			Assert.Equal(0, myBoard.RecordsReceived);
+		}
+
+		/// <summary>
+		/// aCount simulation vectors of one step each along X+.
+		/// </summary>
+		private static List<P32OutputData> SimVectors(int aCount) {
+			List<P32OutputData> vectors = new List<P32OutputData>();
+			for (int i = 0; i < aCount; i++) {
+				vectors.Add(new P32OutputData { DOPISZ_DANE = new DOPISZ_DANE { X = 1, dane_osi = (ushort)AxisPlusDirection.X | 1 } });
+			}
+			return vectors;
+		}
+
+		[Fact]
+		public void SimulationStartsAgainAfterItsBufferWasTrimmed() {
+			Pic32DllSim sim = new Pic32DllSim(new ReadData());
+			sim.Speed(50);
+			sim.WRITE_DATA(SimVectors(460));
+			// Past 450 vectors the first 450 are dropped and more data is asked for.
+			while (sim.OdczytajDane.JobMode == JobModeByte.WORKING) {
+			}
+			Assert.Equal(JobModeByte.READ_DATA, sim.OdczytajDane.JobMode);
+			sim.START();
+			while (sim.OdczytajDane.JobMode == JobModeByte.WORKING) {
+			}
+			Assert.True(sim.IsJobEnd());
+			Assert.Equal(460, sim.OdczytajDane.L_Wekt);
 		}
 
 		[Fact]

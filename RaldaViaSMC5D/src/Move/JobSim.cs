@@ -90,8 +90,8 @@ namespace RaldaVia.SMC5D.Move
         /// </summary>
         private void Update()
         {
-            // Start has sent START already; a second START here would set L_Wekt back to 0
-            // after the first read had stepped, and that step would run twice.
+            // Start has sent START already; a second START here would set L_Wekt back to the
+            // first vector after the first read had stepped, and that step would run twice.
             Boolean aFirst = false;
             do
             {

@@ -200,12 +200,13 @@ namespace RaldaVia.SMC5D.Core.Sim
         }
 
         /// <summary>
-        /// Restarts from the first absolute vector; myLSave and the buffer are left as they are.
+        /// Restarts from the first vector the buffer still holds, absolute number myLSave; myLSave
+        /// and the buffer are left as they are.
         /// </summary>
         public void START()
         {
             myNext = false;
-            myOdczytajDane.L_Wekt = 0;
+            myOdczytajDane.L_Wekt = myLSave;
             myOdczytajDane.JobMode = JobModeByte.WORKING;
         }
 
