@@ -205,6 +205,24 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SimulationInitAfterAJobRunsTheNewVectorsFromTheFirst() {
+			Pic32DllSim sim = new Pic32DllSim(new ReadData());
+			sim.Speed(50);
+			sim.WRITE_DATA(SimVectors(460));
+			while (!sim.IsJobEnd()) {
+				if (sim.OdczytajDane.JobMode == JobModeByte.READ_DATA) {
+					sim.CONTINUE_JOB();
+				}
+			}
+			int x = sim.OdczytajDane.X;
+			sim.Init();
+			sim.WRITE_DATA(SimVectors(3));
+			while (sim.OdczytajDane.JobMode == JobModeByte.WORKING) {
+			}
+			Assert.Equal(x + 3, sim.OdczytajDane.X);
+		}
+
+		[Fact]
 		public void HomingJoggingAndOutputsMoveAndSwitchTheBoard() {
 			Connector connector = Connect();
 			SMCSettings settings = connector.SMCSettings;

@@ -67,6 +67,9 @@ namespace RaldaVia.SMC5D.Core.Sim
         public void Init()
         {
             myDeltaPic.Clear();
+            myLSave = 0;
+            myNext = false;
+            myOdczytajDane.L_Wekt = 0;
         }
 
         /// <summary>
