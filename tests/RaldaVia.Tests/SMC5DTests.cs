@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 
 using RaldaVia.SMC5D.Basics;
@@ -118,6 +120,28 @@ namespace RaldaVia.Tests {
 			// With the same host and port the transport is kept and polling starts again.
 			connector.Reconnect();
 			Assert.True(WaitFor(() => connector.Status == SMCStatus.Ready && connector.Enabled));
+		}
+
+		[Fact]
+		public void LanReceivesAWholeReplyThatCameInTwoParts() {
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			TCPClient client = new TCPClient("localhost", ((IPEndPoint)listener.LocalEndpoint).Port, "127.0.0.1", 64, 25);
+			client.Init();
+			using (TcpClient board = listener.AcceptTcpClient()) {
+				listener.Stop();
+				Assert.True(WaitFor(() => client.Connected));
+				Thread.Sleep(100);
+				byte[] reply = new byte[64];
+				for (int i = 0; i < reply.Length; i++) {
+					reply[i] = (byte)(i + 1);
+				}
+				NetworkStream stream = board.GetStream();
+				stream.Write(reply, 0, 10);
+				new Thread(() => { Thread.Sleep(200); stream.Write(reply, 10, 54); }).Start();
+				Assert.Equal(reply, client.ReceiveData(64));
+				client.Close();
+			}
 		}
 
 		[Fact]

@@ -20,7 +20,7 @@ namespace RaldaVia.SMC5D.Core
         private bool myCloseListenForClient;
         private NetworkStream myClientStream;
         /// <summary>
-        /// Buffer size for the socket and for each read; the constructor overwrites this default.
+        /// Buffer size for the socket; the constructor overwrites this default.
         /// </summary>
         private int mySize = 64;
 
@@ -161,11 +161,17 @@ namespace RaldaVia.SMC5D.Core
             {
                 try
                 {
-                    // aLength is ignored; up to mySize bytes are read, and the whole buffer is
-                    // returned without the count, so any tail past the bytes read is zero.
-                    byte[] eRecieved = new byte[mySize];
-                    int eLength = myClientStream.Read(eRecieved, 0, eRecieved.Length);
-                    if (eLength == 0)
+                    // Reads until aLength bytes, one whole frame, have come, however the peer's
+                    // frame was split across reads.
+                    byte[] eRecieved = new byte[aLength];
+                    int eLength = 0;
+                    int eRead;
+                    do
+                    {
+                        eRead = myClientStream.Read(eRecieved, eLength, eRecieved.Length - eLength);
+                        eLength += eRead;
+                    } while (eRead > 0 && eLength < eRecieved.Length);
+                    if (eRead == 0)
                     {
                         // Zero bytes means the peer closed its side; the stream stays set, so the
                         // next call takes the branch above.
