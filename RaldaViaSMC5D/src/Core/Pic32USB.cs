@@ -1729,8 +1729,8 @@ namespace RaldaVia.SMC5D.Core
                         if (Pic32Command != null)
                         {
                             Pic32Command("Error: WRITE_LASER_GRANIT_INIT command not sented", aStructBytes[63], null);
-                            return false;
                         }
+                        return false;
                     }
                     if (Pic32Command != null)
                     {
