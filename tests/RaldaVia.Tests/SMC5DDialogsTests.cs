@@ -113,6 +113,22 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SetPasswordAsksNoNewOneWhenTheLoginIsAborted() {
+			myConnector.SMCSettings.Password.Password = "secret";
+			System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+			answer.Tick += (s, e) => {
+				Application.OpenForms.OfType<DlgLogin>().ToList().ForEach(d => Click(Find<Control>(d, "simpleButtonAbort")));
+				Application.OpenForms.OfType<DlgNewPassword>().ToList().ForEach(d => d.DialogResult = DialogResult.OK);
+			};
+			using (Password page = new Password(myConnector.SMCSettings)) {
+				answer.Start();
+				Click(Find<Control>(page, "simpleButtonSetPassword"));
+				answer.Dispose();
+			}
+			Assert.Equal("secret", myConnector.SMCSettings.Password.Password);
+		}
+
+		[Fact]
 		public void AxisCompensationImportReadsTheXAndYFiles() {
 			string x = Path.Combine(myDir, "x.txt"), y = Path.Combine(myDir, "y.txt");
 			File.WriteAllLines(x, new[] { "0.01", "0.02", "0.03" });

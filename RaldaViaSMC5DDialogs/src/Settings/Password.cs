@@ -148,9 +148,9 @@ namespace RaldaVia.SMC5D.Dialogs.Settings
             {
                 DlgLogin myDlg = new DlgLogin(mySMCSettings.Password);
 
-                // Only Abort leaves the password unchanged here; any other result goes on to the
-                // new password dialog.
-                if (myDlg.ShowDialog(this) == DialogResult.Abort)
+                // Only OK, a right password, goes on to the new password dialog; Abort, closing
+                // the login or any other result leaves the password unchanged.
+                if (myDlg.ShowDialog(this) != DialogResult.OK)
                 {
                     return;
                 }
