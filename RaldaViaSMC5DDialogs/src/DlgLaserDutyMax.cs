@@ -76,12 +76,12 @@ namespace RaldaVia.SMC5D.Dialogs
         }
 
         /// <summary>
-        /// Reading truncates to byte, so track bar values above 255 wrap, for example 300 reads
-        /// back as 44.
+        /// The max-power track bar's value in tenths of a percent, 1 to 1000, a ushort like
+        /// INIT_LASER.MaxPower.
         /// </summary>
-        public byte Speed
+        public ushort Speed
         {
-            get { return (byte)trackBarControlMaxPower.Value; }
+            get { return (ushort)trackBarControlMaxPower.Value; }
             set
             {
                 if (trackBarControlMaxPower.Properties.Maximum >= value && trackBarControlMaxPower.Properties.Minimum <= value)

@@ -204,6 +204,16 @@ namespace RaldaVia.Tests {
 			}
 		}
 
+		[Fact]
+		public void LaserDutySpeedReadsTheWholeMaxPower() {
+			using (LaserSwitchesControl laser = new LaserSwitchesControl()) {
+				laser.Init(myConnector, new SMC5D.Move.ManualMove(myConnector), Path.Combine(myDir, "laser.xml"), myConnector.SMCSettings.Spindle);
+				Form duty = (Form)typeof(LaserSwitchesControl).GetField("myDlgLaserDutyMax", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(laser);
+				Find<TrackBarControl>(duty, "trackBarControlMaxPower").Value = 300;
+				Assert.Equal(300, Convert.ToInt32(duty.GetType().GetProperty("Speed").GetValue(duty)));
+			}
+		}
+
 		/// <summary>
 		/// 003's trial rule: the first check of a new board starts the trial (shown as licensed),
 		/// from the next on the board counts as a trial, not licensed.
