@@ -78,9 +78,9 @@ namespace RaldaVia.SMC5D.Dialogs
         {
             lock (this)
             {
-                if (trackBarControl.Value > 0)
+                if (trackBarControl.Value < 226)
                 {
-                    trackBarControl.Value--;
+                    trackBarControl.Value++;
                     // Unlike the slider handler, these send the raw level without GetSMCLevel
                     // scaling.
                     mySwitch.SetPWM((byte)trackBarControl.Value, myConnector.ODCZYTAJ_DANE.PWM_Number);
@@ -91,9 +91,9 @@ namespace RaldaVia.SMC5D.Dialogs
         public void SpindleSpeedMinus()
         {
             lock (this) {
-                if (trackBarControl.Value < 226)
+                if (trackBarControl.Value > 0)
                 {
-                    trackBarControl.Value++;
+                    trackBarControl.Value--;
                     mySwitch.SetPWM((byte)trackBarControl.Value, myConnector.ODCZYTAJ_DANE.PWM_Number);
                 }
             }

@@ -189,6 +189,19 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SpindleSpeedPlusRaisesAndMinusLowersTheLevel() {
+			using (DlgSpindleMinMax dialog = new DlgSpindleMinMax(myConnector, myConnector.SMCSettings.Spindle, 10, 10)) {
+				TrackBarControl level = Find<TrackBarControl>(dialog, "trackBarControl");
+				level.Value = 5;
+				dialog.SpindleSpeedPlus();
+				Assert.Equal(6, level.Value);
+				dialog.SpindleSpeedMinus();
+				dialog.SpindleSpeedMinus();
+				Assert.Equal(4, level.Value);
+			}
+		}
+
+		[Fact]
 		public void AddedLaserMaterialIsSavedAndOfferedByTheDutyPresets() {
 			string file = Path.Combine(myDir, "laser.xml");
 			LaserListSettings list = new LaserListSettings();
