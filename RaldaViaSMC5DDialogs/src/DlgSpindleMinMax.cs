@@ -81,9 +81,8 @@ namespace RaldaVia.SMC5D.Dialogs
                 if (trackBarControl.Value < 226)
                 {
                     trackBarControl.Value++;
-                    // Unlike the slider handler, these send the raw level without GetSMCLevel
-                    // scaling.
-                    mySwitch.SetPWM((byte)trackBarControl.Value, myConnector.ODCZYTAJ_DANE.PWM_Number);
+                    // Like the slider handler, these send the level scaled by GetSMCLevel.
+                    mySwitch.SetPWM(GetSMCLevel((byte)trackBarControl.Value), myConnector.ODCZYTAJ_DANE.PWM_Number);
                 }
             }
         }
@@ -94,7 +93,7 @@ namespace RaldaVia.SMC5D.Dialogs
                 if (trackBarControl.Value > 0)
                 {
                     trackBarControl.Value--;
-                    mySwitch.SetPWM((byte)trackBarControl.Value, myConnector.ODCZYTAJ_DANE.PWM_Number);
+                    mySwitch.SetPWM(GetSMCLevel((byte)trackBarControl.Value), myConnector.ODCZYTAJ_DANE.PWM_Number);
                 }
             }
         }

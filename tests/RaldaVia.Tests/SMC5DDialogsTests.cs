@@ -202,6 +202,17 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SpindleSpeedPlusSetsTheBoardsPwmScaledToTheMaximum() {
+			using (DlgSpindleMinMax dialog = new DlgSpindleMinMax(myConnector, myConnector.SMCSettings.Spindle, 10, 10)) {
+				dialog.Show();
+				Find<TrackBarControl>(dialog, "trackBarControl").Value = 5;
+				dialog.SpindleSpeedPlus();
+			}
+			int expected = myConnector.SMCSettings.MAXSpindleSpeedOutput * 6 / 10;
+			Assert.True(WaitFor(() => { myConnector.RefreshGlobPos(); return myConnector.GlobPosition.SpindleSpeed == expected; }), "pwm " + myConnector.GlobPosition.SpindleSpeed);
+		}
+
+		[Fact]
 		public void AddedLaserMaterialIsSavedAndOfferedByTheDutyPresets() {
 			string file = Path.Combine(myDir, "laser.xml");
 			LaserListSettings list = new LaserListSettings();
