@@ -88,6 +88,16 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SettingsDialogOkKeepsTheSteppingDriversFrequency() {
+			myConnector.SMCSettings.SteppingDriver.Frequence = 100;
+			using (DlgSettings dialog = new DlgSettings(myConnector, Concept(), Path.Combine(myDir, "none.xml"), myConnector.GlobPosition, 0, new SMC5dSettings(), false)) {
+				dialog.Show();
+				Click(Find<Control>(dialog, "buttonOK"));
+			}
+			Assert.Equal(100, myConnector.SMCSettings.SteppingDriver.Frequence);
+		}
+
+		[Fact]
 		public void SlaveSettingsDialogOkKeepsTheSettingsAndReconnects() {
 			myConnector.SMCSettings.AxisY.StepsTurn = 800;
 			using (DlgSettingsSlave dialog = new DlgSettingsSlave(myConnector, new SMC5dSettings())) {

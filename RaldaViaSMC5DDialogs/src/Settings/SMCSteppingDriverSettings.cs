@@ -17,7 +17,7 @@ namespace RaldaVia.SMC5D.Dialogs.Settings {
             set {
                 mySoftwareVersion = value;
 
-                if (mySoftwareVersion.Version != SoftwareVersion.Vers.Standard) {
+                if (mySoftwareVersion.Version == SoftwareVersion.Vers.Standard) {
                     spinEditFreq.Properties.MaxValue = 32;
                     spinEditFreq.Update ();
                 }
@@ -25,11 +25,12 @@ namespace RaldaVia.SMC5D.Dialogs.Settings {
             }
         }
         /// <summary>
-        /// This only applies when the version is already Standard, so set SoftwareVersion first.
+        /// This only applies when the version is other than Standard, which stays at 32, so set
+        /// SoftwareVersion first.
         /// </summary>
         public byte MaxFreqDlg {
             set {
-                if (mySoftwareVersion.Version == SoftwareVersion.Vers.Standard)
+                if (mySoftwareVersion.Version != SoftwareVersion.Vers.Standard)
                     spinEditFreq.Properties.MaxValue = value;
             }
         }
