@@ -148,11 +148,8 @@ namespace SvgForCncLib {
         public void addPathGroup(PathGroup p) {
             list.Add(p);
         }
-        /// <summary>
-        /// Casts a stored PathGroup to Path, so this throws InvalidCastException; use the indexer.
-        /// </summary>
-        public Path getPathGroup(int ndx) {
-            return (Path)list[ndx];
+        public PathGroup getPathGroup(int ndx) {
+            return (PathGroup)list[ndx];
         }
         public int getPathGroupsCount() {
             return list.Count;

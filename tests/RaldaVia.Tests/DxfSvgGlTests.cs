@@ -172,6 +172,23 @@ namespace RaldaVia.Tests {
 			Assert.Equal(20, group[1].getLastPoint().Y, 6);
 		}
 
+		/// <summary>The groups of an SVG document holding aShapes, at resolution 50.</summary>
+		private static PathGroups ReadSvg(string aShapes, double aDeltaL) {
+			SvgDoc document = new SvgDoc();
+			Assert.True(document.LoadFromFile(TempFile(".svg", "<?xml version=\"1.0\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\">" + aShapes + "</svg>")));
+			return SvgHelper.convertSVGDocument(document.GetSvgRoot(), 50, aDeltaL, 1);
+		}
+
+		private static List<PathPoint> Points(Path aPath) {
+			return Enumerable.Range(0, aPath.getPointsCount()).Select(i => aPath[i]).ToList();
+		}
+
+		[Fact]
+		public void SvgPathGroupIsHandedOutByItsIndex() {
+			PathGroups groups = ReadSvg("<line x1=\"0\" y1=\"0\" x2=\"10\" y2=\"0\" stroke=\"#000000\"/>", 0.1);
+			Assert.Same(groups[0], groups.getPathGroup(0));
+		}
+
 		/// <summary>The Professional view with its mouse handlers reachable.</summary>
 		private class View : OpenGLControlProfessional {
 			public void Drag(int aX1, int aY1, int aX2, int aY2) {
