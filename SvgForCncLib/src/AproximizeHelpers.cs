@@ -79,16 +79,15 @@ namespace SvgForCncLib
         /// </summary>
         public static void aproximizeCurve(PathPoint a, PathPoint b, PathPoint c, PathPoint d, int resolution, double deltaL, ref Path path)
         {
-         // The curve is split over the t range of 1.0, so deltaL is compared against a step in t,
-         // not a length along the curve.
-         double dt = 1.0/countResolution(1.0,resolution,deltaL);
+         // The steps are counted from the curve's size, the length of its control polygon, which
+         // deltaL is compared against as for a line.
+         double dt = 1.0/countResolution(MathHelper.getLineLength(a,b)+MathHelper.getLineLength(b,c)+MathHelper.getLineLength(c,d),resolution,deltaL);
             double t=0;
             //1 Q0 - P0 Q1 - P1 Q2 - P2 Q3 - P3  
             double x=0; 
             double y=0;
-            // t=1 is never sampled, so the curve's end point is left out, and it may be missed
-            // entirely when the steps accumulate rounding. The next segment or line provides the
-            // end.
+            // The steps stop short of t=1, or just on it when they accumulate rounding; the end
+            // point is added after them, so a path that ends with the curve reaches its end.
             while(t<1)
             {
             x=(1-t)*(1-t)*(1-t)*a.X+3*(1-t)*(1-t)*t*b.X+3*(1-t)*t*t*c.X+t*t*t*d.X;
@@ -96,13 +95,14 @@ namespace SvgForCncLib
             path.addPoint(new PathPoint(x,y));
             t+=dt;
             }
+            path.addPoint(d);
         }
         /// <summary>
         /// 辅助近似二次贝塞尔曲线方法
         /// </summary>
         public static void aproximizeQuadraticCurve(PathPoint a, PathPoint b, PathPoint c, int resolution, double deltaL, ref Path path)
         {
-            double dt = 1.0/countResolution(1.0,resolution,deltaL);
+            double dt = 1.0/countResolution(MathHelper.getLineLength(a,b)+MathHelper.getLineLength(b,c),resolution,deltaL);
             double t = 0;
             double x = 0;
             double y = 0;
@@ -114,7 +114,7 @@ namespace SvgForCncLib
                 path.addPoint(new PathPoint(x, y));
                 t += dt;
             }
-
+            path.addPoint(c);
         }
 
         /// <summary>

@@ -189,6 +189,19 @@ namespace RaldaVia.Tests {
 			Assert.Same(groups[0], groups.getPathGroup(0));
 		}
 
+		[Fact]
+		public void SvgCurvesAreSampledByTheirSizeToTheirEnd() {
+			// a minimum step of 1, as for lines: the curve, 30 long, still rises to 7.5
+			List<PathPoint> curve = Points(ReadSvg("<path d=\"M 0 0 C 0 10 10 10 10 0\" stroke=\"#000000\"/>", 1)[0][0]);
+			Assert.Equal(7.5, curve.Max(p => p.Y), 1);
+			Assert.Equal(10, curve.Last().X, 6);
+			// a half circle of radius 10, read with the program's 1 degree for arcs
+			List<PathPoint> arc = Points(ReadSvg("<path d=\"M 0 0 A 10 10 0 0 1 20 0\" stroke=\"#000000\"/>", 0.1)[0][0]);
+			Assert.True(arc.Count > 20);
+			Assert.All(arc, p => Assert.Equal(10, Math.Sqrt((p.X - 10) * (p.X - 10) + p.Y * p.Y), 2));
+			Assert.Equal(20, arc.Last().X, 6);
+		}
+
 		/// <summary>The Professional view with its mouse handlers reachable.</summary>
 		private class View : OpenGLControlProfessional {
 			public void Drag(int aX1, int aY1, int aX2, int aY2) {
