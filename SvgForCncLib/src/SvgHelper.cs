@@ -143,8 +143,6 @@ namespace SvgForCncLib
                 // Starts from the identity and multiplies each function on the right, in the order
                 // written.
                 Matrix m = MathHelper.getScalingMatrix(1, 1);
-                // SkewX, SkewY and Matrix entries are collected but never multiplied in, so they
-                // have no effect on the result.
                 for (int i = 0; i < functions.getFunctionsCount(); i++) {
                     if (functions[i].getType() == TransformType.Scale) {
                         if (functions[i].getParametersCount() == 2)
@@ -160,6 +158,14 @@ namespace SvgForCncLib
                         else
                             m *= MathHelper.getTranslationMatrix(functions[i].getParameter(0), 0);
                     }
+                    if (functions[i].getType() == TransformType.SkewX)
+                        m *= MathHelper.getSkewXMatrix(MathHelper.degreeToRadian(functions[i].getParameter(0)));
+                    if (functions[i].getType() == TransformType.SkewY)
+                        m *= MathHelper.getSkewYMatrix(MathHelper.degreeToRadian(functions[i].getParameter(0)));
+                    // get3x3Matrix lays the values out for column vectors; transposed, they suit
+                    // the row vectors the points are.
+                    if (functions[i].getType() == TransformType.Matrix)
+                        m *= MathHelper.transposeMatrix(MathHelper.get3x3Matrix(functions[i].getParameter(0), functions[i].getParameter(1), functions[i].getParameter(2), functions[i].getParameter(3), functions[i].getParameter(4), functions[i].getParameter(5)));
                 }
                 return m;
             }

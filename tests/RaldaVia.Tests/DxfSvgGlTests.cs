@@ -202,6 +202,16 @@ namespace RaldaVia.Tests {
 			Assert.Equal(20, arc.Last().X, 6);
 		}
 
+		[Fact]
+		public void SvgGroupMatrixAndSkewTransformsMoveItsShapes() {
+			PathGroups groups = ReadSvg("<g transform=\"matrix(0,1,-1,0,100,50)\"><line x1=\"0\" y1=\"0\" x2=\"10\" y2=\"0\" stroke=\"#000000\"/></g>"
+				+ "<g transform=\"skewX(45)\"><line x1=\"0\" y1=\"10\" x2=\"0\" y2=\"20\" stroke=\"#000000\"/></g>", 0.1);
+			// turned a quarter and moved by 100,50: 10,0 comes to 100,60; skewed, 0,10 comes to 10,10
+			Assert.Equal(100, groups[0][0].getLastPoint().X, 6);
+			Assert.Equal(60, groups[0][0].getLastPoint().Y, 6);
+			Assert.Equal(10, groups[0][1][0].X, 6);
+		}
+
 		/// <summary>The Professional view with its mouse handlers reachable.</summary>
 		private class View : OpenGLControlProfessional {
 			public void Drag(int aX1, int aY1, int aX2, int aY2) {
