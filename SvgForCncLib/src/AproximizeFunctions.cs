@@ -65,9 +65,9 @@ namespace SvgForCncLib
         /// </summary>
         public static Path aproximizePolygon(Path _poly, Matrix mat, int resolution,double deltaL)
         {
-           // The polygon is always closed here: every consecutive pair is sampled, then the last
-           // vertex is joined back to the first. With zero points, quater is -1 and the closing
-           // index fails; one point yields a zero-length edge.
+           // Every consecutive pair is sampled, then, unless _poly is a polyline, the last vertex
+           // is joined back to the first. With zero points, quater is -1 and the closing index
+           // fails; one point yields a zero-length edge.
            Path polygon=new Path(PathType.Polygon);
            int quater = _poly.getPointsCount()-1;
             for(int i=0;i<_poly.getPointsCount()-1;i++)
@@ -78,12 +78,14 @@ namespace SvgForCncLib
                    {AproximizeHelpers.aproximizeLineFunction(_poly[i], _poly[i + 1], resolution,deltaL, ref polygon);}
             }
             
-            // This is the closing edge, from the last vertex back to vertex 0. The first point is
-            // not repeated before this edge, so its end lands on the start.
-            if (_poly[quater].X == _poly[0].X)
-                { AproximizeHelpers.aproximizeXFunction(_poly[quater], _poly[0], resolution,deltaL, ref polygon); }
-            else
-                { AproximizeHelpers.aproximizeLineFunction(_poly[quater], _poly[0], resolution, deltaL, ref polygon); }
+            // This is the closing edge, from the last vertex back to vertex 0, which a polyline
+            // has not. The first point is not repeated before this edge, so its end lands on the
+            // start.
+            if (_poly.getType() != PathType.PolyLine)
+                if (_poly[quater].X == _poly[0].X)
+                    { AproximizeHelpers.aproximizeXFunction(_poly[quater], _poly[0], resolution,deltaL, ref polygon); }
+                else
+                    { AproximizeHelpers.aproximizeLineFunction(_poly[quater], _poly[0], resolution, deltaL, ref polygon); }
            
             return applyTransform(polygon,mat);
         }

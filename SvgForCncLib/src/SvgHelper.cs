@@ -302,12 +302,12 @@ namespace SvgForCncLib
                             pr.setColor(color);
                             g.addPath(pr);
                         }
-                        if (tag == "polygon") {
+                        if (tag == "polygon" || tag == "polyline") {
                             // Decimal points are swapped for commas before parsing; ParseDecimal
                             // is expected to read comma decimals. Coordinates are read in x,y
                             // pairs, so an odd count of numbers reads past the end.
                             string[] parts = getElementAttribute("points", values, types).ToString().Trim().Replace(',', ' ').Replace('.', ',').Split(' ');
-                            Path path = new Path(PathType.PolyLine);
+                            Path path = new Path(tag == "polyline" ? PathType.PolyLine : PathType.Polygon);
                             for (int i = 0; i < parts.Length; i += 2) {
                                 path.addPoint(new PathPoint(MathHelper.ParseDecimal(parts[i]), MathHelper.ParseDecimal(parts[i + 1])));
                             }

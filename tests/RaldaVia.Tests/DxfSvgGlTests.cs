@@ -212,6 +212,13 @@ namespace RaldaVia.Tests {
 			Assert.Equal(10, groups[0][1][0].X, 6);
 		}
 
+		[Fact]
+		public void SvgPolylineIsReadWithoutItsClosingEdge() {
+			Path polyline = ReadSvg("<polyline points=\"0,0 10,0 10,10\" stroke=\"#000000\"/>", 0.1)[0][0];
+			Assert.Equal(10, polyline.getLastPoint().X, 6);
+			Assert.Equal(10, polyline.getLastPoint().Y, 6);
+		}
+
 		/// <summary>The Professional view with its mouse handlers reachable.</summary>
 		private class View : OpenGLControlProfessional {
 			public void Drag(int aX1, int aY1, int aX2, int aY2) {
