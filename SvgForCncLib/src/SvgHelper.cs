@@ -304,9 +304,10 @@ namespace SvgForCncLib
                         }
                         if (tag == "polygon" || tag == "polyline") {
                             // Decimal points are swapped for commas before parsing; ParseDecimal
-                            // is expected to read comma decimals. Coordinates are read in x,y
-                            // pairs, so an odd count of numbers reads past the end.
-                            string[] parts = getElementAttribute("points", values, types).ToString().Trim().Replace(',', ' ').Replace('.', ',').Split(' ');
+                            // is expected to read comma decimals. Commas and any run of white space
+                            // separate the numbers. Coordinates are read in x,y pairs, so an odd
+                            // count of numbers reads past the end.
+                            string[] parts = getElementAttribute("points", values, types).ToString().Trim().Replace(',', ' ').Replace('.', ',').Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                             Path path = new Path(tag == "polyline" ? PathType.PolyLine : PathType.Polygon);
                             for (int i = 0; i < parts.Length; i += 2) {
                                 path.addPoint(new PathPoint(MathHelper.ParseDecimal(parts[i]), MathHelper.ParseDecimal(parts[i + 1])));

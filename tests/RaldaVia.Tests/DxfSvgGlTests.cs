@@ -219,6 +219,13 @@ namespace RaldaVia.Tests {
 			Assert.Equal(10, polyline.getLastPoint().Y, 6);
 		}
 
+		[Fact]
+		public void SvgPolygonPointsAreSeparatedByCommasAndAnyWhiteSpace() {
+			PathGroup group = ReadSvg("<polygon points=\"0,0, 10,0, 10,10\" stroke=\"#000000\"/><polygon points=\"0,0\n  10,0\n  10,10\" stroke=\"#000000\"/>", 0.1)[0];
+			Assert.Equal(2, group.getPathsCount());
+			Assert.All(new[] { group[0], group[1] }, p => Assert.Contains(Points(p), q => q.X == 10 && q.Y == 0));
+		}
+
 		/// <summary>The Professional view with its mouse handlers reachable.</summary>
 		private class View : OpenGLControlProfessional {
 			public void Drag(int aX1, int aY1, int aX2, int aY2) {
