@@ -140,10 +140,11 @@ namespace SvgForCncLib
                         }
                     }
                 }
-                // Starts from the identity and multiplies each function on the right, in the order
-                // written.
+                // Starts from the identity and multiplies each function on the right, from the last
+                // written to the first, as the point, a row vector on the left, takes the rightmost
+                // function first.
                 Matrix m = MathHelper.getScalingMatrix(1, 1);
-                for (int i = 0; i < functions.getFunctionsCount(); i++) {
+                for (int i = functions.getFunctionsCount() - 1; i >= 0; i--) {
                     if (functions[i].getType() == TransformType.Scale) {
                         if (functions[i].getParametersCount() == 2)
                             m *= MathHelper.getScalingMatrix(functions[i].getParameter(0), functions[i].getParameter(1));
@@ -258,8 +259,8 @@ namespace SvgForCncLib
                             path.addPoint(new PathPoint(x + w, y));
                             path.addPoint(new PathPoint(x + w, y + h));
                             path.addPoint(new PathPoint(x, y + h));
-                            // The string concatenation is parsed as one list, so the group
-                            // transform is applied before the inherited one.
+                            // The string concatenation is parsed as one list, outermost group first,
+                            // so the innermost group's transform is applied first.
                             Matrix m = getTransformMatrix(_transform + transform);
                             // The approximated copy is a new path, so it takes the colour here.
                             path = AproximizeFunctions.aproximizePolygon(path, m, resolution, deltaL);
@@ -528,8 +529,8 @@ namespace SvgForCncLib
                         }
                     }
                     // Recurses into every child, including shapes, passing the combined transform
-                    // down.
-                    readDocumentRecursive(child, g, resolution, deltaL, deltaFi, _transform + transform);
+                    // down, the child's own after the enclosing ones.
+                    readDocumentRecursive(child, g, resolution, deltaL, deltaFi, transform + _transform);
                 }
             }
         }

@@ -213,6 +213,15 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SvgTransformFunctionsApplyFromTheRightmostAndTheInnerGroupFirst() {
+			PathGroups groups = ReadSvg("<g transform=\"translate(100,0) scale(2)\"><line x1=\"1\" y1=\"0\" x2=\"2\" y2=\"0\" stroke=\"#000000\"/></g>"
+				+ "<g transform=\"translate(100,0)\"><g transform=\"scale(2)\"><line x1=\"1\" y1=\"0\" x2=\"2\" y2=\"0\" stroke=\"#000000\"/></g></g>", 0.1);
+			// 1,0 scaled to 2,0, then moved to 102,0
+			Assert.Equal(102, groups[0][0][0].X, 6);
+			Assert.Equal(102, groups[0][1][0].X, 6);
+		}
+
+		[Fact]
 		public void SvgPolylineIsReadWithoutItsClosingEdge() {
 			Path polyline = ReadSvg("<polyline points=\"0,0 10,0 10,10\" stroke=\"#000000\"/>", 0.1)[0][0];
 			Assert.Equal(10, polyline.getLastPoint().X, 6);
