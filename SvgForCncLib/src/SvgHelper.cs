@@ -46,9 +46,9 @@ namespace SvgForCncLib
                 string function = "";
                 // Puts a space before each function keyword so Split(' ') yields one token per
                 // function, e.g. "translate(10,20)scale(2)" becomes "translate(10,20)" and
-                // "scale(2)". Spaces inside a function's argument list also split it, so only
-                // comma-separated arguments stay in one token.
-                string[] parts = transform.Replace("scale", " scale").Replace("scale ", "scale").
+                // "scale(2)". Arguments parted by white space, with or without a comma, are first
+                // parted by a comma alone, so that each function stays one token.
+                string[] parts = System.Text.RegularExpressions.Regex.Replace(transform, @"(?<=[\d.])[\s,]+(?=[-+\d.])", ",").Replace("scale", " scale").Replace("scale ", "scale").
                     Replace("rotate", " rotate").Replace("translate", " translate").
                     Replace("translate ", " translate").Replace("matrix", " matrix").
                     Replace("skewX", " skewX").Replace("skewY", " skewY").

@@ -222,6 +222,13 @@ namespace RaldaVia.Tests {
 		}
 
 		[Fact]
+		public void SvgTransformArgumentsArePartedByCommasOrWhiteSpace() {
+			PathGroups groups = ReadSvg("<g transform=\"translate(10, 20)\"><line x1=\"0\" y1=\"0\" x2=\"1\" y2=\"0\" stroke=\"#000000\"/></g>"
+				+ "<g transform=\"matrix(1 0 0 1 30 40)\"><line x1=\"0\" y1=\"0\" x2=\"1\" y2=\"0\" stroke=\"#000000\"/></g>", 0.1);
+			Assert.Equal(new[] { 10.0, 20.0, 30.0, 40.0 }, new[] { groups[0][0][0].X, groups[0][0][0].Y, groups[0][1][0].X, groups[0][1][0].Y });
+		}
+
+		[Fact]
 		public void SvgPolylineIsReadWithoutItsClosingEdge() {
 			Path polyline = ReadSvg("<polyline points=\"0,0 10,0 10,10\" stroke=\"#000000\"/>", 0.1)[0][0];
 			Assert.Equal(10, polyline.getLastPoint().X, 6);
