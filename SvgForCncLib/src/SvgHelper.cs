@@ -246,10 +246,10 @@ namespace SvgForCncLib
                             color = Color.Black;
                         if (tag == "rect") {
                             double x, y, w, h;
-                            // x, y, width and height must all be present; a missing one makes
-                            // ToString throw on null.
-                            x = MathHelper.ParseDecimal(getElementAttribute("x", values, types).ToString());
-                            y = MathHelper.ParseDecimal(getElementAttribute("y", values, types).ToString());
+                            // x and y default to 0 when absent, as Convert.ToString gives "" for
+                            // null; width and height must be present, or ToString throws on null.
+                            x = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("x", values, types)));
+                            y = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("y", values, types)));
                             w = MathHelper.ParseDecimal(getElementAttribute("width", values, types).ToString());
                             h = MathHelper.ParseDecimal(getElementAttribute("height", values, types).ToString());
 
@@ -270,10 +270,10 @@ namespace SvgForCncLib
                         }
                         if (tag == "line") {
                             double x1, y1, x2, y2;
-                            x1 = MathHelper.ParseDecimal(getElementAttribute("x1", values, types).ToString());
-                            y1 = MathHelper.ParseDecimal(getElementAttribute("y1", values, types).ToString());
-                            x2 = MathHelper.ParseDecimal(getElementAttribute("x2", values, types).ToString());
-                            y2 = MathHelper.ParseDecimal(getElementAttribute("y2", values, types).ToString());
+                            x1 = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("x1", values, types)));
+                            y1 = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("y1", values, types)));
+                            x2 = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("x2", values, types)));
+                            y2 = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("y2", values, types)));
                             Matrix m = getTransformMatrix(_transform + transform);
                             Path pr = AproximizeFunctions.aproximizeLine(new PathPoint(x1, y1), new PathPoint(x2, y2), m, resolution, deltaL);
                             pr.setColor(color);
@@ -294,8 +294,10 @@ namespace SvgForCncLib
                         }
                         if (tag == "ellipse") {
                             double cx, cy, rx, ry;
-                            cx = MathHelper.ParseDecimal(getElementAttribute("cx", values, types).ToString());
-                            cy = MathHelper.ParseDecimal(getElementAttribute("cy", values, types).ToString());
+                            // cx and cy default to 0 when absent, as Convert.ToString gives "" for
+                            // null.
+                            cx = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("cx", values, types)));
+                            cy = MathHelper.ParseDecimal(Convert.ToString(getElementAttribute("cy", values, types)));
                             rx = MathHelper.ParseDecimal(getElementAttribute("rx", values, types).ToString());
                             ry = MathHelper.ParseDecimal(getElementAttribute("ry", values, types).ToString());
                             Matrix m = getTransformMatrix(_transform + transform);

@@ -172,6 +172,15 @@ namespace RaldaVia.Tests {
 			Assert.Equal(20, group[1].getLastPoint().Y, 6);
 		}
 
+		[Fact]
+		public void SvgShapesWithoutTheirPositionStandAtZero() {
+			PathGroup group = ReadSvg("<rect width=\"20\" height=\"10\" stroke=\"#000000\"/><line x2=\"5\" stroke=\"#000000\"/><ellipse rx=\"4\" ry=\"2\" stroke=\"#000000\"/>", 0.1)[0];
+			Assert.Equal(3, group.getPathsCount());
+			Assert.Equal(20, Points(group[0]).Max(p => p.X), 6);
+			Assert.Equal(5, group[1].getLastPoint().X, 6);
+			Assert.Equal(-4, Points(group[2]).Min(p => p.X), 6);
+		}
+
 		/// <summary>The groups of an SVG document holding aShapes, at resolution 50.</summary>
 		private static PathGroups ReadSvg(string aShapes, double aDeltaL) {
 			SvgDoc document = new SvgDoc();
