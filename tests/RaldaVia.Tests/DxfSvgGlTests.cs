@@ -341,6 +341,10 @@ namespace RaldaVia.Tests {
 			float xMin = float.MaxValue, yMin = float.MaxValue, zMin = float.MaxValue, xMax = float.MinValue, yMax = float.MinValue, zMax = float.MinValue;
 			plane.BoundingBox(ref xMin, ref yMin, ref zMin, ref xMax, ref yMax, ref zMax);
 			Assert.Equal(new[] { 0f, 0f, 0f, 100f, 50f, 0f }, new[] { xMin, yMin, zMin, xMax, yMax, zMax });
+			// the same plane made from its degrees is sampled over the whole 0..1 window
+			Surface byDegree = new Surface(1, 1, new float[,,] { { { 0, 0, 0, 1 }, { 0, 50, 0, 1 } }, { { 100, 0, 0, 1 }, { 100, 50, 0, 1 } } }, new float[] { 0, 0, 1, 1 }, new float[] { 0, 0, 1, 1 });
+			byDegree.UpdateRefinement(1);
+			Assert.Equal(5000, StlTriangles(byDegree.WriteBinarySTL).Sum(t => Math.Abs((t[1][0] - t[0][0]) * (t[2][1] - t[0][1]) - (t[2][0] - t[0][0]) * (t[1][1] - t[0][1])) / 2), 2);
 		}
 
 		[Fact]

@@ -662,6 +662,14 @@ namespace RaldaVia.GlView.Nurbs
             this.vDegree = vDegree;
             this.uOrder = uDegree + 1;
             this.vOrder = vDegree + 1;
+            uStart = 0.0f;
+            vStart = 0.0f;
+            uEnd = 1.0f;
+            vEnd = 1.0f;
+            uSpan = 100.0f;
+            vSpan = 100.0f;
+            uSubdivision = 10;
+            vSubdivision = 10;
         }
 
 
