@@ -95,9 +95,12 @@ namespace SvgForCncLib
                         else {
                             if (function == "rotate") {
                                 TransformFunction f = new TransformFunction(TransformType.Rotation);
-                                // Only the angle is read; a rotate with a centre point uses
-                                // values[0] alone and the centre is dropped.
+                                // The angle, and the centre point where one is given.
                                 f.addParameter(MathHelper.ParseDecimal(values[0]));
+                                if (values.Length == 3) {
+                                    f.addParameter(MathHelper.ParseDecimal(values[1]));
+                                    f.addParameter(MathHelper.ParseDecimal(values[2]));
+                                }
                                 functions.addFunction(f);
                             }
                             else {
@@ -151,8 +154,13 @@ namespace SvgForCncLib
                         else
                             m *= MathHelper.getScalingMatrix(functions[i].getParameter(0), functions[i].getParameter(0));
                     }
-                    if (functions[i].getType() == TransformType.Rotation)
-                        m *= MathHelper.getRotationMatrix(MathHelper.degreeToRadian(functions[i].getParameter(0)));
+                    // A rotation about a centre moves the centre to the origin, turns and moves it back.
+                    if (functions[i].getType() == TransformType.Rotation) {
+                        if (functions[i].getParametersCount() == 3)
+                            m *= MathHelper.getTranslationMatrix(-functions[i].getParameter(1), -functions[i].getParameter(2)) * MathHelper.getRotationMatrix(MathHelper.degreeToRadian(functions[i].getParameter(0))) * MathHelper.getTranslationMatrix(functions[i].getParameter(1), functions[i].getParameter(2));
+                        else
+                            m *= MathHelper.getRotationMatrix(MathHelper.degreeToRadian(functions[i].getParameter(0)));
+                    }
                     if (functions[i].getType() == TransformType.Translation) {
                         if (functions[i].getParametersCount() == 2)
                             m *= MathHelper.getTranslationMatrix(functions[i].getParameter(0), functions[i].getParameter(1));
@@ -325,16 +333,16 @@ namespace SvgForCncLib
                         if (tag == "path") {
                             // Pads every command letter and each sign with spaces and collapses
                             // whitespace, so "M10-5L3,4" becomes "M 10 -5 L 3 4". "e" is not
-                            // padded, and "-" after "e" splits exponents.
+                            // padded, and the sign of an exponent stays with it, as in "1e-5".
                             string[] parts = System.Text.RegularExpressions.Regex.Replace(getElementAttribute("d", values, types).ToString().
-                                Replace("\r\n", " ").Replace("\t", " ").Replace("\n", " ").
+                                Replace("e+", "e").Replace("E+", "E").Replace("\r\n", " ").Replace("\t", " ").Replace("\n", " ").
                                 Replace("\r", " ").Replace("+", " ").Replace("M", " M ").
                                 Replace("m", " m ").Replace("L", " L ").Replace("l", " l ").
                                 Replace("H", " H ").Replace("h", " h ").Replace("V", " V ").
                                 Replace("v", " v ").Replace("C", " C ").Replace("c", " c ").
                                 Replace("S", " S ").Replace("s", " s ").Replace("Q", " Q ").
                                 Replace("q", " q ").Replace("T", " T ").Replace("t", " t ").
-                                Replace("A", " A ").Replace("a", " a ").Replace("-", " -").
+                                Replace("A", " A ").Replace("a", " a ").Replace("-", " -").Replace("e -", "e-").Replace("E -", "E-").
                                 Replace("+", " +").Replace("Z", " Z ").Replace("z", " z ").
                                 Replace(',', ' ').Replace('.', ',').Trim(), @"\s+", " ").Split(' ');
 

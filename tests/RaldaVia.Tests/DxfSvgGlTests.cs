@@ -235,6 +235,16 @@ namespace RaldaVia.Tests {
 			PathGroups groups = ReadSvg("<g transform=\"translate(10, 20)\"><line x1=\"0\" y1=\"0\" x2=\"1\" y2=\"0\" stroke=\"#000000\"/></g>"
 				+ "<g transform=\"matrix(1 0 0 1 30 40)\"><line x1=\"0\" y1=\"0\" x2=\"1\" y2=\"0\" stroke=\"#000000\"/></g>", 0.1);
 			Assert.Equal(new[] { 10.0, 20.0, 30.0, 40.0 }, new[] { groups[0][0][0].X, groups[0][0][0].Y, groups[0][1][0].X, groups[0][1][0].Y });
+			// a rotation turns about the centre it is given
+			Path turned = ReadSvg("<g transform=\"rotate(90 10 0)\"><line x1=\"10\" y1=\"0\" x2=\"11\" y2=\"0\" stroke=\"#000000\"/></g>", 0.1)[0][0];
+			Assert.Equal(new[] { 10.0, 0.0, 10.0, 1.0 }, new[] { turned[0].X, turned[0].Y, turned.getLastPoint().X, turned.getLastPoint().Y }.Select(v => Math.Round(v, 6)));
+		}
+
+		[Fact]
+		public void SvgPathNumbersKeepTheirExponent() {
+			Path path = ReadSvg("<path d=\"M 0 0 L 1e1 0 L 1E+1 5e-1 L 0 2\" stroke=\"#000000\"/>", 0.1)[0][0];
+			Assert.Contains(Points(path), p => p.X == 10 && p.Y == 0.5);
+			Assert.Equal(2, path.getLastPoint().Y, 6);
 		}
 
 		[Fact]
